@@ -16,13 +16,13 @@ namespace IL.Terraria
 			// The target is looked up again on every add and remove; the remove accessor must
 			// resolve the same method as the add accessor, or the rewriter it registered is never
 			// undone.
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_Initialize>(typeof(global::Terraria.Framing).GetMethod("Initialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_Initialize>(typeof(global::Terraria.Framing).GetMethod("Initialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_Initialize>(typeof(global::Terraria.Framing).GetMethod("Initialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_Initialize>(typeof(global::Terraria.Framing).GetMethod("Initialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 		}
 		public static event ILContext.Manipulator FindBlockStyle
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_FindBlockStyle>(typeof(global::Terraria.Framing).GetMethod("FindBlockStyle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.ITile) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_FindBlockStyle>(typeof(global::Terraria.Framing).GetMethod("FindBlockStyle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.ITile) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_FindBlockStyle>(typeof(global::Terraria.Framing).GetMethod("FindBlockStyle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.ITile) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_FindBlockStyle>(typeof(global::Terraria.Framing).GetMethod("FindBlockStyle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.ITile) }, null), value);
 		}
 		/// <summary>
 		/// The suffix names the parameter types because two overloads share the name Add8WayLookup;
@@ -32,8 +32,8 @@ namespace IL.Terraria
 		{
 			// The type array must list the parameters in declared order; swapping or dropping one
 			// selects the other overload or none at all.
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short_short_short_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short_short_short_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short_short_short_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short_short_short_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
 		}
 		/// <summary>
 		/// Shorter Add8WayLookup overload: an int followed by two shorts, kept apart from the
@@ -41,24 +41,24 @@ namespace IL.Terraria
 		/// </summary>
 		public static event ILContext.Manipulator Add8WayLookup_int_short_short
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(short), typeof(short) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(short), typeof(short) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(short), typeof(short) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_Add8WayLookup_int_short_short>(typeof(global::Terraria.Framing).GetMethod("Add8WayLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(short), typeof(short) }, null), value);
 		}
 		/// <summary>
 		/// Matches only the overload taking an int and eight shorts, nine parameters in all.
 		/// </summary>
 		public static event ILContext.Manipulator AddWallFrameLookup
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_AddWallFrameLookup>(typeof(global::Terraria.Framing).GetMethod("AddWallFrameLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_AddWallFrameLookup>(typeof(global::Terraria.Framing).GetMethod("AddWallFrameLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_AddWallFrameLookup>(typeof(global::Terraria.Framing).GetMethod("AddWallFrameLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_AddWallFrameLookup>(typeof(global::Terraria.Framing).GetMethod("AddWallFrameLookup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
 		}
 		/// <summary>
 		/// Both parameters are ushort; passing int in the type array would not match this routine.
 		/// </summary>
 		public static event ILContext.Manipulator WillItBlend
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_WillItBlend>(typeof(global::Terraria.Framing).GetMethod("WillItBlend", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort), typeof(ushort) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_WillItBlend>(typeof(global::Terraria.Framing).GetMethod("WillItBlend", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort), typeof(ushort) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_WillItBlend>(typeof(global::Terraria.Framing).GetMethod("WillItBlend", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ushort), typeof(ushort) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_WillItBlend>(typeof(global::Terraria.Framing).GetMethod("WillItBlend", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ushort), typeof(ushort) }, null), value);
 		}
 		/// <summary>
 		/// The ITile parameter is looked up as the interface type, so the routine must declare the
@@ -66,13 +66,13 @@ namespace IL.Terraria
 		/// </summary>
 		public static event ILContext.Manipulator SelfFrame8Way
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_SelfFrame8Way>(typeof(global::Terraria.Framing).GetMethod("SelfFrame8Way", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_SelfFrame8Way>(typeof(global::Terraria.Framing).GetMethod("SelfFrame8Way", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_SelfFrame8Way>(typeof(global::Terraria.Framing).GetMethod("SelfFrame8Way", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_SelfFrame8Way>(typeof(global::Terraria.Framing).GetMethod("SelfFrame8Way", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool) }, null), value);
 		}
 		public static event ILContext.Manipulator WallFrame
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_WallFrame>(typeof(global::Terraria.Framing).GetMethod("WallFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_WallFrame>(typeof(global::Terraria.Framing).GetMethod("WallFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_WallFrame>(typeof(global::Terraria.Framing).GetMethod("WallFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_WallFrame>(typeof(global::Terraria.Framing).GetMethod("WallFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
 		}
 		/// <summary>
 		/// Four GetTileSafely overloads differ only by argument type (Vector2, Point, Point16, two
@@ -82,25 +82,25 @@ namespace IL.Terraria
 		{
 			// The Vector2 and Point types come from the XNA framework namespace, written out in
 			// full to avoid clashing with same-named types nearby.
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_Vector2>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_Vector2>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_Vector2>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_Vector2>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 		}
 		public static event ILContext.Manipulator GetTileSafely_Point
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_Point>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_Point>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_Point>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_Point>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
 		}
 		public static event ILContext.Manipulator GetTileSafely_Point16
 		{
 			// Point16 lives in Terraria.DataStructures, not the XNA namespace used by the two
 			// overloads above.
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_Point16>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.DataStructures.Point16) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_Point16>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.DataStructures.Point16) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_Point16>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.Point16) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_Point16>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.Point16) }, null), value);
 		}
 		public static event ILContext.Manipulator GetTileSafely_int_int
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_int_int>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_int_int>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_GetTileSafely_int_int>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_GetTileSafely_int_int>(typeof(global::Terraria.Framing).GetMethod("GetTileSafely", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
 		/// <summary>
 		/// Named ctor because a constructor has no method name; GetConstructor with Instance
@@ -108,8 +108,8 @@ namespace IL.Terraria
 		/// </summary>
 		public static event ILContext.Manipulator ctor
 		{
-			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_ctor>(typeof(global::Terraria.Framing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_ctor>(typeof(global::Terraria.Framing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Framing.hook_ctor>(typeof(global::Terraria.Framing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.hook_ctor>(typeof(global::Terraria.Framing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 		}
 
 		/// <summary>
@@ -124,8 +124,8 @@ namespace IL.Terraria
 			/// </summary>
 			public static event ILContext.Manipulator ctor
 			{
-				add => HookEndpointManager.Modify<global::On.Terraria.Framing.BlockStyle.hook_ctor>(typeof(global::Terraria.Framing.BlockStyle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.BlockStyle.hook_ctor>(typeof(global::Terraria.Framing.BlockStyle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
+				add => HookEndpointManager.Modify<global::On.Terraria.Framing.BlockStyle.hook_ctor>(typeof(global::Terraria.Framing.BlockStyle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
+				remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.BlockStyle.hook_ctor>(typeof(global::Terraria.Framing.BlockStyle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
 			}
 			/// <summary>
 			/// Clear is an instance method, so the lookup uses Instance binding rather than the
@@ -133,8 +133,8 @@ namespace IL.Terraria
 			/// </summary>
 			public static event ILContext.Manipulator Clear
 			{
-				add => HookEndpointManager.Modify<global::On.Terraria.Framing.BlockStyle.hook_Clear>(typeof(global::Terraria.Framing.BlockStyle).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.BlockStyle.hook_Clear>(typeof(global::Terraria.Framing.BlockStyle).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
+				add => HookEndpointManager.Modify<global::On.Terraria.Framing.BlockStyle.hook_Clear>(typeof(global::Terraria.Framing.BlockStyle).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+				remove => HookEndpointManager.Unmodify<global::On.Terraria.Framing.BlockStyle.hook_Clear>(typeof(global::Terraria.Framing.BlockStyle).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 			}
 		}
 	}

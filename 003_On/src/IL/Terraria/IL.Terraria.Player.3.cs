@@ -27,7 +27,7 @@ public static partial class Player
         { 
             // Remove must resolve the same MethodInfo with the same delegate instance that add
             // used, or Unmodify has no registration to match and the manipulator stays attached.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ApplyUseStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyUseStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Item), typeof(Microsoft.Xna.Framework.Rectangle) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ApplyUseStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyUseStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Item), typeof(Microsoft.Xna.Framework.Rectangle) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ApplyItemPositionOffsetFromMount
@@ -40,7 +40,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyItemPositionOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyItemPositionOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyItemPositionOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyItemPositionOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
         }
     }
     public static event ILContext.Manipulator ApplyHeadOffsetFromMount
@@ -53,7 +53,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyHeadOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyHeadOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyHeadOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyHeadOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
         }
     }
     public static event ILContext.Manipulator FlipItemLocationAndRotationForGravity
@@ -66,7 +66,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_FlipItemLocationAndRotationForGravity>(typeof(global::Terraria.Player).GetMethod("FlipItemLocationAndRotationForGravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_FlipItemLocationAndRotationForGravity>(typeof(global::Terraria.Player).GetMethod("FlipItemLocationAndRotationForGravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_StartActualUse
@@ -79,7 +79,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_StartActualUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_StartActualUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_StartActualUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_StartActualUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator FreeUpPetsAndMinions
@@ -90,7 +90,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_FreeUpPetsAndMinions>(typeof(global::Terraria.Player).GetMethod("FreeUpPetsAndMinions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_FreeUpPetsAndMinions>(typeof(global::Terraria.Player).GetMethod("FreeUpPetsAndMinions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ApplyPotionDelay
@@ -104,7 +104,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyPotionDelay>(typeof(global::Terraria.Player).GetMethod("ApplyPotionDelay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyPotionDelay>(typeof(global::Terraria.Player).GetMethod("ApplyPotionDelay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ApplyLifeAndOrMana
@@ -115,7 +115,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyLifeAndOrMana>(typeof(global::Terraria.Player).GetMethod("ApplyLifeAndOrMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyLifeAndOrMana>(typeof(global::Terraria.Player).GetMethod("ApplyLifeAndOrMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator UndoSlowMagicUse
@@ -127,7 +127,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_UndoSlowMagicUse>(typeof(global::Terraria.Player).GetMethod("UndoSlowMagicUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_UndoSlowMagicUse>(typeof(global::Terraria.Player).GetMethod("UndoSlowMagicUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); 
         }
     }
     public static event ILContext.Manipulator ApplyManaPotionManaHeat
@@ -138,7 +138,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyManaPotionManaHeat>(typeof(global::Terraria.Player).GetMethod("ApplyManaPotionManaHeat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyManaPotionManaHeat>(typeof(global::Terraria.Player).GetMethod("ApplyManaPotionManaHeat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator TryApplyManaHeat
@@ -151,7 +151,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_TryApplyManaHeat>(typeof(global::Terraria.Player).GetMethod("TryApplyManaHeat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_TryApplyManaHeat>(typeof(global::Terraria.Player).GetMethod("TryApplyManaHeat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_CanUse
@@ -164,7 +164,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CanUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CanUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CanUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CanUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_TryStartUse
@@ -175,7 +175,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_TryStartUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_TryStartUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_TryStartUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_TryStartUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_CheckCanUse_Inner
@@ -186,7 +186,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckCanUse_Inner>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckCanUse_Inner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckCanUse_Inner>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckCanUse_Inner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
         }
     }
     public static event ILContext.Manipulator GetTargetTileWithReverseGravity
@@ -199,7 +199,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetTargetTileWithReverseGravity>(typeof(global::Terraria.Player).GetMethod("GetTargetTileWithReverseGravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetTargetTileWithReverseGravity>(typeof(global::Terraria.Player).GetMethod("GetTargetTileWithReverseGravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_CheckCanUse_KillDirtBlock
@@ -210,7 +210,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckCanUse_KillDirtBlock>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckCanUse_KillDirtBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckCanUse_KillDirtBlock>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckCanUse_KillDirtBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_CheckUsabilityOfProjectiles
@@ -221,7 +221,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckUsabilityOfProjectiles>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckUsabilityOfProjectiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckUsabilityOfProjectiles>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckUsabilityOfProjectiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_PullFishingBobbers
@@ -232,7 +232,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_PullFishingBobbers>(typeof(global::Terraria.Player).GetMethod("ItemCheck_PullFishingBobbers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_PullFishingBobbers>(typeof(global::Terraria.Player).GetMethod("ItemCheck_PullFishingBobbers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_CheckFishingBobber_PullBobber
@@ -246,7 +246,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckFishingBobber_PullBobber>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckFishingBobber_PullBobber", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(int) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckFishingBobber_PullBobber>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckFishingBobber_PullBobber", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(int) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_CheckFishingBobber_ConsumeBait
@@ -259,7 +259,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckFishingBobber_ConsumeBait>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckFishingBobber_ConsumeBait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(int).MakeByRefType() }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckFishingBobber_ConsumeBait>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckFishingBobber_ConsumeBait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(int).MakeByRefType() }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_IsValidDirtRodTarget
@@ -272,7 +272,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_IsValidDirtRodTarget>(typeof(global::Terraria.Player).GetMethod("ItemCheck_IsValidDirtRodTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.ITile) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_IsValidDirtRodTarget>(typeof(global::Terraria.Player).GetMethod("ItemCheck_IsValidDirtRodTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.ITile) }, null), value); 
         }
     }
     public static event ILContext.Manipulator CheckManaPredictWithoutUse
@@ -285,7 +285,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_CheckManaPredictWithoutUse>(typeof(global::Terraria.Player).GetMethod("CheckManaPredictWithoutUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_CheckManaPredictWithoutUse>(typeof(global::Terraria.Player).GetMethod("CheckManaPredictWithoutUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), value); 
         }
     }
     public static event ILContext.Manipulator CheckMana
@@ -299,7 +299,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_CheckMana>(typeof(global::Terraria.Player).GetMethod("CheckMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool), typeof(bool) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_CheckMana>(typeof(global::Terraria.Player).GetMethod("CheckMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool), typeof(bool) }, null), value); 
         }
     }
     public static event ILContext.Manipulator DoRunOutOfManaEffect
@@ -311,7 +311,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_DoRunOutOfManaEffect>(typeof(global::Terraria.Player).GetMethod("DoRunOutOfManaEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_DoRunOutOfManaEffect>(typeof(global::Terraria.Player).GetMethod("DoRunOutOfManaEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_CheckCanUse_CanPayMana
@@ -324,7 +324,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckCanUse_CanPayMana>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckCanUse_CanPayMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_CheckCanUse_CanPayMana>(typeof(global::Terraria.Player).GetMethod("ItemCheck_CheckCanUse_CanPayMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ItemCheck_ActuallyPayMana
@@ -335,7 +335,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ActuallyPayMana>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ActuallyPayMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ActuallyPayMana>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ActuallyPayMana", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item) }, null), value); 
         }
     }
     public static event ILContext.Manipulator GetItemManaUsageDetails
@@ -349,7 +349,7 @@ public static partial class Player
         }
         remove 
         { 
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemManaUsageDetails>(typeof(global::Terraria.Player).GetMethod("GetItemManaUsageDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemManaUsageDetails>(typeof(global::Terraria.Player).GetMethod("GetItemManaUsageDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value); 
         }
     }
 }

@@ -22,7 +22,7 @@ public static class IngameOptions
         {
             // Modify applies the manipulator to the same method that the On event of the same name
             // resolves. The lookup arguments have to stay in step with that event.
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[8]
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[8]
             {
             typeof(SpriteBatch),
             typeof(string),
@@ -38,7 +38,7 @@ public static class IngameOptions
         {
             // Unmodify needs both the same resolved method and the same delegate instance that was
             // passed to Modify. Otherwise the edit stays applied.
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[8]
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[8]
             {
             typeof(SpriteBatch),
             typeof(string),
@@ -56,7 +56,7 @@ public static class IngameOptions
     {
         add
         {
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
             {
             typeof(SpriteBatch),
             typeof(string),
@@ -67,7 +67,7 @@ public static class IngameOptions
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
             {
             typeof(SpriteBatch),
             typeof(string),
@@ -82,7 +82,7 @@ public static class IngameOptions
     {
         add
         {
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[9]
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[9]
             {
             typeof(SpriteBatch),
             typeof(string),
@@ -97,7 +97,7 @@ public static class IngameOptions
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[9]
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[9]
             {
             typeof(SpriteBatch),
             typeof(string),
@@ -118,7 +118,7 @@ public static class IngameOptions
         {
             // The edited method still has to leave a float on the stack at every return, because
             // its callers consume that value.
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
             {
             typeof(SpriteBatch),
             typeof(float),
@@ -129,7 +129,7 @@ public static class IngameOptions
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
             {
             typeof(SpriteBatch),
             typeof(float),
@@ -146,11 +146,11 @@ public static class IngameOptions
         {
             // The empty type array picks the parameterless Open, matching the lookup in the
             // replace-style event.
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
         }
     }
 
@@ -160,11 +160,11 @@ public static class IngameOptions
         {
             // Targets Close() only. IL edits here do not reach Close(bool), which has its own
             // event below.
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
         }
     }
 
@@ -174,14 +174,14 @@ public static class IngameOptions
         {
             // Targets the Close(bool) overload. The argument at index zero in the IL is quiet,
             // since the method is static.
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1]
             {
             typeof(bool)
             }, null), (Delegate)value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1]
             {
             typeof(bool)
             }, null), (Delegate)value);
@@ -194,7 +194,7 @@ public static class IngameOptions
         {
             // Static target, so IL argument zero is the Main instance and argument one is the
             // SpriteBatch.
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[2]
             {
             typeof(global::Terraria.Main),
             typeof(SpriteBatch)
@@ -202,7 +202,7 @@ public static class IngameOptions
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[2]
             {
             typeof(global::Terraria.Main),
             typeof(SpriteBatch)
@@ -214,11 +214,11 @@ public static class IngameOptions
     {
         add
         {
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
         }
     }
 
@@ -228,7 +228,7 @@ public static class IngameOptions
         {
             // The edited method must still return a Rectangle on every path, because the
             // notification layout depends on it.
-            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[4]
+            HookEndpointManager.Modify<global::On.Terraria.IngameOptions.hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[4]
             {
             typeof(int),
             typeof(Vector2),
@@ -238,7 +238,7 @@ public static class IngameOptions
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[4]
+            HookEndpointManager.Unmodify<global::On.Terraria.IngameOptions.hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[4]
             {
             typeof(int),
             typeof(Vector2),

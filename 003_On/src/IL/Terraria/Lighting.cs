@@ -17,14 +17,14 @@ namespace IL.Terraria
                 // NonPublic are set, so changing the target's visibility does not affect the
                 // lookup. The empty Type array selects the parameterless overload only. If no
                 // method matches, GetMethod returns null, and Modify is handed that null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_Initialize>(typeof(global::Terraria.Lighting).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_Initialize>(typeof(global::Terraria.Lighting).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // This lookup must stay identical to the one in add. Unmodify finds the rewrite to
                 // remove by its target method and the handler instance, so a handler is only
                 // removed if the same delegate is passed here as was passed to add.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_Initialize>(typeof(global::Terraria.Lighting).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_Initialize>(typeof(global::Terraria.Lighting).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -38,11 +38,11 @@ namespace IL.Terraria
             {
                 // Rectangle is the XNA framework type, the one the game uses. A same-named type
                 // from another library would not match and GetMethod would return null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_LightTiles>(typeof(global::Terraria.Lighting).GetMethod("LightTiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_LightTiles>(typeof(global::Terraria.Lighting).GetMethod("LightTiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_LightTiles>(typeof(global::Terraria.Lighting).GetMethod("LightTiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_LightTiles>(typeof(global::Terraria.Lighting).GetMethod("LightTiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
             }
         }
 
@@ -50,11 +50,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_UpdateGlobalBrightness>(typeof(global::Terraria.Lighting).GetMethod("UpdateGlobalBrightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_UpdateGlobalBrightness>(typeof(global::Terraria.Lighting).GetMethod("UpdateGlobalBrightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_UpdateGlobalBrightness>(typeof(global::Terraria.Lighting).GetMethod("UpdateGlobalBrightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_UpdateGlobalBrightness>(typeof(global::Terraria.Lighting).GetMethod("UpdateGlobalBrightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -66,11 +66,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_Brightness>(typeof(global::Terraria.Lighting).GetMethod("Brightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_Brightness>(typeof(global::Terraria.Lighting).GetMethod("Brightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_Brightness>(typeof(global::Terraria.Lighting).GetMethod("Brightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_Brightness>(typeof(global::Terraria.Lighting).GetMethod("Brightness", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -78,11 +78,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetSubLight>(typeof(global::Terraria.Lighting).GetMethod("GetSubLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetSubLight>(typeof(global::Terraria.Lighting).GetMethod("GetSubLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetSubLight>(typeof(global::Terraria.Lighting).GetMethod("GetSubLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetSubLight>(typeof(global::Terraria.Lighting).GetMethod("GetSubLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -98,11 +98,11 @@ namespace IL.Terraria
             {
                 // Vector2 then Vector3 must be in this order. GetMethod matches parameter types by
                 // position, so swapping them would find nothing or a different overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_Vector2_Vector3>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_Vector2_Vector3>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_Vector2_Vector3>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_Vector2_Vector3>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
             }
         }
 
@@ -114,11 +114,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_Vector2_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_Vector2_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_Vector2_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_Vector2_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -131,11 +131,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_int_int_int_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_int_int_int_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_int_int_int_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_int_int_int_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float) }, null), value);
             }
         }
 
@@ -147,11 +147,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_Vector2_int>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_Vector2_int>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_Vector2_int>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_Vector2_int>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
 
@@ -163,11 +163,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_int_int_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddLight_int_int_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_int_int_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddLight_int_int_float_float_float>(typeof(global::Terraria.Lighting).GetMethod("AddLight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -175,11 +175,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_NextLightMode>(typeof(global::Terraria.Lighting).GetMethod("NextLightMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_NextLightMode>(typeof(global::Terraria.Lighting).GetMethod("NextLightMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_NextLightMode>(typeof(global::Terraria.Lighting).GetMethod("NextLightMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_NextLightMode>(typeof(global::Terraria.Lighting).GetMethod("NextLightMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -187,11 +187,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_Clear>(typeof(global::Terraria.Lighting).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_Clear>(typeof(global::Terraria.Lighting).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_Clear>(typeof(global::Terraria.Lighting).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_Clear>(typeof(global::Terraria.Lighting).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -204,11 +204,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_Point>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_Point>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_Point>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_Point>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
             }
         }
 
@@ -220,11 +220,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_Point_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_Point_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_Point_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_Point_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -236,11 +236,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_int_int_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_int_int_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_int_int_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_int_int_Color>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -252,11 +252,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColorClamped>(typeof(global::Terraria.Lighting).GetMethod("GetColorClamped", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColorClamped>(typeof(global::Terraria.Lighting).GetMethod("GetColorClamped", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColorClamped>(typeof(global::Terraria.Lighting).GetMethod("GetColorClamped", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColorClamped>(typeof(global::Terraria.Lighting).GetMethod("GetColorClamped", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -268,11 +268,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_int_int>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor_int_int>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_int_int>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor_int_int>(typeof(global::Terraria.Lighting).GetMethod("GetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -286,11 +286,11 @@ namespace IL.Terraria
             {
                 // Color[] and Vector3[] are separate overloads of GetColor9Slice. The element type
                 // of the by-ref array is the only thing that tells them apart.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
             }
         }
 
@@ -302,11 +302,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor9Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor9Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
             }
         }
 
@@ -318,11 +318,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetCornerColors>(typeof(global::Terraria.Lighting).GetMethod("GetCornerColors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Graphics.VertexColors).MakeByRefType(), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetCornerColors>(typeof(global::Terraria.Lighting).GetMethod("GetCornerColors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Graphics.VertexColors).MakeByRefType(), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetCornerColors>(typeof(global::Terraria.Lighting).GetMethod("GetCornerColors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Graphics.VertexColors).MakeByRefType(), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetCornerColors>(typeof(global::Terraria.Lighting).GetMethod("GetCornerColors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Graphics.VertexColors).MakeByRefType(), typeof(float) }, null), value);
             }
         }
 
@@ -334,11 +334,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refColorArray>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color[]).MakeByRefType() }, null), value);
             }
         }
 
@@ -350,11 +350,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_GetColor4Slice_int_int_refVector3Array>(typeof(global::Terraria.Lighting).GetMethod("GetColor4Slice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector3[]).MakeByRefType() }, null), value);
             }
         }
 
@@ -365,11 +365,11 @@ namespace IL.Terraria
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Lighting).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Lighting).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Lighting).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Lighting).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -384,13 +384,13 @@ namespace IL.Terraria
             {
                 // If the constructor is not found, GetConstructor returns null. That null goes to
                 // Modify just as a missing method would in the other events.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_ctor>(typeof(global::Terraria.Lighting).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Lighting.hook_ctor>(typeof(global::Terraria.Lighting).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // This must repeat the Instance lookup from add exactly, so that Unmodify receives
                 // the same constructor that was modified.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_ctor>(typeof(global::Terraria.Lighting).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Lighting.hook_ctor>(typeof(global::Terraria.Lighting).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }

@@ -58,11 +58,11 @@ namespace IL.Terraria
 			{
 				// The single Boolean[] parameter must be matched exactly. Passing typeof(bool)
 				// here would resolve no method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_GetHurtByOtherNPCs>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean[]) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_GetHurtByOtherNPCs>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean[]) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetHurtByOtherNPCs>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean[]) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetHurtByOtherNPCs>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean[]) }, null), value);
 			}
 		}
 
@@ -73,11 +73,11 @@ namespace IL.Terraria
 			{
 				// Parameter order matters for overload resolution: Int32 first, then Terraria.NPC.
 				// Swapping them finds no match.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_BeHurtByOtherNPC>(typeof(global::Terraria.NPC).GetMethod("mfwh_BeHurtByOtherNPC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(global::Terraria.NPC) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_BeHurtByOtherNPC>(typeof(global::Terraria.NPC).GetMethod("mfwh_BeHurtByOtherNPC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::Terraria.NPC) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_BeHurtByOtherNPC>(typeof(global::Terraria.NPC).GetMethod("mfwh_BeHurtByOtherNPC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(global::Terraria.NPC) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_BeHurtByOtherNPC>(typeof(global::Terraria.NPC).GetMethod("mfwh_BeHurtByOtherNPC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::Terraria.NPC) }, null), value);
 			}
 		}
 
@@ -105,11 +105,11 @@ namespace IL.Terraria
 			{
 				// Two Int32 parameters. An overload with a different count or different types is
 				// not selected.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_GetImmuneTime>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetImmuneTime", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_GetImmuneTime>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetImmuneTime", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetImmuneTime>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetImmuneTime", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetImmuneTime>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetImmuneTime", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -174,11 +174,11 @@ namespace IL.Terraria
 			{
 				// Vector2 comes from Microsoft.Xna.Framework and is passed by value here, unlike
 				// in mfwh_GetTileCollisionParameters.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_ApplyTileCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_ApplyTileCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_ApplyTileCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_ApplyTileCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_ApplyTileCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_ApplyTileCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_ApplyTileCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_ApplyTileCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -190,11 +190,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveSlopesAndStairFall>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveSlopesAndStairFall>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveSlopesAndStairFall>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveSlopesAndStairFall>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean) }, null), value);
 			}
 		}
 
@@ -222,11 +222,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveNormal>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveNormal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveNormal>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveNormal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveNormal>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveNormal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveNormal>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveNormal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -238,11 +238,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveSandshark>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSandshark", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveSandshark>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSandshark", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveSandshark>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSandshark", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveSandshark>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSandshark", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -255,11 +255,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveSolarSroller>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSolarSroller", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveSolarSroller>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSolarSroller", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveSolarSroller>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSolarSroller", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveSolarSroller>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveSolarSroller", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -271,11 +271,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveStardustCell>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveStardustCell", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveStardustCell>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveStardustCell", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveStardustCell>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveStardustCell", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveStardustCell>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveStardustCell", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -304,11 +304,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveWhileWet>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveWhileWet", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Single) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_MoveWhileWet>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveWhileWet", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Single) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveWhileWet>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveWhileWet", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Single) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_MoveWhileWet>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_MoveWhileWet", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Single) }, null), value);
 			}
 		}
 
@@ -324,11 +324,11 @@ namespace IL.Terraria
 			{
 				// MakeByRefType yields the type used for both ref and out parameters, so this
 				// lookup does not tell ref and out apart.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_GetTileCollisionParameters>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetTileCollisionParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType() }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_GetTileCollisionParameters>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetTileCollisionParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Int32).MakeByRefType() }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetTileCollisionParameters>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetTileCollisionParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType() }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetTileCollisionParameters>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetTileCollisionParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Int32).MakeByRefType() }, null), value);
 			}
 		}
 
@@ -373,11 +373,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_WaterCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_WaterCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_Collision_WaterCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_WaterCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_WaterCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_WaterCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_Collision_WaterCollision>(typeof(global::Terraria.NPC).GetMethod("mfwh_Collision_WaterCollision", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean) }, null), value);
 			}
 		}
 
@@ -389,11 +389,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_TryRemovingWaterPerishableEffects>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryRemovingWaterPerishableEffects", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_TryRemovingWaterPerishableEffects>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryRemovingWaterPerishableEffects", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_TryRemovingWaterPerishableEffects>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryRemovingWaterPerishableEffects", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_TryRemovingWaterPerishableEffects>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryRemovingWaterPerishableEffects", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean) }, null), value);
 			}
 		}
 
@@ -405,11 +405,11 @@ namespace IL.Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_TryAddingRepeatedBuff>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryAddingRepeatedBuff", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_TryAddingRepeatedBuff>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryAddingRepeatedBuff", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_TryAddingRepeatedBuff>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryAddingRepeatedBuff", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_TryAddingRepeatedBuff>(typeof(global::Terraria.NPC).GetMethod("mfwh_TryAddingRepeatedBuff", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
 			}
 		}
 

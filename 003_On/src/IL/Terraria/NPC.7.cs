@@ -15,13 +15,13 @@ public static partial class NPC
         // The empty Type array asks for the overload with no parameters. Passing null instead
         // would make GetMethod ignore parameters, and it would throw AmbiguousMatchException if
         // another overload with this name existed.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_GetMoonEventPointScalar>(typeof(global::Terraria.NPC).GetMethod("GetMoonEventPointScalar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_GetMoonEventPointScalar>(typeof(global::Terraria.NPC).GetMethod("GetMoonEventPointScalar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
         // The cast to Delegate is needed because Unmodify takes the handler as a plain Delegate.
         // Remove should get the same delegate instance that add received, because removal looks
         // that handler up again.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetMoonEventPointScalar>(typeof(global::Terraria.NPC).GetMethod("GetMoonEventPointScalar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetMoonEventPointScalar>(typeof(global::Terraria.NPC).GetMethod("GetMoonEventPointScalar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -32,10 +32,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CheckProgressFrostMoon
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CheckProgressFrostMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressFrostMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CheckProgressFrostMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressFrostMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CheckProgressFrostMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressFrostMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CheckProgressFrostMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressFrostMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -46,10 +46,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CheckProgressPumpkinMoon
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CheckProgressPumpkinMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressPumpkinMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CheckProgressPumpkinMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressPumpkinMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CheckProgressPumpkinMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressPumpkinMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CheckProgressPumpkinMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressPumpkinMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -60,10 +60,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator AnyInteractions
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_AnyInteractions>(typeof(global::Terraria.NPC).GetMethod("AnyInteractions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_AnyInteractions>(typeof(global::Terraria.NPC).GetMethod("AnyInteractions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_AnyInteractions>(typeof(global::Terraria.NPC).GetMethod("AnyInteractions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_AnyInteractions>(typeof(global::Terraria.NPC).GetMethod("AnyInteractions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -74,10 +74,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator IsDamageDodgeable
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_IsDamageDodgeable>(typeof(global::Terraria.NPC).GetMethod("IsDamageDodgeable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_IsDamageDodgeable>(typeof(global::Terraria.NPC).GetMethod("IsDamageDodgeable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_IsDamageDodgeable>(typeof(global::Terraria.NPC).GetMethod("IsDamageDodgeable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_IsDamageDodgeable>(typeof(global::Terraria.NPC).GetMethod("IsDamageDodgeable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -92,14 +92,14 @@ public static partial class NPC
         // MakeByRefType gives the type "bool&" that a ref or out bool parameter has in metadata. A
         // plain typeof(bool) would not match this signature, so GetMethod would return null and no
         // method would be hooked.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
             typeof(bool).MakeByRefType(),
             typeof(int)
         }, null), value);
         // The by-ref bool and int must stay here too, in the same order as in add. A shorter list
         // or another order resolves a different method, or null.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
             typeof(bool).MakeByRefType(),
             typeof(int)
@@ -112,11 +112,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator OnGameEventClearedForTheFirstTime
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
             typeof(int)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
             typeof(int)
         }, null), (global::System.Delegate)value);
@@ -129,10 +129,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot>(typeof(global::Terraria.NPC).GetMethod("NPCLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot>(typeof(global::Terraria.NPC).GetMethod("NPCLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot>(typeof(global::Terraria.NPC).GetMethod("NPCLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot>(typeof(global::Terraria.NPC).GetMethod("NPCLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -143,10 +143,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator IsNPCValidForBestiaryKillCredit
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_IsNPCValidForBestiaryKillCredit>(typeof(global::Terraria.NPC).GetMethod("IsNPCValidForBestiaryKillCredit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_IsNPCValidForBestiaryKillCredit>(typeof(global::Terraria.NPC).GetMethod("IsNPCValidForBestiaryKillCredit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_IsNPCValidForBestiaryKillCredit>(typeof(global::Terraria.NPC).GetMethod("IsNPCValidForBestiaryKillCredit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_IsNPCValidForBestiaryKillCredit>(typeof(global::Terraria.NPC).GetMethod("IsNPCValidForBestiaryKillCredit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -157,11 +157,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_BeforeLoot
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_BeforeLoot>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_BeforeLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_BeforeLoot>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_BeforeLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_BeforeLoot>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_BeforeLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_BeforeLoot>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_BeforeLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -173,11 +173,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropItems
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropItems>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropItems>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropItems>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropItems>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -189,10 +189,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ResetBadgerHatTime
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_ResetBadgerHatTime>(typeof(global::Terraria.NPC).GetMethod("ResetBadgerHatTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_ResetBadgerHatTime>(typeof(global::Terraria.NPC).GetMethod("ResetBadgerHatTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_ResetBadgerHatTime>(typeof(global::Terraria.NPC).GetMethod("ResetBadgerHatTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_ResetBadgerHatTime>(typeof(global::Terraria.NPC).GetMethod("ResetBadgerHatTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -204,10 +204,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_DropBossPotionsAndHearts
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_DropBossPotionsAndHearts>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_DropBossPotionsAndHearts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_DropBossPotionsAndHearts>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_DropBossPotionsAndHearts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_DropBossPotionsAndHearts>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_DropBossPotionsAndHearts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_DropBossPotionsAndHearts>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_DropBossPotionsAndHearts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -217,10 +217,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_CelebrateBossDeath
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_CelebrateBossDeath>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_CelebrateBossDeath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_CelebrateBossDeath>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_CelebrateBossDeath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_CelebrateBossDeath>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_CelebrateBossDeath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_CelebrateBossDeath>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_CelebrateBossDeath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -231,10 +231,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CreateBrickBoxForWallOfFlesh
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CreateBrickBoxForWallOfFlesh>(typeof(global::Terraria.NPC).GetMethod("CreateBrickBoxForWallOfFlesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CreateBrickBoxForWallOfFlesh>(typeof(global::Terraria.NPC).GetMethod("CreateBrickBoxForWallOfFlesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CreateBrickBoxForWallOfFlesh>(typeof(global::Terraria.NPC).GetMethod("CreateBrickBoxForWallOfFlesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CreateBrickBoxForWallOfFlesh>(typeof(global::Terraria.NPC).GetMethod("CreateBrickBoxForWallOfFlesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -244,11 +244,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_SummonDungeonSpirit
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_SummonDungeonSpirit>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_SummonDungeonSpirit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_SummonDungeonSpirit>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_SummonDungeonSpirit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_SummonDungeonSpirit>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_SummonDungeonSpirit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_SummonDungeonSpirit>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_SummonDungeonSpirit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -260,11 +260,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_AdvanceSlimeRain
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_AdvanceSlimeRain>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_AdvanceSlimeRain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_AdvanceSlimeRain>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_AdvanceSlimeRain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_AdvanceSlimeRain>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_AdvanceSlimeRain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents_AdvanceSlimeRain>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_AdvanceSlimeRain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -275,11 +275,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropHeals
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropHeals>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHeals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropHeals>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHeals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropHeals>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHeals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropHeals>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHeals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -292,11 +292,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DoDeathEvents>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -307,10 +307,10 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ViolentlySpawnNerdySlime
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_ViolentlySpawnNerdySlime>(typeof(global::Terraria.NPC).GetMethod("ViolentlySpawnNerdySlime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_ViolentlySpawnNerdySlime>(typeof(global::Terraria.NPC).GetMethod("ViolentlySpawnNerdySlime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_ViolentlySpawnNerdySlime>(typeof(global::Terraria.NPC).GetMethod("ViolentlySpawnNerdySlime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_ViolentlySpawnNerdySlime>(typeof(global::Terraria.NPC).GetMethod("ViolentlySpawnNerdySlime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -320,11 +320,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropCommonLifeAndMana
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropCommonLifeAndMana>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropCommonLifeAndMana", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropCommonLifeAndMana>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropCommonLifeAndMana", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropCommonLifeAndMana>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropCommonLifeAndMana", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropCommonLifeAndMana>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropCommonLifeAndMana", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -337,50 +337,50 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropDungeonStuff
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropDungeonStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropDungeonStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropDungeonStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropDungeonStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropDungeonStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropDungeonStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropDungeonStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropDungeonStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropTempleTraps
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropTempleTraps>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropTempleTraps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropTempleTraps>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropTempleTraps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropTempleTraps>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropTempleTraps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropTempleTraps>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropTempleTraps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropLihzahrdStuff
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropLihzahrdStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropLihzahrdStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropLihzahrdStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropLihzahrdStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropLihzahrdStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropLihzahrdStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropLihzahrdStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropLihzahrdStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropAltar
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropAltar>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropAltar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropAltar>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropAltar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropAltar>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropAltar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropAltar>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropAltar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropHellforge
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropHellforge>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHellforge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropHellforge>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHellforge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropHellforge>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHellforge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropHellforge>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHellforge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
         }, null), (global::System.Delegate)value);
     }
@@ -392,11 +392,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropMoney
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropMoney>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropMoney", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropMoney>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropMoney", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropMoney>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropMoney", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NPCLoot_DropMoney>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropMoney", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
             typeof(global::Terraria.Player)
         }, null), (global::System.Delegate)value);
@@ -409,11 +409,11 @@ public static partial class NPC
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator GetStackForSlimeItemDrop
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_GetStackForSlimeItemDrop>(typeof(global::Terraria.NPC).GetMethod("GetStackForSlimeItemDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_GetStackForSlimeItemDrop>(typeof(global::Terraria.NPC).GetMethod("GetStackForSlimeItemDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
             typeof(int)
         }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetStackForSlimeItemDrop>(typeof(global::Terraria.NPC).GetMethod("GetStackForSlimeItemDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetStackForSlimeItemDrop>(typeof(global::Terraria.NPC).GetMethod("GetStackForSlimeItemDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
             typeof(int)
         }, null), (global::System.Delegate)value);

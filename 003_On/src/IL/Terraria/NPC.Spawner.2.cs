@@ -14,11 +14,11 @@ namespace IL.Terraria
                 // The lookup includes non-public and static members. The parameter array must
                 // match the target's signature exactly; if it doesn't, GetMethod returns null and
                 // the subscription has no method to attach to.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_Spawning_SandstoneCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_SandstoneCheck", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_Spawning_SandstoneCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_SandstoneCheck", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 // Removal repeats the same lookup so Unmodify finds the registration made by add.
                 // It must be given the same delegate instance that was added, or nothing is
                 // removed.
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_Spawning_SandstoneCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_SandstoneCheck", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_Spawning_SandstoneCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_SandstoneCheck", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -27,8 +27,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Spawning_FlyingAntlionCheck
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_Spawning_FlyingAntlionCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_FlyingAntlionCheck", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_Spawning_FlyingAntlionCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_FlyingAntlionCheck", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_Spawning_FlyingAntlionCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_FlyingAntlionCheck", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_Spawning_FlyingAntlionCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_FlyingAntlionCheck", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -37,8 +37,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator RollDragonflyType
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_RollDragonflyType>(typeof(global::Terraria.NPC.Spawner).GetMethod("RollDragonflyType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_RollDragonflyType>(typeof(global::Terraria.NPC.Spawner).GetMethod("RollDragonflyType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_RollDragonflyType>(typeof(global::Terraria.NPC.Spawner).GetMethod("RollDragonflyType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_RollDragonflyType>(typeof(global::Terraria.NPC.Spawner).GetMethod("RollDragonflyType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
             }
 
             /// <summary>
@@ -47,8 +47,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator SpawnTileOrAboveHasAnyWallInSet
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnTileOrAboveHasAnyWallInSet>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnTileOrAboveHasAnyWallInSet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool[])], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnTileOrAboveHasAnyWallInSet>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnTileOrAboveHasAnyWallInSet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool[])], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnTileOrAboveHasAnyWallInSet>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnTileOrAboveHasAnyWallInSet", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool[])], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnTileOrAboveHasAnyWallInSet>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnTileOrAboveHasAnyWallInSet", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool[])], null), value);
             }
 
             /// <summary>
@@ -57,8 +57,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator SharkSpawnChance
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SharkSpawnChance>(typeof(global::Terraria.NPC.Spawner).GetMethod("SharkSpawnChance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SharkSpawnChance>(typeof(global::Terraria.NPC.Spawner).GetMethod("SharkSpawnChance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SharkSpawnChance>(typeof(global::Terraria.NPC.Spawner).GetMethod("SharkSpawnChance", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SharkSpawnChance>(typeof(global::Terraria.NPC.Spawner).GetMethod("SharkSpawnChance", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -66,8 +66,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator CanSpawnDevourer
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CanSpawnDevourer>(typeof(global::Terraria.NPC.Spawner).GetMethod("CanSpawnDevourer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CanSpawnDevourer>(typeof(global::Terraria.NPC.Spawner).GetMethod("CanSpawnDevourer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CanSpawnDevourer>(typeof(global::Terraria.NPC.Spawner).GetMethod("CanSpawnDevourer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CanSpawnDevourer>(typeof(global::Terraria.NPC.Spawner).GetMethod("CanSpawnDevourer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
             }
 
             /// <summary>
@@ -79,8 +79,8 @@ namespace IL.Terraria
             {
                 // The order of the four by-ref types (int, bool, int, int) is part of the
                 // signature match. Swapping any two of them breaks the lookup.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetZombieSettings>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetZombieSettings", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetZombieSettings>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetZombieSettings", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetZombieSettings>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetZombieSettings", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetZombieSettings>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetZombieSettings", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
             }
 
             /// <summary>
@@ -89,8 +89,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator SpawnFrog
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnFrog>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFrog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnFrog>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFrog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnFrog>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFrog", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnFrog>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFrog", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -98,8 +98,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator GetBasicSlimeToSpawn
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(bool), typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(bool), typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(bool), typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(bool), typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -110,8 +110,8 @@ namespace IL.Terraria
             {
                 // Both accessors must pass EmptyTypes so that add and remove resolve the same
                 // MethodInfo.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn_ChanceToBeHolidaySlime>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn_ChanceToBeHolidaySlime", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn_ChanceToBeHolidaySlime>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn_ChanceToBeHolidaySlime", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn_ChanceToBeHolidaySlime>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn_ChanceToBeHolidaySlime", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn_ChanceToBeHolidaySlime>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn_ChanceToBeHolidaySlime", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
             }
 
             /// <summary>
@@ -120,8 +120,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator GetGemBunnyToSpawn
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetGemBunnyToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemBunnyToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetGemBunnyToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemBunnyToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetGemBunnyToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemBunnyToSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetGemBunnyToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemBunnyToSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
             }
 
             /// <summary>
@@ -130,8 +130,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator GetGemSquirrelToSpawn
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetGemSquirrelToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemSquirrelToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetGemSquirrelToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemSquirrelToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetGemSquirrelToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemSquirrelToSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetGemSquirrelToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemSquirrelToSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
             }
 
             /// <summary>
@@ -140,8 +140,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnUndergroundGnomes
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundGnomes>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundGnomes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundGnomes>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundGnomes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundGnomes>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundGnomes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundGnomes>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundGnomes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -150,8 +150,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnSpider
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnSpider>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnSpider", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnSpider>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnSpider", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnSpider>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnSpider", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnSpider>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnSpider", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -159,8 +159,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnRockGolem
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnRockGolem>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnRockGolem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnRockGolem>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnRockGolem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnRockGolem>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnRockGolem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnRockGolem>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnRockGolem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -169,8 +169,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnUndergroundFairy
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundFairy>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundFairy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundFairy>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundFairy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundFairy>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundFairy", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundFairy>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundFairy", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -178,8 +178,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator SpawnLavaBaitCritters
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnLavaBaitCritters>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnLavaBaitCritters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnLavaBaitCritters>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnLavaBaitCritters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnLavaBaitCritters>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnLavaBaitCritters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnLavaBaitCritters>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnLavaBaitCritters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -188,8 +188,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator FindGroundTile
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_FindGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("FindGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_FindGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("FindGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_FindGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("FindGroundTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_FindGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("FindGroundTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
             }
 
             /// <summary>
@@ -197,8 +197,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator IsValidSpawningGroundTile
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_IsValidSpawningGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("IsValidSpawningGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_IsValidSpawningGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("IsValidSpawningGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_IsValidSpawningGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("IsValidSpawningGroundTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_IsValidSpawningGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("IsValidSpawningGroundTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
             }
 
             /// <summary>
@@ -207,8 +207,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator SlimeRainSpawns
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SlimeRainSpawns>(typeof(global::Terraria.NPC.Spawner).GetMethod("SlimeRainSpawns", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SlimeRainSpawns>(typeof(global::Terraria.NPC.Spawner).GetMethod("SlimeRainSpawns", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SlimeRainSpawns>(typeof(global::Terraria.NPC.Spawner).GetMethod("SlimeRainSpawns", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SlimeRainSpawns>(typeof(global::Terraria.NPC.Spawner).GetMethod("SlimeRainSpawns", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
             }
 
             /// <summary>
@@ -217,8 +217,8 @@ namespace IL.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator SpawnFaelings
             {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnFaelings>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFaelings", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnFaelings>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFaelings", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnFaelings>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFaelings", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnFaelings>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFaelings", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
             }
         }
     }

@@ -14,8 +14,8 @@ namespace IL.Terraria
         {
             // The signature is resolved the same way as the On hook, with Instance binding and
             // (int, int) parameters. A mismatch leaves nothing to modify.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
         }
 
         /// <summary>
@@ -25,8 +25,8 @@ namespace IL.Terraria
         public static event global::MonoMod.Cil.ILContext.Manipulator ScanZonesFor
         {
             // The Instance and (int, int) lookup has to match the game's ScanZonesFor declaration.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
         }
     }
 }

@@ -211,8 +211,8 @@ namespace IL.Terraria
         {
             // The two parameter types are listed in declaration order, string then System.Action.
             // GetMethod compares them by position, so swapping them matches nothing.
-            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(System.Action)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(System.Action)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(global::System.Action)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(global::System.Action)}, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator InvalidateAllOngoingIPSetAttempts
         {
@@ -225,15 +225,15 @@ namespace IL.Terraria
         {
             // AddressFamily is an enum, so the lookup needs the enum type itself. Listing int
             // would not match a parameter declared as AddressFamily.
-            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_AcceptedFamilyType>(typeof(global::Terraria.Netplay).GetMethod("AcceptedFamilyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(System.Net.Sockets.AddressFamily)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_AcceptedFamilyType>(typeof(global::Terraria.Netplay).GetMethod("AcceptedFamilyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(System.Net.Sockets.AddressFamily)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_AcceptedFamilyType>(typeof(global::Terraria.Netplay).GetMethod("AcceptedFamilyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::System.Net.Sockets.AddressFamily)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_AcceptedFamilyType>(typeof(global::Terraria.Netplay).GetMethod("AcceptedFamilyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::System.Net.Sockets.AddressFamily)}, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetRemoteIPAsyncCallback
         {
             // Matched by a single System.IAsyncResult parameter, the shape of a callback passed to
             // a Begin-style asynchronous call.
-            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Initialize
         {
@@ -503,8 +503,8 @@ namespace IL.Terraria
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SetRemoteIPAsync
         {
             // string then System.Action, the same order as SetRemoteIPAsync.
-            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_mfwh_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("mfwh_SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(System.Action)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_mfwh_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("mfwh_SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(System.Action)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.Netplay.hook_mfwh_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("mfwh_SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(global::System.Action)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.Netplay.hook_mfwh_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("mfwh_SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string), typeof(global::System.Action)}, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_InvalidateAllOngoingIPSetAttempts
         {

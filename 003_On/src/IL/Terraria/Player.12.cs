@@ -24,26 +24,26 @@ namespace IL.Terraria
                 // IL edit to that hook's endpoint. Public and NonPublic are both set so a private
                 // target is still found. The lookup runs again on every subscribe; nothing is
                 // cached.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_DestroyOldestProximityMinesOverMinesCap>(typeof(global::Terraria.Player).GetMethod("DestroyOldestProximityMinesOverMinesCap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_DestroyOldestProximityMinesOverMinesCap>(typeof(global::Terraria.Player).GetMethod("DestroyOldestProximityMinesOverMinesCap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
             }
 
             remove
             {
                 // This must stay identical to the add lookup above. If the two drift apart, the
                 // manipulator stays registered on the original method.
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_DestroyOldestProximityMinesOverMinesCap>(typeof(global::Terraria.Player).GetMethod("DestroyOldestProximityMinesOverMinesCap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_DestroyOldestProximityMinesOverMinesCap>(typeof(global::Terraria.Player).GetMethod("DestroyOldestProximityMinesOverMinesCap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
             }
         }
         public static event ILContext.Manipulator GetSlowMagicUseTime
         {
             add
             {
-                HookEndpointManager.Modify<On.Terraria.Player.hook_GetSlowMagicUseTime>(typeof(global::Terraria.Player).GetMethod("GetSlowMagicUseTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_GetSlowMagicUseTime>(typeof(global::Terraria.Player).GetMethod("GetSlowMagicUseTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetSlowMagicUseTime>(typeof(global::Terraria.Player).GetMethod("GetSlowMagicUseTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetSlowMagicUseTime>(typeof(global::Terraria.Player).GetMethod("GetSlowMagicUseTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
             }
         }
         public static event ILContext.Manipulator GetSlowMagicUseRate
@@ -105,24 +105,24 @@ namespace IL.Terraria
             {
                 // The parameter types must stay in this order: int, Item, int, bool. GetMethod
                 // matches by position, so reordering them selects a different overload or none.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_Shoot>(typeof(global::Terraria.Player).GetMethod("ItemCheck_Shoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(global::Terraria.Item), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_Shoot>(typeof(global::Terraria.Player).GetMethod("ItemCheck_Shoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::Terraria.Item), typeof(global::System.Int32), typeof(global::System.Boolean) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_Shoot>(typeof(global::Terraria.Player).GetMethod("ItemCheck_Shoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(global::Terraria.Item), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_Shoot>(typeof(global::Terraria.Player).GetMethod("ItemCheck_Shoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::Terraria.Item), typeof(global::System.Int32), typeof(global::System.Boolean) }, null), value);
             }
         }
         public static event ILContext.Manipulator PackGemStaffFeatures
         {
             add
             {
-                HookEndpointManager.Modify<On.Terraria.Player.hook_PackGemStaffFeatures>(typeof(global::Terraria.Player).GetMethod("PackGemStaffFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_PackGemStaffFeatures>(typeof(global::Terraria.Player).GetMethod("PackGemStaffFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_PackGemStaffFeatures>(typeof(global::Terraria.Player).GetMethod("PackGemStaffFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_PackGemStaffFeatures>(typeof(global::Terraria.Player).GetMethod("PackGemStaffFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
             }
         }
         public static event ILContext.Manipulator SpawnDigtoiseOnCursor
@@ -131,12 +131,12 @@ namespace IL.Terraria
             {
                 // IEntitySource lives in Terraria.DataStructures and is given its full name
                 // because of the namespace shadowing noted at the top.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_SpawnDigtoiseOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnDigtoiseOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.DataStructures.IEntitySource) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_SpawnDigtoiseOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnDigtoiseOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.DataStructures.IEntitySource) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_SpawnDigtoiseOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnDigtoiseOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.DataStructures.IEntitySource) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_SpawnDigtoiseOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnDigtoiseOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.DataStructures.IEntitySource) }, null), value);
             }
         }
         public static event ILContext.Manipulator TrySpawnDigtoiseAt
@@ -147,12 +147,12 @@ namespace IL.Terraria
                 // Instance search would not find a static method, so the flag has to follow the
                 // target's kind. The five types must match its parameter list exactly and in
                 // order.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_TrySpawnDigtoiseAt>(typeof(global::Terraria.Player).GetMethod("TrySpawnDigtoiseAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_TrySpawnDigtoiseAt>(typeof(global::Terraria.Player).GetMethod("TrySpawnDigtoiseAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_TrySpawnDigtoiseAt>(typeof(global::Terraria.Player).GetMethod("TrySpawnDigtoiseAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_TrySpawnDigtoiseAt>(typeof(global::Terraria.Player).GetMethod("TrySpawnDigtoiseAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
             }
         }
         public static event ILContext.Manipulator PickSentryLandingSpot
@@ -162,12 +162,12 @@ namespace IL.Terraria
                 // The two float parameters are passed by reference, so they are written with
                 // MakeByRefType(). A plain typeof(float) does not match a ref or out float, and
                 // the lookup would miss this method.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_PickSentryLandingSpot>(typeof(global::Terraria.Player).GetMethod("PickSentryLandingSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(System.Single).MakeByRefType(), typeof(System.Single).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_PickSentryLandingSpot>(typeof(global::Terraria.Player).GetMethod("PickSentryLandingSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(global::System.Single).MakeByRefType(), typeof(global::System.Single).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_PickSentryLandingSpot>(typeof(global::Terraria.Player).GetMethod("PickSentryLandingSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(System.Single).MakeByRefType(), typeof(System.Single).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_PickSentryLandingSpot>(typeof(global::Terraria.Player).GetMethod("PickSentryLandingSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(global::System.Single).MakeByRefType(), typeof(global::System.Single).MakeByRefType() }, null), value);
             }
         }
         public static event ILContext.Manipulator GetFarthestSpawnPositionOnLine
@@ -176,12 +176,12 @@ namespace IL.Terraria
             {
                 // Vector2 is the XNA framework struct, passed by value. It is written out in full
                 // so it cannot be confused with any other Vector2 in scope.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_GetFarthestSpawnPositionOnLine>(typeof(global::Terraria.Player).GetMethod("GetFarthestSpawnPositionOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_GetFarthestSpawnPositionOnLine>(typeof(global::Terraria.Player).GetMethod("GetFarthestSpawnPositionOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Single), typeof(global::System.Single) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetFarthestSpawnPositionOnLine>(typeof(global::Terraria.Player).GetMethod("GetFarthestSpawnPositionOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetFarthestSpawnPositionOnLine>(typeof(global::Terraria.Player).GetMethod("GetFarthestSpawnPositionOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Single), typeof(global::System.Single) }, null), value);
             }
         }
         public static event ILContext.Manipulator SpawnMinionOnCursor
@@ -191,12 +191,12 @@ namespace IL.Terraria
                 // There are seven parameters: the source, three ints, a float and two Vector2
                 // values. The whole list has to match for GetMethod to pick this overload over any
                 // others with the same name.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_SpawnMinionOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnMinionOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_SpawnMinionOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnMinionOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_SpawnMinionOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnMinionOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_SpawnMinionOnCursor>(typeof(global::Terraria.Player).GetMethod("SpawnMinionOnCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         public static event ILContext.Manipulator FindSharpTearsSpot
@@ -217,12 +217,12 @@ namespace IL.Terraria
             {
                 // The two ints are followed by four bools. The count of bools is part of the
                 // signature match, so adding or removing a flag on the target breaks the lookup.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_FindSharpTearsOpening>(typeof(global::Terraria.Player).GetMethod("FindSharpTearsOpening", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.Boolean), typeof(System.Boolean), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_FindSharpTearsOpening>(typeof(global::Terraria.Player).GetMethod("FindSharpTearsOpening", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.Boolean) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_FindSharpTearsOpening>(typeof(global::Terraria.Player).GetMethod("FindSharpTearsOpening", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.Boolean), typeof(System.Boolean), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_FindSharpTearsOpening>(typeof(global::Terraria.Player).GetMethod("FindSharpTearsOpening", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.Boolean) }, null), value);
             }
         }
         public static event ILContext.Manipulator TryPlacingAGolfBallNearANearbyTee
@@ -244,12 +244,12 @@ namespace IL.Terraria
                 // The single int parameter is passed by reference and needs MakeByRefType() to
                 // match. Passing typeof(int) instead would point at a by-value overload, if one
                 // exists.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_GetPreferredGolfBallToUse>(typeof(global::Terraria.Player).GetMethod("GetPreferredGolfBallToUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_GetPreferredGolfBallToUse>(typeof(global::Terraria.Player).GetMethod("GetPreferredGolfBallToUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetPreferredGolfBallToUse>(typeof(global::Terraria.Player).GetMethod("GetPreferredGolfBallToUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetPreferredGolfBallToUse>(typeof(global::Terraria.Player).GetMethod("GetPreferredGolfBallToUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32).MakeByRefType() }, null), value);
             }
         }
         public static event ILContext.Manipulator ItemCheck_MinionAltFeatureUse
@@ -258,24 +258,24 @@ namespace IL.Terraria
             {
                 // The Item and bool pair matches ItemCheck_TurretAltFeatureUse below. Each event
                 // is bound only by its name string, so a typo would attach the hook to nothing.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_MinionAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_MinionAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_MinionAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_MinionAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(global::System.Boolean) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_MinionAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_MinionAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_MinionAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_MinionAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(global::System.Boolean) }, null), value);
             }
         }
         public static event ILContext.Manipulator ItemCheck_TurretAltFeatureUse
         {
             add
             {
-                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_TurretAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_TurretAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_TurretAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_TurretAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(global::System.Boolean) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_TurretAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_TurretAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(System.Boolean) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_TurretAltFeatureUse>(typeof(global::Terraria.Player).GetMethod("ItemCheck_TurretAltFeatureUse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(global::System.Boolean) }, null), value);
             }
         }
         public static event ILContext.Manipulator EmitMaxManaEffect
@@ -320,12 +320,12 @@ namespace IL.Terraria
             {
                 // Rectangle is the XNA struct, and the float comes first in the parameter list.
                 // The order has to match exactly.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_ApplyHoldStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyHoldStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single), typeof(global::Terraria.Item), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_ApplyHoldStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyHoldStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Single), typeof(global::Terraria.Item), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ApplyHoldStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyHoldStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single), typeof(global::Terraria.Item), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ApplyHoldStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyHoldStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Single), typeof(global::Terraria.Item), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
             }
         }
         public static event ILContext.Manipulator ItemCheck_ApplyManaRegenDelay
@@ -361,12 +361,12 @@ namespace IL.Terraria
                 // CompositeArmStretchAmount is a type nested inside Player, so it is reached
                 // through global::Terraria.Player. It must be qualified this way inside this
                 // class, because here the simple name Player refers to the enclosing static class.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_GetFrontHandPosition>(typeof(global::Terraria.Player).GetMethod("GetFrontHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_GetFrontHandPosition>(typeof(global::Terraria.Player).GetMethod("GetFrontHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(global::System.Single) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetFrontHandPosition>(typeof(global::Terraria.Player).GetMethod("GetFrontHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetFrontHandPosition>(typeof(global::Terraria.Player).GetMethod("GetFrontHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(global::System.Single) }, null), value);
             }
         }
         public static event ILContext.Manipulator GetBackHandPosition
@@ -375,12 +375,12 @@ namespace IL.Terraria
             {
                 // This lookup has the same signature as GetFrontHandPosition. Only the method name
                 // tells the two apart, so both strings must stay exact.
-                HookEndpointManager.Modify<On.Terraria.Player.hook_GetBackHandPosition>(typeof(global::Terraria.Player).GetMethod("GetBackHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Player.hook_GetBackHandPosition>(typeof(global::Terraria.Player).GetMethod("GetBackHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(global::System.Single) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetBackHandPosition>(typeof(global::Terraria.Player).GetMethod("GetBackHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetBackHandPosition>(typeof(global::Terraria.Player).GetMethod("GetBackHandPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player.CompositeArmStretchAmount), typeof(global::System.Single) }, null), value);
             }
         }
     }

@@ -18,12 +18,12 @@ namespace IL.Terraria
             // The lookup is repeated on every add rather than cached, so both accessors must keep
             // an identical name, binding flags and parameter list, or remove will target a
             // different MethodBase from the one add used.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_GetGrapplingForces>(typeof(global::Terraria.Player).GetMethod("GetGrapplingForces", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int?).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null)
                 , value);
             // Unmodify has to receive the same delegate instance passed to add; a fresh lambda
             // with the same body is a different delegate and will not detach the earlier one.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_GetGrapplingForces>(typeof(global::Terraria.Player).GetMethod("GetGrapplingForces", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int?).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null)
                 , value);
         }
@@ -34,10 +34,10 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator RefreshMovementAbilities
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_RefreshMovementAbilities>(typeof(global::Terraria.Player).GetMethod("RefreshMovementAbilities", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_RefreshMovementAbilities>(typeof(global::Terraria.Player).GetMethod("RefreshMovementAbilities", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null)
                 , value);
         }
@@ -48,20 +48,20 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator RefreshDoubleJumps
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_RefreshDoubleJumps>(typeof(global::Terraria.Player).GetMethod("RefreshDoubleJumps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_RefreshDoubleJumps>(typeof(global::Terraria.Player).GetMethod("RefreshDoubleJumps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator StickyMovement
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_StickyMovement>(typeof(global::Terraria.Player).GetMethod("StickyMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_StickyMovement>(typeof(global::Terraria.Player).GetMethod("StickyMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
@@ -72,30 +72,30 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator HasLockedInventory
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_HasLockedInventory>(typeof(global::Terraria.Player).GetMethod("HasLockedInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_HasLockedInventory>(typeof(global::Terraria.Player).GetMethod("HasLockedInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator IsLockedFromCrafting
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_IsLockedFromCrafting>(typeof(global::Terraria.Player).GetMethod("IsLockedFromCrafting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_IsLockedFromCrafting>(typeof(global::Terraria.Player).GetMethod("IsLockedFromCrafting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator IsStackingItems
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_IsStackingItems>(typeof(global::Terraria.Player).GetMethod("IsStackingItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_IsStackingItems>(typeof(global::Terraria.Player).GetMethod("IsStackingItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
@@ -106,20 +106,20 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator LockNetSlot
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_LockNetSlot>(typeof(global::Terraria.Player).GetMethod("LockNetSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_LockNetSlot>(typeof(global::Terraria.Player).GetMethod("LockNetSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator UpdateNearbyInteractableProjectilesList
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_UpdateNearbyInteractableProjectilesList>(typeof(global::Terraria.Player).GetMethod("UpdateNearbyInteractableProjectilesList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_UpdateNearbyInteractableProjectilesList>(typeof(global::Terraria.Player).GetMethod("UpdateNearbyInteractableProjectilesList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
@@ -130,10 +130,10 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsProjectileInteractableAndInInteractionRange
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_IsProjectileInteractableAndInInteractionRange>(typeof(global::Terraria.Player).GetMethod("IsProjectileInteractableAndInInteractionRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(Microsoft.Xna.Framework.Vector2) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_IsProjectileInteractableAndInInteractionRange>(typeof(global::Terraria.Player).GetMethod("IsProjectileInteractableAndInInteractionRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(Microsoft.Xna.Framework.Vector2) }, null)
                 , value);
         }
@@ -144,60 +144,60 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator useVoidBag
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_useVoidBag>(typeof(global::Terraria.Player).GetMethod("useVoidBag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_useVoidBag>(typeof(global::Terraria.Player).GetMethod("useVoidBag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator QuickStackAllChests
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_QuickStackAllChests>(typeof(global::Terraria.Player).GetMethod("QuickStackAllChests", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_QuickStackAllChests>(typeof(global::Terraria.Player).GetMethod("QuickStackAllChests", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator CheckDrowning
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CheckDrowning>(typeof(global::Terraria.Player).GetMethod("CheckDrowning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_CheckDrowning>(typeof(global::Terraria.Player).GetMethod("CheckDrowning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator CheckCrackedBrickBreak
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CheckCrackedBrickBreak>(typeof(global::Terraria.Player).GetMethod("CheckCrackedBrickBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_CheckCrackedBrickBreak>(typeof(global::Terraria.Player).GetMethod("CheckCrackedBrickBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator CheckIceBreak
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CheckIceBreak>(typeof(global::Terraria.Player).GetMethod("CheckIceBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_CheckIceBreak>(typeof(global::Terraria.Player).GetMethod("CheckIceBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator SlopeDownMovement
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_SlopeDownMovement>(typeof(global::Terraria.Player).GetMethod("SlopeDownMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_SlopeDownMovement>(typeof(global::Terraria.Player).GetMethod("SlopeDownMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
@@ -208,20 +208,20 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator WetCollision
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_WetCollision>(typeof(global::Terraria.Player).GetMethod("WetCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(float) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_WetCollision>(typeof(global::Terraria.Player).GetMethod("WetCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(float) }, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator TryFloatingInFluid
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_TryFloatingInFluid>(typeof(global::Terraria.Player).GetMethod("TryFloatingInFluid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_TryFloatingInFluid>(typeof(global::Terraria.Player).GetMethod("TryFloatingInFluid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
@@ -232,10 +232,10 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DryCollision
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_DryCollision>(typeof(global::Terraria.Player).GetMethod("DryCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_DryCollision>(typeof(global::Terraria.Player).GetMethod("DryCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null)
                 , value);
         }
@@ -245,10 +245,10 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator TileCollision
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_TileCollision>(typeof(global::Terraria.Player).GetMethod("TileCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_TileCollision>(typeof(global::Terraria.Player).GetMethod("TileCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) }, null)
                 , value);
         }
@@ -260,40 +260,40 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator TouchBlockSurfaceCenter
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_TouchBlockSurfaceCenter>(typeof(global::Terraria.Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_TouchBlockSurfaceCenter>(typeof(global::Terraria.Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator SlopingCollision
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_SlopingCollision>(typeof(global::Terraria.Player).GetMethod("SlopingCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_SlopingCollision>(typeof(global::Terraria.Player).GetMethod("SlopingCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator FloorVisuals
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_FloorVisuals>(typeof(global::Terraria.Player).GetMethod("FloorVisuals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_FloorVisuals>(typeof(global::Terraria.Player).GetMethod("FloorVisuals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator ResetFloorFlags
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_ResetFloorFlags>(typeof(global::Terraria.Player).GetMethod("ResetFloorFlags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_ResetFloorFlags>(typeof(global::Terraria.Player).GetMethod("ResetFloorFlags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
@@ -305,10 +305,10 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetFloorTile
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_GetFloorTile>(typeof(global::Terraria.Player).GetMethod("GetFloorTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_GetFloorTile>(typeof(global::Terraria.Player).GetMethod("GetFloorTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null)
                 , value);
         }
@@ -319,10 +319,10 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetFloorTileType
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_GetFloorTileType>(typeof(global::Terraria.Player).GetMethod("GetFloorTileType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_GetFloorTileType>(typeof(global::Terraria.Player).GetMethod("GetFloorTileType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null)
                 , value);
         }
@@ -333,20 +333,20 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator MakeFloorDust
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_MakeFloorDust>(typeof(global::Terraria.Player).GetMethod("MakeFloorDust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int) }, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_MakeFloorDust>(typeof(global::Terraria.Player).GetMethod("MakeFloorDust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int) }, null)
                 , value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator BordersMovement
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_BordersMovement>(typeof(global::Terraria.Player).GetMethod("BordersMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_BordersMovement>(typeof(global::Terraria.Player).GetMethod("BordersMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }
@@ -357,10 +357,10 @@ namespace IL.Terraria
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CollectTaxes
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CollectTaxes>(typeof(global::Terraria.Player).GetMethod("CollectTaxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.Terraria.Player.hook_CollectTaxes>(typeof(global::Terraria.Player).GetMethod("CollectTaxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 , value);
         }

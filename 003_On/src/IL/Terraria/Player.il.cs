@@ -21,7 +21,7 @@ namespace IL.Terraria
         // as well as public ones. A static method with this name is never matched, because
         // BindingFlags.Static is not included. The generic hook type is the one declared for this
         // method, so add and remove agree on which hook the manipulator belongs to.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_OpenOyster>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenOyster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_OpenOyster>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenOyster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -33,7 +33,7 @@ namespace IL.Terraria
       {
         // A null binder selects the default binder, and ParameterModifier is only needed for COM
         // interop, so null is passed here.
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_OpenOyster>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenOyster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_OpenOyster>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenOyster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -48,7 +48,7 @@ namespace IL.Terraria
         // Player has two QuickSpawnItem_CostumeSet overloads, so this exact four-type list
         // (IEntitySource, int, int, int) picks the overload. The event name carries the parameter
         // suffix for the same reason, since both events share one method name.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[4]
         {
           typeof (IEntitySource),
           typeof (int),
@@ -60,7 +60,7 @@ namespace IL.Terraria
       {
         // Unmodify must resolve the same four-parameter overload that Modify used. Lookup and
         // delegate both have to match for the earlier registration to be undone.
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[4]
         {
           typeof (IEntitySource),
           typeof (int),
@@ -78,7 +78,7 @@ namespace IL.Terraria
         // This three-type list selects the shorter QuickSpawnItem_CostumeSet overload. If a
         // parameter were added to or dropped from this array, the lookup would silently target the
         // other overload or none.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[3]
         {
           typeof (IEntitySource),
           typeof (int),
@@ -89,7 +89,7 @@ namespace IL.Terraria
       {
         // This mirrors the three-parameter lookup in add. Keep both arrays identical when editing
         // either one.
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_QuickSpawnItem_CostumeSet_IEntitySource_int_int>((MethodBase) typeof (global::Terraria.Player).GetMethod("QuickSpawnItem_CostumeSet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[3]
         {
           typeof (IEntitySource),
           typeof (int),
@@ -104,14 +104,14 @@ namespace IL.Terraria
       add
       {
         // OpenChilletEgg resolves by name plus one int parameter.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_OpenChilletEgg>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenChilletEgg", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_OpenChilletEgg>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenChilletEgg", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_OpenChilletEgg>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenChilletEgg", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_OpenChilletEgg>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenChilletEgg", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -124,14 +124,14 @@ namespace IL.Terraria
       add
       {
         // OpenGoodieBag resolves by name plus one int parameter.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_OpenGoodieBag>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenGoodieBag", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_OpenGoodieBag>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenGoodieBag", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_OpenGoodieBag>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenGoodieBag", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_OpenGoodieBag>((MethodBase) typeof (global::Terraria.Player).GetMethod("OpenGoodieBag", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -145,11 +145,11 @@ namespace IL.Terraria
       {
         // An empty Type array, not null, asks reflection for the parameterless overload. Passing
         // null as the types argument makes Type.GetMethod throw ArgumentNullException.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateDyes>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateDyes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateDyes>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateDyes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateDyes>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateDyes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateDyes>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateDyes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -160,7 +160,7 @@ namespace IL.Terraria
       {
         // Two bool parameters followed by two Item parameters, in this order, identify
         // UpdateItemDye. Reordering the array would fail to match the method.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateItemDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateItemDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateItemDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateItemDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[4]
         {
           typeof (bool),
           typeof (bool),
@@ -172,7 +172,7 @@ namespace IL.Terraria
       {
         // Keep this parameter order identical to the add accessor so both accessors resolve the
         // same method.
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateItemDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateItemDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateItemDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateItemDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[4]
         {
           typeof (bool),
           typeof (bool),
@@ -188,11 +188,11 @@ namespace IL.Terraria
       add
       {
         // ArmorSetDye takes no parameters, so an empty type array selects it.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_ArmorSetDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("ArmorSetDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Terraria.Player.hook_ArmorSetDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("ArmorSetDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_ArmorSetDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("ArmorSetDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_ArmorSetDye>((MethodBase) typeof (global::Terraria.Player).GetMethod("ArmorSetDye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -202,14 +202,14 @@ namespace IL.Terraria
       add
       {
         // One int parameter. The hook type argument must correspond to GetProjectileSource_Buff.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Buff>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Buff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Buff>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Buff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Buff>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Buff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Buff>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Buff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -223,14 +223,14 @@ namespace IL.Terraria
       {
         // A single Item parameter; global::Terraria.Item avoids a clash with any Item type inside
         // the IL namespace.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (global::Terraria.Item)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (global::Terraria.Item)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -244,14 +244,14 @@ namespace IL.Terraria
       {
         // global:: qualification keeps the lookup pointing at the game's Item type rather than a
         // like-named type in this namespace.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (global::Terraria.Item)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_Item>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Item", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (global::Terraria.Item)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -264,14 +264,14 @@ namespace IL.Terraria
       add
       {
         // One int parameter selects GetItemSource_OpenItem.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_OpenItem>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OpenItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_OpenItem>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OpenItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_OpenItem>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OpenItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_OpenItem>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OpenItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -284,11 +284,11 @@ namespace IL.Terraria
       add
       {
         // GetItemSource_Death has no parameters; the empty array selects that overload only.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_Death>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Death", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_Death>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Death", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_Death>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Death", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_Death>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Death", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -298,11 +298,11 @@ namespace IL.Terraria
       add
       {
         // This lookup is parameterless and mirrored exactly by the remove accessor below.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_InventoryOverflow>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_InventoryOverflow", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_InventoryOverflow>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_InventoryOverflow", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_InventoryOverflow>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_InventoryOverflow", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_InventoryOverflow>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_InventoryOverflow", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -312,14 +312,14 @@ namespace IL.Terraria
       add
       {
         // One int parameter selects GetItemSource_Misc.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -333,7 +333,7 @@ namespace IL.Terraria
       {
         // Item then int. The order in this array must match the declared parameter order of
         // GetProjectileSource_Item_WithPotentialAmmo.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Item_WithPotentialAmmo>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item_WithPotentialAmmo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Item_WithPotentialAmmo>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item_WithPotentialAmmo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Item),
           typeof (int)
@@ -341,7 +341,7 @@ namespace IL.Terraria
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Item_WithPotentialAmmo>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item_WithPotentialAmmo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Item_WithPotentialAmmo>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Item_WithPotentialAmmo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Item),
           typeof (int)
@@ -355,14 +355,14 @@ namespace IL.Terraria
       add
       {
         // One int parameter selects GetProjectileSource_SetBonus.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_SetBonus>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_SetBonus", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_SetBonus>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_SetBonus", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_SetBonus>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_SetBonus", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_SetBonus>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_SetBonus", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -376,7 +376,7 @@ namespace IL.Terraria
       {
         // The Entity and int pair must appear in this order to match GetProjectileSource_OnHit's
         // signature.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Entity),
           typeof (int)
@@ -384,7 +384,7 @@ namespace IL.Terraria
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Entity),
           typeof (int)
@@ -399,7 +399,7 @@ namespace IL.Terraria
       {
         // GetProjectileSource_OnHurt shares its parameter shape with OnHit. The method name alone
         // tells them apart here.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_OnHurt>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHurt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_OnHurt>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHurt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Entity),
           typeof (int)
@@ -407,7 +407,7 @@ namespace IL.Terraria
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_OnHurt>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHurt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_OnHurt>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_OnHurt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Entity),
           typeof (int)
@@ -421,14 +421,14 @@ namespace IL.Terraria
       add
       {
         // Resolves GetProjectileSource_Accessory through its single Item parameter.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Accessory>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Accessory", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Accessory>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Accessory", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (global::Terraria.Item)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Accessory>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Accessory", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Accessory>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Accessory", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (global::Terraria.Item)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -441,14 +441,14 @@ namespace IL.Terraria
       add
       {
         // One int parameter selects GetProjectileSource_Misc.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_Misc>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_Misc", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -462,7 +462,7 @@ namespace IL.Terraria
       {
         // Two int parameters are used; both must be listed for the two-argument signature to
         // resolve.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetProjectileSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (int),
           typeof (int)
@@ -470,7 +470,7 @@ namespace IL.Terraria
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetProjectileSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetProjectileSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (int),
           typeof (int)
@@ -485,7 +485,7 @@ namespace IL.Terraria
       {
         // Same (int, int) shape as the projectile and NPC tile-interaction lookups. Only the
         // method name distinguishes them.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (int),
           typeof (int)
@@ -493,7 +493,7 @@ namespace IL.Terraria
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (int),
           typeof (int)
@@ -507,7 +507,7 @@ namespace IL.Terraria
       add
       {
         // Resolves GetNPCSource_TileInteraction by name plus its two int parameters.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetNPCSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetNPCSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetNPCSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetNPCSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (int),
           typeof (int)
@@ -515,7 +515,7 @@ namespace IL.Terraria
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetNPCSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetNPCSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetNPCSource_TileInteraction>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetNPCSource_TileInteraction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (int),
           typeof (int)
@@ -530,7 +530,7 @@ namespace IL.Terraria
       {
         // Entity then int, matching GetItemSource_OnHit. This is the same shape as the projectile
         // OnHit lookup.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_GetItemSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Entity),
           typeof (int)
@@ -538,7 +538,7 @@ namespace IL.Terraria
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_GetItemSource_OnHit>((MethodBase) typeof (global::Terraria.Player).GetMethod("GetItemSource_OnHit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (global::Terraria.Entity),
           typeof (int)
@@ -553,14 +553,14 @@ namespace IL.Terraria
       {
         // The single int parameter distinguishes this UpdateBuffs from any other overload with
         // that name.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[1]
         {
           typeof (int)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -575,7 +575,7 @@ namespace IL.Terraria
         // The first parameter is passed by reference, so the lookup needs
         // typeof(int).MakeByRefType() to match the Int32@ signature. A plain typeof(int) would not
         // match this method, and the lookup would find no match.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateBuffs_NebulaBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs_NebulaBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+        HookEndpointManager.Modify<On.Terraria.Player.hook_UpdateBuffs_NebulaBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs_NebulaBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[3]
         {
           typeof (int).MakeByRefType(),
           typeof (int),
@@ -587,7 +587,7 @@ namespace IL.Terraria
         // The remove path must use the same by-reference parameter list as the add path. Otherwise
         // it resolves a different method, or none, and the manipulator registered on add is never
         // detached.
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateBuffs_NebulaBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs_NebulaBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_UpdateBuffs_NebulaBuffs>((MethodBase) typeof (global::Terraria.Player).GetMethod("UpdateBuffs_NebulaBuffs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[3]
         {
           typeof (int).MakeByRefType(),
           typeof (int),
@@ -603,11 +603,11 @@ namespace IL.Terraria
       {
         // The parameterless lookup uses an empty array, as in UpdateDyes. The hook type must be
         // the one generated for this method.
-        HookEndpointManager.Modify<On.Terraria.Player.hook_TryToResetHungerToNeutral>((MethodBase) typeof (global::Terraria.Player).GetMethod("TryToResetHungerToNeutral", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Terraria.Player.hook_TryToResetHungerToNeutral>((MethodBase) typeof (global::Terraria.Player).GetMethod("TryToResetHungerToNeutral", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Terraria.Player.hook_TryToResetHungerToNeutral>((MethodBase) typeof (global::Terraria.Player).GetMethod("TryToResetHungerToNeutral", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Terraria.Player.hook_TryToResetHungerToNeutral>((MethodBase) typeof (global::Terraria.Player).GetMethod("TryToResetHungerToNeutral", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
   }

@@ -39,24 +39,24 @@ namespace IL.Terraria
             // This target is static, so the flags use Static rather than Instance. With Instance,
             // GetMethod would find nothing. Both int parameters are listed in order, because
             // reflection matches parameter types by position.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_IsNPCIndexImmuneToProjectileType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_IsNPCIndexImmuneToProjectileType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_IsNPCIndexImmuneToProjectileType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_IsNPCIndexImmuneToProjectileType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_IsNPCIndexImmuneToProjectileType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_IsNPCIndexImmuneToProjectileType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_IsNPCIndexImmuneToProjectileType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_IsNPCIndexImmuneToProjectileType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ResetNPCSlotData
         {
             // The lookup is static with one int parameter. Add and remove must keep this signature
             // identical, or a registered manipulator could never be removed.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_ResetNPCSlotData>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetNPCSlotData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(System.Int32) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ResetNPCSlotData>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetNPCSlotData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(System.Int32) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_ResetNPCSlotData>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetNPCSlotData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ResetNPCSlotData>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetNPCSlotData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ResetStaticImmunityMatching
         {
             // The single parameter is a 64-bit integer. Passing typeof(int) here would not match,
             // and the lookup would return null.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_ResetStaticImmunityMatching>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetStaticImmunityMatching", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int64) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ResetStaticImmunityMatching>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetStaticImmunityMatching", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int64) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_ResetStaticImmunityMatching>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetStaticImmunityMatching", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int64) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ResetStaticImmunityMatching>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetStaticImmunityMatching", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int64) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_TryLookup
@@ -112,8 +112,8 @@ namespace IL.Terraria
         {
             // The setter takes a float. The Type array must list System.Single for GetMethod to
             // pick the setter instead of failing.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_set_Opacity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_Opacity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_set_Opacity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_Opacity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_set_Opacity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_Opacity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Single) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_set_Opacity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_Opacity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Single) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_IndexForVisuals
@@ -132,8 +132,8 @@ namespace IL.Terraria
         {
             // The setter's int parameter is listed explicitly. An empty array would look for a
             // parameterless method of this name, which the setter is not.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_set_MaxUpdates>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_MaxUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_set_MaxUpdates>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_MaxUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_set_MaxUpdates>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_MaxUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_set_MaxUpdates>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_MaxUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_OwnerMinionAttackTargetNPC
@@ -146,8 +146,8 @@ namespace IL.Terraria
         {
             // Instance method with one int parameter. The same parameter list appears in both
             // accessors so they resolve one method.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_TransformType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_TransformType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_TransformType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_TransformType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_TransformType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_TransformType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_TransformType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_TransformType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SetDefaults
@@ -155,16 +155,16 @@ namespace IL.Terraria
             // Instance method taking a single int. Like every event here, the name string must
             // match the member name exactly, since reflection lookups are case-sensitive by
             // default.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_SetDefaults>(typeof(global::Terraria.Projectile).GetMethod("mfwh_SetDefaults", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_SetDefaults>(typeof(global::Terraria.Projectile).GetMethod("mfwh_SetDefaults", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_SetDefaults>(typeof(global::Terraria.Projectile).GetMethod("mfwh_SetDefaults", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_SetDefaults>(typeof(global::Terraria.Projectile).GetMethod("mfwh_SetDefaults", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_UseGroupStaticImmunity
         {
             // The one int parameter is part of the lookup key. An overload with another parameter
             // list would not be reached by this event.
-            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_UseGroupStaticImmunity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_UseGroupStaticImmunity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_UseGroupStaticImmunity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_UseGroupStaticImmunity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_UseGroupStaticImmunity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_UseGroupStaticImmunity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_UseGroupStaticImmunity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_UseGroupStaticImmunity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ApplyGemStaffStats

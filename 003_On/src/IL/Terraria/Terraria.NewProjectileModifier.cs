@@ -22,12 +22,12 @@ namespace IL.Terraria
 					null,
 					new Type[]
 					{
-						typeof(System.Object), // object
-						typeof(System.IntPtr), // method
+						typeof(global::System.Object), // object
+						typeof(global::System.IntPtr), // method
 					},
 					null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_ctor>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_ctor>(m, value);
 			}
 			remove
 			{
@@ -36,12 +36,12 @@ namespace IL.Terraria
 					null,
 					new Type[]
 					{
-						typeof(System.Object), // object
-						typeof(System.IntPtr), // method
+						typeof(global::System.Object), // object
+						typeof(global::System.IntPtr), // method
 					},
 					null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_ctor>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_ctor>(m, value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
@@ -60,7 +60,7 @@ namespace IL.Terraria
 					},
 				    null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_Invoke>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_Invoke>(m, value);
 			}
 			remove
 			{
@@ -74,7 +74,7 @@ namespace IL.Terraria
 					},
 				    null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_Invoke>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_Invoke>(m, value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
@@ -90,12 +90,12 @@ namespace IL.Terraria
 					new Type[]
 					{
 						typeof(global::Terraria.Projectile), // projectile
-						typeof(System.AsyncCallback), // callback
-						typeof(System.Object), // object
+						typeof(global::System.AsyncCallback), // callback
+						typeof(global::System.Object), // object
 					},
 				    null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_BeginInvoke>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_BeginInvoke>(m, value);
 			}
 			remove
 			{
@@ -106,12 +106,12 @@ namespace IL.Terraria
 					new Type[]
 					{
 						typeof(global::Terraria.Projectile), // projectile
-						typeof(System.AsyncCallback), // callback
-						typeof(System.Object), // object
+						typeof(global::System.AsyncCallback), // callback
+						typeof(global::System.Object), // object
 					},
 				    null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_BeginInvoke>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_BeginInvoke>(m, value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
@@ -125,11 +125,11 @@ namespace IL.Terraria
 				    null,
 					new Type[]
 					{
-						typeof(System.IAsyncResult), // result
+						typeof(global::System.IAsyncResult), // result
 					},
 				    null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_EndInvoke>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NewProjectileModifier.hook_EndInvoke>(m, value);
 			}
 			remove
 			{
@@ -139,11 +139,11 @@ namespace IL.Terraria
 				    null,
 					new Type[]
 					{
-						typeof(System.IAsyncResult), // result
+						typeof(global::System.IAsyncResult), // result
 					},
 				    null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_EndInvoke>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_EndInvoke>(m, value);
 			}
 		}
 	}

@@ -27,12 +27,12 @@ namespace IL.Terraria
 				    "mfwh_IsInteractable",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
-					System.Type.EmptyTypes,
+					global::System.Type.EmptyTypes,
 					null
 				);
 				// The hook_ delegate type from the On namespace is only a type argument here. The
 				// manipulator itself is value, and the same instance must be passed to remove.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_IsInteractable>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_IsInteractable>(m, value);
 			}
 			remove
 			{
@@ -40,12 +40,12 @@ namespace IL.Terraria
 				    "mfwh_IsInteractable",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
-					System.Type.EmptyTypes,
+					global::System.Type.EmptyTypes,
 					null
 				);
 				// Unmodify is matched by delegate, so removing one the manager never received has
 				// nothing to match.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_IsInteractable>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_IsInteractable>(m, value);
 			}
 		}
 		/// <summary>
@@ -69,7 +69,7 @@ namespace IL.Terraria
 				);
 				// This add and the matching remove must stay in step with the On
 				// hook_mfwh_GetAlpha signature.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_GetAlpha>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_GetAlpha>(m, value);
 			}
 			remove
 			{
@@ -83,7 +83,7 @@ namespace IL.Terraria
 					},
 					null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_GetAlpha>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_GetAlpha>(m, value);
 			}
 		}
 		/// <summary>
@@ -99,10 +99,10 @@ namespace IL.Terraria
 				    "mfwh_ToString",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
-					System.Type.EmptyTypes,
+					global::System.Type.EmptyTypes,
 					null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_ToString>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_ToString>(m, value);
 			}
 			remove
 			{
@@ -110,10 +110,10 @@ namespace IL.Terraria
 				    "mfwh_ToString",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
-					System.Type.EmptyTypes,
+					global::System.Type.EmptyTypes,
 					null
 				);
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ToString>(m, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ToString>(m, value);
 			}
 		}
 
@@ -136,11 +136,11 @@ namespace IL.Terraria
 						null,
 						new Type[]
 						{
-							typeof(System.Single),
+							typeof(global::System.Single),
 						},
 						null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.GemStaffFeatures.hook_ctor>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.GemStaffFeatures.hook_ctor>(m, value);
 				}
 				remove
 				{
@@ -149,11 +149,11 @@ namespace IL.Terraria
 						null,
 						new Type[]
 						{
-							typeof(System.Single),
+							typeof(global::System.Single),
 						},
 						null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.GemStaffFeatures.hook_ctor>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.GemStaffFeatures.hook_ctor>(m, value);
 				}
 			}
 			/// <summary>
@@ -168,10 +168,10 @@ namespace IL.Terraria
 					    "GetDamageMultiplier",
 					    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					    null,
-						System.Type.EmptyTypes,
+						global::System.Type.EmptyTypes,
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.GemStaffFeatures.hook_GetDamageMultiplier>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.GemStaffFeatures.hook_GetDamageMultiplier>(m, value);
 				}
 				remove
 				{
@@ -179,10 +179,10 @@ namespace IL.Terraria
 					    "GetDamageMultiplier",
 					    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					    null,
-						System.Type.EmptyTypes,
+						global::System.Type.EmptyTypes,
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.GemStaffFeatures.hook_GetDamageMultiplier>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.GemStaffFeatures.hook_GetDamageMultiplier>(m, value);
 				}
 			}
 		}
@@ -205,12 +205,12 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Tuple<System.Int32, System.Single>),
-							typeof(System.Tuple<System.Int32, System.Single>),
+							typeof(global::System.Tuple<global::System.Int32, global::System.Single>),
+							typeof(global::System.Tuple<global::System.Int32, global::System.Single>),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_Compare>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_Compare>(m, value);
 				}
 				remove
 				{
@@ -220,12 +220,12 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Tuple<System.Int32, System.Single>),
-							typeof(System.Tuple<System.Int32, System.Single>),
+							typeof(global::System.Tuple<global::System.Int32, global::System.Single>),
+							typeof(global::System.Tuple<global::System.Int32, global::System.Single>),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_Compare>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_Compare>(m, value);
 				}
 			}
 			/// <summary>
@@ -238,20 +238,20 @@ namespace IL.Terraria
 					var m = typeof(global::Terraria.Projectile.NPCDistanceByIndexComparator).GetConstructor(
 						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 						null,
-						System.Type.EmptyTypes,
+						global::System.Type.EmptyTypes,
 						null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_ctor>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_ctor>(m, value);
 				}
 				remove
 				{
 					var m = typeof(global::Terraria.Projectile.NPCDistanceByIndexComparator).GetConstructor(
 						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 						null,
-						System.Type.EmptyTypes,
+						global::System.Type.EmptyTypes,
 						null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_ctor>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.NPCDistanceByIndexComparator.hook_ctor>(m, value);
 				}
 			}
 		}
@@ -271,11 +271,11 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletProgress>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletProgress>(m, value);
 				}
 				remove
 				{
@@ -285,11 +285,11 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletProgress>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletProgress>(m, value);
 				}
 			}
 			/// <summary>
@@ -306,11 +306,11 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_IsValid>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_IsValid>(m, value);
 				}
 				remove
 				{
@@ -320,11 +320,11 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_IsValid>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_IsValid>(m, value);
 				}
 			}
 			/// <summary>
@@ -340,12 +340,12 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 							typeof(global::Microsoft.Xna.Framework.Vector2),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletPosition>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletPosition>(m, value);
 				}
 				remove
 				{
@@ -355,12 +355,12 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 							typeof(global::Microsoft.Xna.Framework.Vector2),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletPosition>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletPosition>(m, value);
 				}
 			}
 			public static event global::MonoMod.Cil.ILContext.Manipulator GetBulletHitbox
@@ -373,12 +373,12 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 							typeof(global::Microsoft.Xna.Framework.Vector2),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletHitbox>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletHitbox>(m, value);
 				}
 				remove
 				{
@@ -388,12 +388,12 @@ namespace IL.Terraria
 					    null,
 						new Type[]
 						{
-							typeof(System.Int32),
+							typeof(global::System.Int32),
 							typeof(global::Microsoft.Xna.Framework.Vector2),
 						},
 					    null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletHitbox>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletHitbox>(m, value);
 				}
 			}
 		}
@@ -411,11 +411,11 @@ namespace IL.Terraria
 						null,
 						new Type[]
 						{
-							typeof(System.Single),
+							typeof(global::System.Single),
 						},
 						null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.AI_001_Features.hook_ctor>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.AI_001_Features.hook_ctor>(m, value);
 				}
 				remove
 				{
@@ -424,11 +424,11 @@ namespace IL.Terraria
 						null,
 						new Type[]
 						{
-							typeof(System.Single),
+							typeof(global::System.Single),
 						},
 						null
 					);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.AI_001_Features.hook_ctor>(m, value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.AI_001_Features.hook_ctor>(m, value);
 				}
 			}
 		}

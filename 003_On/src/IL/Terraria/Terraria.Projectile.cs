@@ -19,13 +19,13 @@ public static partial class Projectile
             // The generic argument is the matching On-hook delegate type. It identifies the
             // endpoint, so Modify and Unmodify must use the same type and the same MethodInfo
             // lookup, or removal will not find what was added.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
         }
         remove
         {
             // Removal repeats the lookup from add instead of caching it. The handler passed here
             // must be the same delegate instance that was added for Unmodify to take it off.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
         }
     }
 
@@ -37,11 +37,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetScarabBombDigDirectionSnap8>(typeof(global::Terraria.Projectile).GetMethod("GetScarabBombDigDirectionSnap8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetScarabBombDigDirectionSnap8>(typeof(global::Terraria.Projectile).GetMethod("GetScarabBombDigDirectionSnap8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetScarabBombDigDirectionSnap8>(typeof(global::Terraria.Projectile).GetMethod("GetScarabBombDigDirectionSnap8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetScarabBombDigDirectionSnap8>(typeof(global::Terraria.Projectile).GetMethod("GetScarabBombDigDirectionSnap8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -49,11 +49,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetFirstFractalColor>(typeof(global::Terraria.Projectile).GetMethod("GetFirstFractalColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetFirstFractalColor>(typeof(global::Terraria.Projectile).GetMethod("GetFirstFractalColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetFirstFractalColor>(typeof(global::Terraria.Projectile).GetMethod("GetFirstFractalColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetFirstFractalColor>(typeof(global::Terraria.Projectile).GetMethod("GetFirstFractalColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -65,7 +65,7 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks>(typeof(global::Terraria.Projectile).GetMethod("Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks>(typeof(global::Terraria.Projectile).GetMethod("Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
                 typeof(Microsoft.Xna.Framework.Point),
                 typeof(float),
@@ -74,7 +74,7 @@ public static partial class Projectile
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks>(typeof(global::Terraria.Projectile).GetMethod("Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks>(typeof(global::Terraria.Projectile).GetMethod("Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
                 typeof(Microsoft.Xna.Framework.Point),
                 typeof(float),
@@ -87,11 +87,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_LavaBoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("LavaBoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_LavaBoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("LavaBoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_LavaBoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("LavaBoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_LavaBoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("LavaBoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -103,11 +103,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_IsAttachedTo>(typeof(global::Terraria.Projectile).GetMethod("IsAttachedTo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Terraria.NPC) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_IsAttachedTo>(typeof(global::Terraria.Projectile).GetMethod("IsAttachedTo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Terraria.NPC) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_IsAttachedTo>(typeof(global::Terraria.Projectile).GetMethod("IsAttachedTo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Terraria.NPC) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_IsAttachedTo>(typeof(global::Terraria.Projectile).GetMethod("IsAttachedTo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Terraria.NPC) }, null), value);
         }
     }
 
@@ -115,11 +115,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_BoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("BoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_BoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("BoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_BoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("BoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_BoulderExplosion>(typeof(global::Terraria.Projectile).GetMethod("BoulderExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -127,11 +127,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SpawnWebs>(typeof(global::Terraria.Projectile).GetMethod("SpawnWebs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SpawnWebs>(typeof(global::Terraria.Projectile).GetMethod("SpawnWebs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SpawnWebs>(typeof(global::Terraria.Projectile).GetMethod("SpawnWebs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SpawnWebs>(typeof(global::Terraria.Projectile).GetMethod("SpawnWebs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -139,11 +139,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_SpiderBoulder_SpawnSpider>(typeof(global::Terraria.Projectile).GetMethod("Kill_SpiderBoulder_SpawnSpider", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_SpiderBoulder_SpawnSpider>(typeof(global::Terraria.Projectile).GetMethod("Kill_SpiderBoulder_SpawnSpider", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_SpiderBoulder_SpawnSpider>(typeof(global::Terraria.Projectile).GetMethod("Kill_SpiderBoulder_SpawnSpider", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_SpiderBoulder_SpawnSpider>(typeof(global::Terraria.Projectile).GetMethod("Kill_SpiderBoulder_SpawnSpider", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -155,11 +155,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill>(typeof(global::Terraria.Projectile).GetMethod("Kill", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill>(typeof(global::Terraria.Projectile).GetMethod("Kill", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill>(typeof(global::Terraria.Projectile).GetMethod("Kill", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill>(typeof(global::Terraria.Projectile).GetMethod("Kill", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -167,11 +167,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("Kill_ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("Kill_ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("Kill_ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("Kill_ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -179,11 +179,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_Bombs_DoUsualKillCode>(typeof(global::Terraria.Projectile).GetMethod("Kill_Bombs_DoUsualKillCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_Bombs_DoUsualKillCode>(typeof(global::Terraria.Projectile).GetMethod("Kill_Bombs_DoUsualKillCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_Bombs_DoUsualKillCode>(typeof(global::Terraria.Projectile).GetMethod("Kill_Bombs_DoUsualKillCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_Bombs_DoUsualKillCode>(typeof(global::Terraria.Projectile).GetMethod("Kill_Bombs_DoUsualKillCode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -196,11 +196,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -213,7 +213,7 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles_int_int>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles_int_int>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
                 typeof(int),
                 typeof(int)
@@ -221,7 +221,7 @@ public static partial class Projectile
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles_int_int>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SpawnLightningLiquidElectrificationParticles_int_int>(typeof(global::Terraria.Projectile).GetMethod("SpawnLightningLiquidElectrificationParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
                 typeof(int),
                 typeof(int)
@@ -233,11 +233,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_DropGeodeGems>(typeof(global::Terraria.Projectile).GetMethod("DropGeodeGems", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_DropGeodeGems>(typeof(global::Terraria.Projectile).GetMethod("DropGeodeGems", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_DropGeodeGems>(typeof(global::Terraria.Projectile).GetMethod("DropGeodeGems", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_DropGeodeGems>(typeof(global::Terraria.Projectile).GetMethod("DropGeodeGems", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -245,11 +245,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_DoRainbowCrystalStaffExplosion>(typeof(global::Terraria.Projectile).GetMethod("DoRainbowCrystalStaffExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_DoRainbowCrystalStaffExplosion>(typeof(global::Terraria.Projectile).GetMethod("DoRainbowCrystalStaffExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_DoRainbowCrystalStaffExplosion>(typeof(global::Terraria.Projectile).GetMethod("DoRainbowCrystalStaffExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_DoRainbowCrystalStaffExplosion>(typeof(global::Terraria.Projectile).GetMethod("DoRainbowCrystalStaffExplosion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -261,7 +261,7 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ShouldWallExplode>(typeof(global::Terraria.Projectile).GetMethod("ShouldWallExplode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ShouldWallExplode>(typeof(global::Terraria.Projectile).GetMethod("ShouldWallExplode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(int),
@@ -273,7 +273,7 @@ public static partial class Projectile
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ShouldWallExplode>(typeof(global::Terraria.Projectile).GetMethod("ShouldWallExplode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ShouldWallExplode>(typeof(global::Terraria.Projectile).GetMethod("ShouldWallExplode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(int),
@@ -289,11 +289,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetFloatingDaggerMinionGlowColor>(typeof(global::Terraria.Projectile).GetMethod("GetFloatingDaggerMinionGlowColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetFloatingDaggerMinionGlowColor>(typeof(global::Terraria.Projectile).GetMethod("GetFloatingDaggerMinionGlowColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetFloatingDaggerMinionGlowColor>(typeof(global::Terraria.Projectile).GetMethod("GetFloatingDaggerMinionGlowColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetFloatingDaggerMinionGlowColor>(typeof(global::Terraria.Projectile).GetMethod("GetFloatingDaggerMinionGlowColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -304,7 +304,7 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_CanExplodeTile>(typeof(global::Terraria.Projectile).GetMethod("CanExplodeTile", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_CanExplodeTile>(typeof(global::Terraria.Projectile).GetMethod("CanExplodeTile", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
                 typeof(int),
                 typeof(int),
@@ -313,7 +313,7 @@ public static partial class Projectile
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_CanExplodeTile>(typeof(global::Terraria.Projectile).GetMethod("CanExplodeTile", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_CanExplodeTile>(typeof(global::Terraria.Projectile).GetMethod("CanExplodeTile", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
                 typeof(int),
                 typeof(int),
@@ -330,7 +330,7 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[8]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[8]
             {
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(int),
@@ -344,7 +344,7 @@ public static partial class Projectile
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[8]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[8]
             {
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(int),
@@ -366,7 +366,7 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ExplodeCrackedTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeCrackedTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ExplodeCrackedTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeCrackedTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(int),
@@ -378,7 +378,7 @@ public static partial class Projectile
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ExplodeCrackedTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeCrackedTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ExplodeCrackedTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeCrackedTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(int),
@@ -394,11 +394,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_IsSentryBeingCarried>(typeof(global::Terraria.Projectile).GetMethod("IsSentryBeingCarried", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_IsSentryBeingCarried>(typeof(global::Terraria.Projectile).GetMethod("IsSentryBeingCarried", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_IsSentryBeingCarried>(typeof(global::Terraria.Projectile).GetMethod("IsSentryBeingCarried", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_IsSentryBeingCarried>(typeof(global::Terraria.Projectile).GetMethod("IsSentryBeingCarried", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -406,11 +406,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_CanGetPickedUpBySentryBackpack>(typeof(global::Terraria.Projectile).GetMethod("CanGetPickedUpBySentryBackpack", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_CanGetPickedUpBySentryBackpack>(typeof(global::Terraria.Projectile).GetMethod("CanGetPickedUpBySentryBackpack", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_CanGetPickedUpBySentryBackpack>(typeof(global::Terraria.Projectile).GetMethod("CanGetPickedUpBySentryBackpack", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_CanGetPickedUpBySentryBackpack>(typeof(global::Terraria.Projectile).GetMethod("CanGetPickedUpBySentryBackpack", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -418,11 +418,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SetAsSelectedSentryBackpackTarget>(typeof(global::Terraria.Projectile).GetMethod("SetAsSelectedSentryBackpackTarget", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_SetAsSelectedSentryBackpackTarget>(typeof(global::Terraria.Projectile).GetMethod("SetAsSelectedSentryBackpackTarget", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SetAsSelectedSentryBackpackTarget>(typeof(global::Terraria.Projectile).GetMethod("SetAsSelectedSentryBackpackTarget", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_SetAsSelectedSentryBackpackTarget>(typeof(global::Terraria.Projectile).GetMethod("SetAsSelectedSentryBackpackTarget", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -434,11 +434,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_TryGetContainerIndex>(typeof(global::Terraria.Projectile).GetMethod("TryGetContainerIndex", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(int).MakeByRefType() }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_TryGetContainerIndex>(typeof(global::Terraria.Projectile).GetMethod("TryGetContainerIndex", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(int).MakeByRefType() }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_TryGetContainerIndex>(typeof(global::Terraria.Projectile).GetMethod("TryGetContainerIndex", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(int).MakeByRefType() }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_TryGetContainerIndex>(typeof(global::Terraria.Projectile).GetMethod("TryGetContainerIndex", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(int).MakeByRefType() }, null), value);
         }
     }
 
@@ -446,11 +446,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_IsInteractable>(typeof(global::Terraria.Projectile).GetMethod("IsInteractable", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_IsInteractable>(typeof(global::Terraria.Projectile).GetMethod("IsInteractable", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_IsInteractable>(typeof(global::Terraria.Projectile).GetMethod("IsInteractable", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_IsInteractable>(typeof(global::Terraria.Projectile).GetMethod("IsInteractable", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 
@@ -462,11 +462,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Color) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Color) }, null), value);
         }
     }
 
@@ -479,11 +479,11 @@ public static partial class Projectile
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ToString>(typeof(global::Terraria.Projectile).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ToString>(typeof(global::Terraria.Projectile).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ToString>(typeof(global::Terraria.Projectile).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ToString>(typeof(global::Terraria.Projectile).GetMethod("ToString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }

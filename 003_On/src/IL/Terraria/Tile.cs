@@ -34,7 +34,7 @@ public static class Tile
     /// call returns null and that null goes to Modify and Unmodify.
     /// </summary>
     private static global::System.Reflection.MethodBase Constructor()
-        => typeof(global::Terraria.Tile).GetConstructor(InstanceFlags, null, System.Type.EmptyTypes, null);
+        => typeof(global::Terraria.Tile).GetConstructor(InstanceFlags, null, global::System.Type.EmptyTypes, null);
 
     /// <summary>
     /// The parameter types must match the target signature exactly, in order, and including by-ref.

@@ -19,7 +19,7 @@ namespace IL.Terraria
                     // The target type is written with global:: because inside namespace
                     // IL.Terraria a bare Terraria.WorldGen would bind to this hook class,
                     // IL.Terraria.WorldGen, and the lookup would search the wrong type.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldShuffleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldShuffleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldShuffleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldShuffleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 // Using -= runs this accessor, and the delegate handed in reaches Unmodify
                 // unchanged. A lambda written out again at the removal site is a different
@@ -29,7 +29,7 @@ namespace IL.Terraria
                     // Removal repeats the exact lookup used in add so that both accessors address
                     // the same method. If the name, flags or type list is edited in one accessor
                     // only, detaching targets a different method than attaching did.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldShuffleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldShuffleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldShuffleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldShuffleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -45,7 +45,7 @@ namespace IL.Terraria
                     // The two ITile entries select the overload that takes two tile arguments in
                     // this order. A same-named overload with another count or order of parameters
                     // is not chosen, and if no overload fits, GetMethod returns null.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_ErrorWorldSwapTiles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("ErrorWorldSwapTiles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_ErrorWorldSwapTiles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("ErrorWorldSwapTiles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] {
                                 typeof(global::Terraria.ITile),
                                 typeof(global::Terraria.ITile)}, null), value);
                 }
@@ -55,7 +55,7 @@ namespace IL.Terraria
                 {
                     // This type list must stay identical to the one in add, or removal resolves a
                     // different overload than the one that was modified.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_ErrorWorldSwapTiles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("ErrorWorldSwapTiles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_ErrorWorldSwapTiles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("ErrorWorldSwapTiles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] {
                                 typeof(global::Terraria.ITile),
                                 typeof(global::Terraria.ITile)}, null), value);
                 }
@@ -71,13 +71,13 @@ namespace IL.Terraria
                     // GetMethod matches the whole name, so this reaches only DoErrorWorldFinish
                     // and none of the other DoErrorWorld routines. Each of them needs its own
                     // subscription.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // The lookup is repeated on every -= because nothing caches the MethodInfo
                     // found in add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -90,13 +90,13 @@ namespace IL.Terraria
                 {
                     // The target is the parameterless DoErrorWorldFindChestItem. Any overload of
                     // it that takes arguments is left unpatched.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFindChestItem>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFindChestItem", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFindChestItem>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFindChestItem", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // This mirrors the add lookup so that removal addresses the same parameterless
                     // routine.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFindChestItem>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFindChestItem", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoErrorWorldFindChestItem>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoErrorWorldFindChestItem", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -109,12 +109,12 @@ namespace IL.Terraria
                 {
                     // Reflection runs on every += here and the result is not stored, so each
                     // subscription pays for a fresh lookup.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddLiquid>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddLiquid", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddLiquid>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddLiquid", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Keep the name, flags and empty type list in step with the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddLiquid>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddLiquid", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddLiquid>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddLiquid", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -128,12 +128,12 @@ namespace IL.Terraria
                     // The generic argument names the hook type for DoExtraLiquidAddBubbleBlocks.
                     // It must not be swapped with the one for DoExtraLiquidAddLiquid, because both
                     // routines take no parameters and nothing here would catch the mix-up.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddBubbleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddBubbleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddBubbleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddBubbleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal uses the same name and the same hook type argument as add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddBubbleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddBubbleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidAddBubbleBlocks>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidAddBubbleBlocks", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -148,7 +148,7 @@ namespace IL.Terraria
                 {
                     // The two ints select the overload that takes exactly two integer arguments. A
                     // same-named overload with other parameters is never the one patched here.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_IsConsideredTheSpawnArea>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("IsConsideredTheSpawnArea", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_IsConsideredTheSpawnArea>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("IsConsideredTheSpawnArea", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)}, null), value);
                 }
@@ -156,7 +156,7 @@ namespace IL.Terraria
                 {
                     // This int, int list must match the one in add, or the lookup resolves a
                     // different overload than the one that was modified.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_IsConsideredTheSpawnArea>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("IsConsideredTheSpawnArea", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_IsConsideredTheSpawnArea>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("IsConsideredTheSpawnArea", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)}, null), value);
                 }
@@ -171,12 +171,12 @@ namespace IL.Terraria
                 {
                     // The full name is matched, so this reaches DoExtraLiquidFinish only and
                     // leaves DoExtraLiquidAddLiquid and DoExtraLiquidAddBubbleBlocks untouched.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal repeats the add lookup for the same parameterless routine.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoExtraLiquidFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoExtraLiquidFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -189,12 +189,12 @@ namespace IL.Terraria
                 {
                     // Only a parameterless static DoRainsForAYear on SecretSeed matches. An
                     // overload of it that takes arguments is ignored.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRainsForAYear>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainsForAYear", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRainsForAYear>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainsForAYear", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Keep this lookup in step with the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRainsForAYear>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainsForAYear", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRainsForAYear>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainsForAYear", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -207,13 +207,13 @@ namespace IL.Terraria
                 {
                     // Static and NonPublic together let a private static DoRandomSpawn be found,
                     // while an instance method with the same name is skipped.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRandomSpawn>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRandomSpawn", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRandomSpawn>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRandomSpawn", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // The same lookup as add, so that detaching reaches the routine that was
                     // patched.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRandomSpawn>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRandomSpawn", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRandomSpawn>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRandomSpawn", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -226,12 +226,12 @@ namespace IL.Terraria
                 {
                     // The target is resolved anew on each +=. If DoStartInHardmode is renamed,
                     // GetMethod returns null rather than finding a near match.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoStartInHardmode>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoStartInHardmode", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoStartInHardmode>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoStartInHardmode", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal mirrors the add lookup for DoStartInHardmode.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoStartInHardmode>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoStartInHardmode", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoStartInHardmode>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoStartInHardmode", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -244,12 +244,12 @@ namespace IL.Terraria
                 {
                     // The name string and the hook_DoNoInfection type argument are kept apart, so
                     // a rename has to change both in add and both in remove.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoNoInfection>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoInfection", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoNoInfection>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoInfection", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Keep this lookup in step with the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoNoInfection>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoInfection", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoNoInfection>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoInfection", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -262,12 +262,12 @@ namespace IL.Terraria
                 {
                     // Only the parameterless DoHallowOnSurface is matched; an overload of it that
                     // takes parameters is not chosen.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoHallowOnSurface>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoHallowOnSurface", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoHallowOnSurface>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoHallowOnSurface", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal repeats the add lookup for the same routine.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoHallowOnSurface>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoHallowOnSurface", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoHallowOnSurface>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoHallowOnSurface", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -280,12 +280,12 @@ namespace IL.Terraria
                 {
                     // The whole name is compared in exact case, so this reaches DoWorldIsInfected
                     // and no routine whose name merely starts with it.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsInfected>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsInfected", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsInfected>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsInfected", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Keep the name, flags and empty type list identical to add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsInfected>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsInfected", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsInfected>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsInfected", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -298,12 +298,12 @@ namespace IL.Terraria
                 {
                     // This patches DoSurfaceIsInSpace alone. The other DoSurfaceIs routines each
                     // have their own event.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsInSpace>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsInSpace", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsInSpace>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsInSpace", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal mirrors the add lookup.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsInSpace>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsInSpace", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsInSpace>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsInSpace", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -316,12 +316,12 @@ namespace IL.Terraria
                 {
                     // The target is the parameterless DoSurfaceIsMushrooms, found whatever its
                     // access modifier.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsMushrooms>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsMushrooms", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsMushrooms>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsMushrooms", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal uses the same lookup as add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsMushrooms>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsMushrooms", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsMushrooms>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsMushrooms", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -334,13 +334,13 @@ namespace IL.Terraria
                 {
                     // This reaches only DoWorldIsFrozenFinish, never DoWorldIsFrozen. Rewriting
                     // both routines takes two subscriptions, one to each event.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozenFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozenFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozenFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozenFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // The same name and hook type as add, so detaching touches the Finish routine
                     // only.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozenFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozenFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozenFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozenFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -353,12 +353,12 @@ namespace IL.Terraria
                 {
                     // The whole name must match, so this patches DoWorldIsFrozen and not
                     // DoWorldIsFrozenFinish.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozen>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozen", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozen>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozen", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal mirrors the add lookup for DoWorldIsFrozen.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozen>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozen", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoWorldIsFrozen>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoWorldIsFrozen", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -372,13 +372,13 @@ namespace IL.Terraria
                     // This reaches only DoSurfaceIsDesertFinish. DoSurfaceIsDesert and
                     // DoSurfaceIsDesertNoSurfaceCleanup are separate routines with their own
                     // events.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Keep the name in step with add; a name shared with the other desert events
                     // would detach from the wrong routine.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertFinish>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertFinish", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -391,12 +391,12 @@ namespace IL.Terraria
                 {
                     // The name must match exactly, so this patches DoSurfaceIsDesert and neither
                     // of the two routines whose names extend it.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesert>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesert", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesert>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesert", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal mirrors the add lookup for DoSurfaceIsDesert.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesert>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesert", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesert>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesert", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -409,12 +409,12 @@ namespace IL.Terraria
                 {
                     // The target is DoSurfaceIsDesertNoSurfaceCleanup alone, the parameterless
                     // routine with exactly this name.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertNoSurfaceCleanup>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertNoSurfaceCleanup", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertNoSurfaceCleanup>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertNoSurfaceCleanup", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Keep this lookup identical to the one in add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertNoSurfaceCleanup>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertNoSurfaceCleanup", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoSurfaceIsDesertNoSurfaceCleanup>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoSurfaceIsDesertNoSurfaceCleanup", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -427,12 +427,12 @@ namespace IL.Terraria
                 {
                     // The name is used exactly as the routine declares it, in exact case. Any
                     // change to its spelling breaks the lookup.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoNoSpiderCavesILiedMoreSpiderCaves>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoSpiderCavesILiedMoreSpiderCaves", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoNoSpiderCavesILiedMoreSpiderCaves>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoSpiderCavesILiedMoreSpiderCaves", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal repeats the add lookup.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoNoSpiderCavesILiedMoreSpiderCaves>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoSpiderCavesILiedMoreSpiderCaves", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoNoSpiderCavesILiedMoreSpiderCaves>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoNoSpiderCavesILiedMoreSpiderCaves", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -448,13 +448,13 @@ namespace IL.Terraria
                     // The single int selects the overload that takes one integer.
                     // DoActuallyNoTraps, which takes none, is a different method and has its own
                     // event.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps_IsConsideredTreasure>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps_IsConsideredTreasure", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps_IsConsideredTreasure>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps_IsConsideredTreasure", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] {
                                 typeof(int)}, null), value);
                 }
                 remove
                 {
                     // This one-int list must match the one in add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps_IsConsideredTreasure>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps_IsConsideredTreasure", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps_IsConsideredTreasure>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps_IsConsideredTreasure", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] {
                                 typeof(int)}, null), value);
                 }
             }
@@ -469,12 +469,12 @@ namespace IL.Terraria
                     // The empty Type array selects the parameterless DoActuallyNoTraps. It never
                     // reaches DoActuallyNoTraps_IsConsideredTreasure, because both the name and
                     // the parameters differ.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal mirrors the add lookup for the parameterless routine.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoActuallyNoTraps>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoActuallyNoTraps", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -487,12 +487,12 @@ namespace IL.Terraria
                 {
                     // Only a static DoRainbowStuff declared on SecretSeed with no parameters is
                     // matched.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRainbowStuff>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainbowStuff", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRainbowStuff>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainbowStuff", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Keep this lookup in step with the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRainbowStuff>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainbowStuff", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRainbowStuff>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRainbowStuff", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -505,12 +505,12 @@ namespace IL.Terraria
                 {
                     // If DoDigExtraHoles gains a parameter, this empty type list stops matching
                     // and GetMethod returns null.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoDigExtraHoles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoDigExtraHoles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoDigExtraHoles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoDigExtraHoles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal repeats the add lookup.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoDigExtraHoles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoDigExtraHoles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoDigExtraHoles>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoDigExtraHoles", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -524,12 +524,12 @@ namespace IL.Terraria
                     // The name string and the hook_DoRoundLandMasses type argument must name the
                     // same routine. Each accessor repeats both, so a rename touches four places
                     // across add and remove.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRoundLandMasses>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRoundLandMasses", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.SecretSeed.hook_DoRoundLandMasses>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRoundLandMasses", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     // Removal mirrors the add lookup for DoRoundLandMasses.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRoundLandMasses>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRoundLandMasses", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.SecretSeed.hook_DoRoundLandMasses>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoRoundLandMasses", (global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[0], null), value);
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace IL.ReLogic.Graphics {
             // Extension methods are static, so Static is set. The SpriteBatch they extend is the
             // first parameter, not a receiver. Public | NonPublic finds the overload whatever its
             // access level.
-            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[5]
+            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
@@ -37,7 +37,7 @@ namespace IL.ReLogic.Graphics {
             }, null), (Delegate)(object)value);
             // The remove side must repeat the add-side lookup type for type. If the arrays drift
             // apart, removal no longer names the method that was modified.
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[5]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
@@ -51,20 +51,20 @@ namespace IL.ReLogic.Graphics {
         /// entry decides which body gets rewritten.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color {
-            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[5]
+            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
-                typeof(System.Text.StringBuilder),
+                typeof(global::System.Text.StringBuilder),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Color)
             }, null), (Delegate)(object)value);
             // Keep the StringBuilder entry in step with the add side.
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[5]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
-                typeof(System.Text.StringBuilder),
+                typeof(global::System.Text.StringBuilder),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Color)
             }, null), (Delegate)(object)value);
@@ -77,7 +77,7 @@ namespace IL.ReLogic.Graphics {
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_float_SpriteEffects_float_Vector2Array_ColorArray {
             // Positions 6 to 10 are float, Vector2, float, SpriteEffects, float. Several entries
             // share a type, so only their position tells them apart.
-            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_float_SpriteEffects_float_Vector2Array_ColorArray>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[12]
+            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_float_SpriteEffects_float_Vector2Array_ColorArray>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[12]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
@@ -87,13 +87,13 @@ namespace IL.ReLogic.Graphics {
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2[]),
-                typeof(Microsoft.Xna.Framework.Color[])
+                typeof(global::Microsoft.Xna.Framework.Vector2[]),
+                typeof(global::Microsoft.Xna.Framework.Color[])
             }, null), (Delegate)(object)value);
             // Same twelve types in the same order as the add accessor.
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_float_SpriteEffects_float_Vector2Array_ColorArray>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[12]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_float_SpriteEffects_float_Vector2Array_ColorArray>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[12]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
@@ -103,10 +103,10 @@ namespace IL.ReLogic.Graphics {
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2[]),
-                typeof(Microsoft.Xna.Framework.Color[])
+                typeof(global::Microsoft.Xna.Framework.Vector2[]),
+                typeof(global::Microsoft.Xna.Framework.Color[])
             }, null), (Delegate)(object)value);
         }
         /// <summary>
@@ -116,31 +116,31 @@ namespace IL.ReLogic.Graphics {
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_float_SpriteEffects_float {
             // Changing the eighth type to Vector2 would resolve the other StringBuilder overload
             // instead.
-            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_float_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[10]
+            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_float_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
-                typeof(System.Text.StringBuilder),
+                typeof(global::System.Text.StringBuilder),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Color),
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
             // Keep identical to the add-side array.
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_float_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[10]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_float_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
-                typeof(System.Text.StringBuilder),
+                typeof(global::System.Text.StringBuilder),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Color),
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
         }
@@ -148,7 +148,7 @@ namespace IL.ReLogic.Graphics {
         /// The ten-argument string form, whose eighth type is Vector2.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float {
-            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[10]
+            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
@@ -158,11 +158,11 @@ namespace IL.ReLogic.Graphics {
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
             // Matches the add-side lookup entry for entry.
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[10]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
@@ -172,7 +172,7 @@ namespace IL.ReLogic.Graphics {
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
         }
@@ -181,31 +181,31 @@ namespace IL.ReLogic.Graphics {
         /// each event here targets exactly one DrawString.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float {
-            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[10]
+            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
-                typeof(System.Text.StringBuilder),
+                typeof(global::System.Text.StringBuilder),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Color),
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
             // Same array as the add side.
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[10]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
                 typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
-                typeof(System.Text.StringBuilder),
+                typeof(global::System.Text.StringBuilder),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Color),
                 typeof(float),
                 typeof(Microsoft.Xna.Framework.Vector2),
                 typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
         }

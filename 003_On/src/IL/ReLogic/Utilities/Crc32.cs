@@ -17,13 +17,13 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_string>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_string>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
 		}
 		// Unmodify must receive the same manipulator instance that Modify got, or the rewrite
 		// stays in place.
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_string>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_string>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
 		}
 	}
 
@@ -35,7 +35,7 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_string_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_string_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
 			{
 				typeof(string),
 				typeof(int)
@@ -43,7 +43,7 @@ public static class Crc32
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_string_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_string_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
 			{
 				typeof(string),
 				typeof(int)
@@ -59,11 +59,11 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(byte[]) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(byte[]) }, null), (global::System.Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(byte[]) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(byte[]) }, null), (global::System.Delegate)(object)value);
 		}
 	}
 
@@ -75,7 +75,7 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
 			{
 				typeof(byte[]),
 				typeof(int)
@@ -83,7 +83,7 @@ public static class Crc32
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.Crc32.hook_Calculate_ByteArray_int>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
 			{
 				typeof(byte[]),
 				typeof(int)

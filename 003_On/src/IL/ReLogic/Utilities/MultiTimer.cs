@@ -22,7 +22,7 @@ public static class MultiTimer
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double_double_double_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[4]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double_double_double_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[4]
 				{
 					typeof(double),
 					typeof(double),
@@ -34,7 +34,7 @@ public static class MultiTimer
 			// different instance removes nothing.
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double_double_double_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[4]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double_double_double_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[4]
 				{
 					typeof(double),
 					typeof(double),
@@ -52,11 +52,11 @@ public static class MultiTimer
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_ctor_double>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
 			}
 		}
 
@@ -68,11 +68,11 @@ public static class MultiTimer
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_AddTick>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_AddTick>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_AddTick>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.TimerData.hook_AddTick>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(double) }, null), (global::System.Delegate)(object)value);
 			}
 		}
 	}
@@ -84,11 +84,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)(object)value);
 		}
 	}
 
@@ -99,11 +99,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
 		}
 	}
 
@@ -115,11 +115,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_Record>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_Record>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_Record>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_Record>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)(object)value);
 		}
 	}
 
@@ -131,11 +131,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_StopAndPrint>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Utilities.MultiTimer.hook_StopAndPrint>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_StopAndPrint>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Utilities.MultiTimer.hook_StopAndPrint>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
 		}
 	}
 }

@@ -25,13 +25,13 @@ namespace IL.Terraria.Audio
 				// must match the parameter list exactly. If UseOverrides is renamed or its
 				// parameters change, GetMethod returns null. The cast to MethodBase and to
 				// Delegate selects the Modify(MethodBase, Delegate) overload.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_UseOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("UseOverrides", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundPlayOverrides) }, null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_UseOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("UseOverrides", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundPlayOverrides) }, null), (Delegate)value);
 			}
 			remove
 			{
 				// Repeats the exact lookup from add, so Unmodify targets the method the
 				// manipulator was attached to. Change both together or removal misses.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_UseOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("UseOverrides", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundPlayOverrides) }, null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_UseOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("UseOverrides", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundPlayOverrides) }, null), (Delegate)value);
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace IL.Terraria.Audio
 				// Instance flags keep the static constructor out of the lookup. The three types
 				// must stay in declaration order, because a reordered array matches no
 				// constructor.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
 				{
 					typeof(global::Terraria.Audio.SoundStyle),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -55,7 +55,7 @@ namespace IL.Terraria.Audio
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
 				{
 					typeof(global::Terraria.Audio.SoundStyle),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -72,11 +72,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundStyle) }, null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundStyle) }, null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundStyle) }, null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.SoundStyle) }, null), (Delegate)value);
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_LoopedPlayCondition_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[4]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_LoopedPlayCondition_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[4]
 				{
 					typeof(global::Terraria.Audio.SoundStyle),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -98,7 +98,7 @@ namespace IL.Terraria.Audio
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_LoopedPlayCondition_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[4]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_ctor_SoundStyle_Vector2_LoopedPlayCondition_SoundPlayOverrides>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[4]
 				{
 					typeof(global::Terraria.Audio.SoundStyle),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -116,11 +116,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Play>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Play>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Play>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Play>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -132,11 +132,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_PlayLooped>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("PlayLooped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition) }, null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_PlayLooped>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("PlayLooped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition) }, null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_PlayLooped>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("PlayLooped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition) }, null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_PlayLooped>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("PlayLooped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition) }, null), (Delegate)value);
 			}
 		}
 
@@ -144,11 +144,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -156,11 +156,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Pause>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Pause>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Pause>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Pause>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -168,11 +168,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Resume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Resume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Resume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Resume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Resume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Resume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Resume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Resume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -184,11 +184,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -200,11 +200,11 @@ namespace IL.Terraria.Audio
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_DetermineIntendedVolume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("DetermineIntendedVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.hook_DetermineIntendedVolume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("DetermineIntendedVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_DetermineIntendedVolume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("DetermineIntendedVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.hook_DetermineIntendedVolume>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound).GetMethod("DetermineIntendedVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 			}
 		}
 		
@@ -222,7 +222,7 @@ namespace IL.Terraria.Audio
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 					{
 						typeof(object),
 						typeof(nint)
@@ -230,7 +230,7 @@ namespace IL.Terraria.Audio
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 					{
 						typeof(object),
 						typeof(nint)
@@ -246,11 +246,11 @@ namespace IL.Terraria.Audio
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
 				}
 			}
 
@@ -258,7 +258,7 @@ namespace IL.Terraria.Audio
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 					{
 						typeof(AsyncCallback),
 						typeof(object)
@@ -266,7 +266,7 @@ namespace IL.Terraria.Audio
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 					{
 						typeof(AsyncCallback),
 						typeof(object)
@@ -281,11 +281,11 @@ namespace IL.Terraria.Audio
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.ActiveSound.LoopedPlayCondition.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.ActiveSound.LoopedPlayCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
 				}
 			}
 

@@ -28,14 +28,14 @@ namespace IL.Terraria.Audio
                 // BindingFlags.Instance without Static means a static method of this name is never
                 // found, and NonPublic lets a private target resolve. When nothing matches,
                 // GetMethod returns null instead of throwing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadFromSources>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadFromSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadFromSources>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadFromSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // Unmodify finds the manipulator by delegate, so unsubscribe with the same
                 // instance that was added. Writing the same lambda a second time creates a
                 // different delegate, and the first edit stays in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadFromSources>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadFromSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadFromSources>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadFromSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -47,14 +47,14 @@ namespace IL.Terraria.Audio
                 // GetMethod compares parameter types exactly. The one parameter must be
                 // List<IContentSource>. Passing IEnumerable<IContentSource>, or a List of some
                 // other element type, resolves nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UseSources>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UseSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UseSources>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UseSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource>)}, null), value);
             }
             remove
             {
                 // Keep this array identical to the one in add. If the two drift apart, remove
                 // looks up a different method, or none, and the manipulator stays registered.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UseSources>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UseSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UseSources>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UseSources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource>)}, null), value);
             }
         }
@@ -67,11 +67,11 @@ namespace IL.Terraria.Audio
                 // The type argument names the On-side hook delegate for the same member. It must
                 // stay paired with the "Update" string, because only the string selects which
                 // method is edited.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_Update>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_Update>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -80,11 +80,11 @@ namespace IL.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateMisc>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateMisc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateMisc>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateMisc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateMisc>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateMisc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateMisc>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateMisc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -96,11 +96,11 @@ namespace IL.Terraria.Audio
                 // GetMethod does not return constructors, so GetConstructor is used here. With an
                 // empty Type array it targets only the parameterless instance constructor.
                 // Instructions edited here run every time an instance is created.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -109,11 +109,11 @@ namespace IL.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_PrepareWaveBank>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PrepareWaveBank", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_PrepareWaveBank>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PrepareWaveBank", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_PrepareWaveBank>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PrepareWaveBank", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_PrepareWaveBank>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PrepareWaveBank", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -124,13 +124,13 @@ namespace IL.Terraria.Audio
             {
                 // The order of the Type array matters. (int, string) matches LoadCue(int, string),
                 // but (string, int) would match nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadCue>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadCue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadCue>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadCue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(string)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadCue>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadCue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_LoadCue>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("LoadCue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(string)}, null), value);
             }
@@ -141,11 +141,11 @@ namespace IL.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_PauseAll>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PauseAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_PauseAll>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PauseAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_PauseAll>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PauseAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_PauseAll>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("PauseAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -154,11 +154,11 @@ namespace IL.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_ResumeAll>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ResumeAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_ResumeAll>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ResumeAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_ResumeAll>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ResumeAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_ResumeAll>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ResumeAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -170,7 +170,7 @@ namespace IL.Terraria.Audio
                 // The third parameter is a by-ref float (ref or out), so it is described with
                 // typeof(float).MakeByRefType(). A plain typeof(float) in that slot makes the
                 // lookup return null. The last float is passed by value.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueState>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueState>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(bool),
                             typeof(float).MakeByRefType(),
@@ -180,7 +180,7 @@ namespace IL.Terraria.Audio
             {
                 // The by-ref slot has to be repeated here exactly as in add. Otherwise remove
                 // resolves a different target from the one that was modified.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueState>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueState>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(bool),
                             typeof(float).MakeByRefType(),
@@ -196,7 +196,7 @@ namespace IL.Terraria.Audio
                 // The same by-ref rule applies as in UpdateAmbientCueState, except the second
                 // parameter is a by-value float instead of a bool. Of the three floats, only the
                 // third is by-ref.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueTowardStopping>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueTowardStopping>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(float),
                             typeof(float).MakeByRefType(),
@@ -204,7 +204,7 @@ namespace IL.Terraria.Audio
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueTowardStopping>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAmbientCueTowardStopping>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAmbientCueTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(float),
                             typeof(float).MakeByRefType(),
@@ -217,12 +217,12 @@ namespace IL.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_IsTrackPlaying>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("IsTrackPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_IsTrackPlaying>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("IsTrackPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_IsTrackPlaying>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("IsTrackPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_IsTrackPlaying>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("IsTrackPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int)}, null), value);
             }
         }
@@ -235,7 +235,7 @@ namespace IL.Terraria.Audio
                 // Here the by-ref float is the last of four parameters, after bool, int and float.
                 // An IL edit that stores through it changes the caller's variable, not a local
                 // copy.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrack>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrack>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(bool),
                             typeof(int),
                             typeof(float),
@@ -243,7 +243,7 @@ namespace IL.Terraria.Audio
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrack>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrack>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(bool),
                             typeof(int),
                             typeof(float),
@@ -258,7 +258,7 @@ namespace IL.Terraria.Audio
             {
                 // The parameter order differs from UpdateCommonTrack: int, float, by-ref float,
                 // bool. An array copied from that method would match nothing here.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrackTowardStopping>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrackTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrackTowardStopping>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrackTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(float),
                             typeof(float).MakeByRefType(),
@@ -266,7 +266,7 @@ namespace IL.Terraria.Audio
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrackTowardStopping>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrackTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateCommonTrackTowardStopping>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateCommonTrackTowardStopping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(float),
                             typeof(float).MakeByRefType(),
@@ -279,11 +279,11 @@ namespace IL.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAudioEngine>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAudioEngine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAudioEngine>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAudioEngine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAudioEngine>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAudioEngine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_UpdateAudioEngine>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("UpdateAudioEngine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -295,13 +295,13 @@ namespace IL.Terraria.Audio
                 // The second parameter is the Terraria.Audio.AudioTrackPlayCallback delegate, not
                 // the On.Terraria.Audio hook class of the same name. Both namespaces are imported,
                 // and the global:: qualification keeps them apart.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_SetPlayCallback>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("SetPlayCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_SetPlayCallback>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("SetPlayCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(global::Terraria.Audio.AudioTrackPlayCallback)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_SetPlayCallback>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("SetPlayCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_SetPlayCallback>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("SetPlayCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(global::Terraria.Audio.AudioTrackPlayCallback)}, null), value);
             }
@@ -315,11 +315,11 @@ namespace IL.Terraria.Audio
                 // Dispose is found by name with no parameters. An explicit IDisposable.Dispose
                 // implementation has a different metadata name and would not be matched by this
                 // lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_Dispose>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_Dispose>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -328,11 +328,11 @@ namespace IL.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_GetAvailableAudioRenderers>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("GetAvailableAudioRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_GetAvailableAudioRenderers>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("GetAvailableAudioRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_GetAvailableAudioRenderers>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("GetAvailableAudioRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_GetAvailableAudioRenderers>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("GetAvailableAudioRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -343,12 +343,12 @@ namespace IL.Terraria.Audio
             {
                 // This lookup takes a single string parameter, so only ChangeAudioDevice(string)
                 // is resolved. Any other overload is ignored.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_ChangeAudioDevice>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ChangeAudioDevice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Audio.DisabledAudioSystem.hook_ChangeAudioDevice>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ChangeAudioDevice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(string)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_ChangeAudioDevice>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ChangeAudioDevice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Audio.DisabledAudioSystem.hook_ChangeAudioDevice>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.DisabledAudioSystem).GetMethod("ChangeAudioDevice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(string)}, null), value);
             }
         }

@@ -78,7 +78,7 @@ public static class Film
             {
                 typeof(int),
                 typeof(int),
-                typeof(FrameEvent[])
+                typeof(global::Terraria.Cinematics.FrameEvent[])
             }, null), value);
         }
         remove
@@ -87,7 +87,7 @@ public static class Film
             {
                 typeof(int),
                 typeof(int),
-                typeof(FrameEvent[])
+                typeof(global::Terraria.Cinematics.FrameEvent[])
             }, null), value);
         }
     }
@@ -99,7 +99,7 @@ public static class Film
             HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AppendSequences>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequences", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent[])
+                typeof(global::Terraria.Cinematics.FrameEvent[])
             }, null), value);
         }
         remove
@@ -107,7 +107,7 @@ public static class Film
             HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AppendSequences>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequences", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent[])
+                typeof(global::Terraria.Cinematics.FrameEvent[])
             }, null), value);
         }
     }
@@ -144,11 +144,11 @@ public static class Film
     {
         add
         {
-            HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrames>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(FrameEvent[]) }, null), value);
+            HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrames>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Cinematics.FrameEvent[]) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrames>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(FrameEvent[]) }, null), value);
+            HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrames>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Cinematics.FrameEvent[]) }, null), value);
         }
     }
 
@@ -179,7 +179,7 @@ public static class Film
             HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AddKeyFrames>(typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent[])
+                typeof(global::Terraria.Cinematics.FrameEvent[])
             }, null), value);
         }
         remove
@@ -187,7 +187,7 @@ public static class Film
             HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AddKeyFrames>(typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent[])
+                typeof(global::Terraria.Cinematics.FrameEvent[])
             }, null), value);
         }
     }

@@ -11,12 +11,12 @@ namespace IL.Terraria.DataStructures
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.DataStructures.EntitySource_ByItemSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByItemSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.IEntitySourceTarget), typeof(int)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.DataStructures.EntitySource_ByItemSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByItemSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.IEntitySourceTarget), typeof(int)], null), value);
             }
             remove
             {
                 // Pass the same manipulator instance that was added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.DataStructures.EntitySource_ByItemSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByItemSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.IEntitySourceTarget), typeof(int)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.DataStructures.EntitySource_ByItemSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByItemSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.IEntitySourceTarget), typeof(int)], null), value);
             }
         }
     }

@@ -14,11 +14,11 @@ namespace IL.Terraria.DataStructures
                 // On.Terraria here resolves to the top-level On namespace. This event therefore
                 // depends on the On class's hook_ctor staying in step with the (int, int, Chest)
                 // constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.DataStructures.EntitySource_OverfullChest.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OverfullChest).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(global::Terraria.Chest)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.DataStructures.EntitySource_OverfullChest.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OverfullChest).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(global::Terraria.Chest)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.DataStructures.EntitySource_OverfullChest.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OverfullChest).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(global::Terraria.Chest)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.DataStructures.EntitySource_OverfullChest.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OverfullChest).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(global::Terraria.Chest)], null), value);
             }
         }
     }

@@ -19,9 +19,9 @@ namespace IL.Terraria.GameContent
             // Add and remove each repeat the same reflection lookup. If one lookup is changed
             // without the other, they resolve different methods and the manipulator can no longer
             // be withdrawn.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Reset>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Reset>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
         }
         /// <summary>
@@ -29,9 +29,9 @@ namespace IL.Terraria.GameContent
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ResetTimer
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ResetTimer>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("ResetTimer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ResetTimer>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("ResetTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ResetTimer>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("ResetTimer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ResetTimer>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("ResetTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
         }
         /// <summary>
@@ -40,9 +40,9 @@ namespace IL.Terraria.GameContent
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetDarknessDamagePerHit
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessDamagePerHit>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessDamagePerHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessDamagePerHit>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessDamagePerHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessDamagePerHit>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessDamagePerHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessDamagePerHit>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessDamagePerHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
         }
         /// <summary>
@@ -51,9 +51,9 @@ namespace IL.Terraria.GameContent
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetDarknessTimeBeforeStartingHits
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeBeforeStartingHits>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeBeforeStartingHits", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeBeforeStartingHits>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeBeforeStartingHits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeBeforeStartingHits>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeBeforeStartingHits", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeBeforeStartingHits>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeBeforeStartingHits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
         }
         /// <summary>
@@ -61,9 +61,9 @@ namespace IL.Terraria.GameContent
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetDarknessTimeForMessage
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeForMessage>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeForMessage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeForMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeForMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeForMessage>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeForMessage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_GetDarknessTimeForMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("GetDarknessTimeForMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
         }
         /// <summary>
@@ -74,10 +74,10 @@ namespace IL.Terraria.GameContent
         {
             // The Type array must list the target's parameters in declaration order; here it is
             // the single Player.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Update>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::Terraria.Player)
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Update>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::Terraria.Player)
 }, null), (global::System.Delegate)value);
         }
@@ -86,10 +86,10 @@ typeof(global::Terraria.Player)
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator UpdateDarknessState
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_UpdateDarknessState>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("UpdateDarknessState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_UpdateDarknessState>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("UpdateDarknessState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::Terraria.Player)
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_UpdateDarknessState>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("UpdateDarknessState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_UpdateDarknessState>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("UpdateDarknessState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::Terraria.Player)
 }, null), (global::System.Delegate)value);
         }
@@ -99,10 +99,10 @@ typeof(global::Terraria.Player)
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsPlayerSafe
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_IsPlayerSafe>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("IsPlayerSafe", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_IsPlayerSafe>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("IsPlayerSafe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::Terraria.Player)
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_IsPlayerSafe>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("IsPlayerSafe", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_IsPlayerSafe>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetMethod("IsPlayerSafe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 typeof(global::Terraria.Player)
 }, null), (global::System.Delegate)value);
         }
@@ -113,9 +113,9 @@ typeof(global::Terraria.Player)
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // GetConstructor is used because constructors are not returned by GetMethod.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.DontStarveDarknessDamageDealer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.DontStarveDarknessDamageDealer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 }, null), (global::System.Delegate)value);
         }
     }

@@ -15,10 +15,10 @@ namespace IL.Terraria.GameContent {
         public static event ILContext.Manipulator SetTexture {
             // The On delegate type is passed as the type argument so the IL change is tracked
             // under the same endpoint as detours on SetTexture.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_SetTexture>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("SetTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Texture2D) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_SetTexture>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("SetTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(Texture2D) }, null), value);
             // Unmodify needs the same manipulator instance that was added; a new lambda with the
             // same body will not match it.
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_SetTexture>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("SetTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Texture2D) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_SetTexture>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("SetTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(Texture2D) }, null), value);
         }
 
         /// <summary>Add a modification to the <c>DrawTheContent</c> method body.</summary>
@@ -26,8 +26,8 @@ namespace IL.Terraria.GameContent {
         public static event ILContext.Manipulator DrawTheContent {
             // Uses the same SpriteBatch overload lookup as the detour event, so both kinds of hook
             // apply to one method.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_DrawTheContent>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("DrawTheContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(SpriteBatch) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_DrawTheContent>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("DrawTheContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(SpriteBatch) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_DrawTheContent>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("DrawTheContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(SpriteBatch) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_DrawTheContent>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetMethod("DrawTheContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(SpriteBatch) }, null), value);
         }
 
         /// <summary>Add a modification to the <c>.ctor</c> method body.</summary>
@@ -35,8 +35,8 @@ namespace IL.Terraria.GameContent {
         public static event ILContext.Manipulator ctor {
             // The rewrite targets the parameterless instance constructor body, the same one the On
             // ctor event detours.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_ctor>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_ctor>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_ctor>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NPCHeadDrawRenderTargetContent.hook_ctor>(typeof(global::Terraria.GameContent.NPCHeadDrawRenderTargetContent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }

@@ -20,8 +20,8 @@ namespace IL.Terraria.GameInput
             // manipulated IL of an instance member, argument 0 is the instance itself, so the
             // string parameter is argument 1. Remove repeats the lookup and passes Unmodify the
             // delegate to take off, so give remove the same instance that was given to add.
-            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value); }
-            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.String) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.String) }, null), value); }
         }
         /// <inheritdoc cref="global::Terraria.GameInput.PlayerInputProfile.Initialize(global::Terraria.GameInput.PresetProfiles)"/>
         public static event ILContext.Manipulator Initialize
@@ -39,8 +39,8 @@ namespace IL.Terraria.GameInput
             // The type array holds the closed generic Dictionary<string, object>. Reflection
             // matches parameter types exactly, so a parameter declared with other type arguments,
             // or as an interface such as IDictionary, would not match this entry.
-            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>) }, null), value); }
-            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Object>) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Object>) }, null), value); }
         }
         /// <inheritdoc cref="global::Terraria.GameInput.PlayerInputProfile.Save"/>
         public static event ILContext.Manipulator Save
@@ -57,8 +57,8 @@ namespace IL.Terraria.GameInput
             // must agree, so swapping the string and InputMode entries would resolve nothing. The
             // last entry is the nested generic Dictionary<string, List<string>>, and both type
             // arguments have to match as well.
-            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAddProfile", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>), typeof(System.String), typeof(global::Terraria.GameInput.InputMode), typeof(System.Collections.Generic.Dictionary<System.String,System.Collections.Generic.List<System.String>>) }, null), value); }
-            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAddProfile", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>), typeof(System.String), typeof(global::Terraria.GameInput.InputMode), typeof(System.Collections.Generic.Dictionary<System.String,System.Collections.Generic.List<System.String>>) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAddProfile", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Object>), typeof(global::System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Collections.Generic.List<global::System.String>>) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAddProfile", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Object>), typeof(global::System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Collections.Generic.List<global::System.String>>) }, null), value); }
         }
         /// <inheritdoc cref="global::Terraria.GameInput.PlayerInputProfile.ConditionalAdd(System.Collections.Generic.Dictionary{System.String,System.Object},System.String,System.Object,System.Func{global::Terraria.GameInput.PlayerInputProfile,System.Boolean})"/>
         public static event ILContext.Manipulator ConditionalAdd
@@ -66,8 +66,8 @@ namespace IL.Terraria.GameInput
             // The third entry is System.Object itself, not whatever runtime type a caller passes.
             // The fourth must be exactly Func<PlayerInputProfile, bool>, because a delegate type
             // with a different signature is a different type.
-            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAdd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>), typeof(System.String), typeof(System.Object), typeof(System.Func<global::Terraria.GameInput.PlayerInputProfile,System.Boolean>) }, null), value); }
-            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAdd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>), typeof(System.String), typeof(System.Object), typeof(System.Func<global::Terraria.GameInput.PlayerInputProfile,System.Boolean>) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAdd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Object>), typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Func<global::Terraria.GameInput.PlayerInputProfile,global::System.Boolean>) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("ConditionalAdd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Collections.Generic.Dictionary<global::System.String,global::System.Object>), typeof(global::System.String), typeof(global::System.Object), typeof(global::System.Func<global::Terraria.GameInput.PlayerInputProfile,global::System.Boolean>) }, null), value); }
         }
         /// <inheritdoc cref="global::Terraria.GameInput.PlayerInputProfile.CopyGameplaySettingsFrom(global::Terraria.GameInput.PlayerInputProfile,global::Terraria.GameInput.InputMode)"/>
         public static event ILContext.Manipulator CopyGameplaySettingsFrom
@@ -113,8 +113,8 @@ namespace IL.Terraria.GameInput
         {
             // The third entry is the array type string[]. A lookup with only the first two types
             // would not match this method.
-            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("CopyKeysFrom", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.GameInput.PlayerInputProfile), typeof(global::Terraria.GameInput.InputMode), typeof(System.String[]) }, null), value); }
-            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("CopyKeysFrom", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.GameInput.PlayerInputProfile), typeof(global::Terraria.GameInput.InputMode), typeof(System.String[]) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("CopyKeysFrom", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.GameInput.PlayerInputProfile), typeof(global::Terraria.GameInput.InputMode), typeof(global::System.String[]) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Terraria.GameInput.PlayerInputProfile).GetMethod("CopyKeysFrom", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.GameInput.PlayerInputProfile), typeof(global::Terraria.GameInput.InputMode), typeof(global::System.String[]) }, null), value); }
         }
         /// <inheritdoc cref="global::Terraria.GameInput.PlayerInputProfile.UsingDpadHotbar"/>
         public static event ILContext.Manipulator UsingDpadHotbar

@@ -17,18 +17,18 @@ namespace IL.Terraria.GameInput
 			// added.
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersPack.hook_Initialize>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("Initialize",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			// The lookup is repeated here instead of being cached. Name, flags and parameter types
 			// must stay identical to the add accessor, or the removal targets a different method.
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersPack.hook_Initialize>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("Initialize",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -37,16 +37,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersPack.hook_Reset>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("Reset",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersPack.hook_Reset>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("Reset",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -55,16 +55,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersPack.hook_Update>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("Update",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersPack.hook_Update>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("Update",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -76,16 +76,16 @@ namespace IL.Terraria.GameInput
 			// overload.
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersPack.hook_CompareDiffs>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("CompareDiffs",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.TriggersSet), typeof(global::Terraria.GameInput.TriggersSet), typeof(global::Terraria.GameInput.TriggersSet)], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersPack.hook_CompareDiffs>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetMethod("CompareDiffs",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.TriggersSet), typeof(global::Terraria.GameInput.TriggersSet), typeof(global::Terraria.GameInput.TriggersSet)], null
 					), value);
 		}
@@ -96,16 +96,16 @@ namespace IL.Terraria.GameInput
 			// parameterless instance constructor, never the static one.
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersPack.hook_ctor>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetConstructor(
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersPack.hook_ctor>(
 					typeof(global::Terraria.GameInput.TriggersPack).GetConstructor(
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}

@@ -15,18 +15,18 @@ namespace IL.Terraria.GameInput
 			// must pass the same type and method so that removal matches the registration.
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_Reset>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("Reset",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			// The lookup is repeated rather than stored. The name, flags and empty parameter array
 			// must stay in step with the add accessor above.
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_Reset>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("Reset",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -39,16 +39,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_CloneFrom>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CloneFrom",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.TriggersSet)], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_CloneFrom>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CloneFrom",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.TriggersSet)], null
 					), value);
 		}
@@ -57,16 +57,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_SetupKeys>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("SetupKeys",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_SetupKeys>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("SetupKeys",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -75,16 +75,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_GetNavigatorDirections>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("GetNavigatorDirections",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_GetNavigatorDirections>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("GetNavigatorDirections",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -97,16 +97,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_CopyInto>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyInto",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_CopyInto>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyInto",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 		}
@@ -115,16 +115,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_CopyIntoDuringChat>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyIntoDuringChat",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_CopyIntoDuringChat>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyIntoDuringChat",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 		}
@@ -133,16 +133,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_ShouldLockTileUsage>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("ShouldLockTileUsage",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_ShouldLockTileUsage>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("ShouldLockTileUsage",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -154,16 +154,16 @@ namespace IL.Terraria.GameInput
 		{
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_IsInputFromGamepad>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("IsInputFromGamepad",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.InputMode)], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_IsInputFromGamepad>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("IsInputFromGamepad",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.InputMode)], null
 					), value);
 		}
@@ -178,16 +178,16 @@ namespace IL.Terraria.GameInput
 			// parameterless instance constructor, not the static one.
 			add => HookEndpointManager.Modify<On.Terraria.GameInput.TriggersSet.hook_ctor>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetConstructor(
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Unmodify<On.Terraria.GameInput.TriggersSet.hook_ctor>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetConstructor(
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}

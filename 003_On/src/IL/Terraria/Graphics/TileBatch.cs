@@ -46,8 +46,8 @@ namespace IL.Terraria.Graphics
         {
             // The type array selects the Begin overload taking RasterizerState and Matrix, in that
             // order.
-            add => HookEndpointManager.Modify<On.Terraria.Graphics.TileBatch.hook_Begin_RasterizerState_Matrix>(typeof(global::Terraria.Graphics.TileBatch).GetMethod("Begin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(RasterizerState), typeof(Microsoft.Xna.Framework.Matrix)], null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.TileBatch.hook_Begin_RasterizerState_Matrix>(typeof(global::Terraria.Graphics.TileBatch).GetMethod("Begin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(RasterizerState), typeof(Microsoft.Xna.Framework.Matrix)], null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Graphics.TileBatch.hook_Begin_RasterizerState_Matrix>(typeof(global::Terraria.Graphics.TileBatch).GetMethod("Begin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(RasterizerState), typeof(global::Microsoft.Xna.Framework.Matrix)], null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.TileBatch.hook_Begin_RasterizerState_Matrix>(typeof(global::Terraria.Graphics.TileBatch).GetMethod("Begin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(RasterizerState), typeof(global::Microsoft.Xna.Framework.Matrix)], null), value);
         }
         public static event ILContext.Manipulator Begin
         {

@@ -42,8 +42,8 @@ namespace IL.Terraria.Localization
 			// Add and remove must resolve the same member, so both lines carry identical lookup
 			// arguments. Change one and the other must change with it. Unsubscribe with the same
 			// delegate that was added.
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(global::Terraria.Localization.NetworkText.Mode) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(global::Terraria.Localization.NetworkText.Mode) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String), typeof(global::Terraria.Localization.NetworkText.Mode) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String), typeof(global::Terraria.Localization.NetworkText.Mode) ], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -51,8 +51,8 @@ namespace IL.Terraria.Localization
 		{
 			// ConvertSubstitutionsToNetworkText is searched among static members only, with a
 			// single object array parameter.
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ConvertSubstitutionsToNetworkText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.Object[]) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ConvertSubstitutionsToNetworkText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.Object[]) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ConvertSubstitutionsToNetworkText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.Object[]) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ConvertSubstitutionsToNetworkText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.Object[]) ], null), value);
 		}
 
 		/// <summary>
@@ -62,22 +62,22 @@ namespace IL.Terraria.Localization
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator FromFormattable
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromFormattable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(System.Object[]) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromFormattable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(System.Object[]) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromFormattable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::System.Object[]) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromFormattable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::System.Object[]) ], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator FromLiteral
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String) ], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator FromKey
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(System.Object[]) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(System.Object[]) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::System.Object[]) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("FromKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::System.Object[]) ], null), value);
 		}
 
 		/// <summary>
@@ -87,15 +87,15 @@ namespace IL.Terraria.Localization
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator Serialize
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IO.BinaryWriter) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IO.BinaryWriter) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IO.BinaryWriter) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IO.BinaryWriter) ], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator SerializeSubstitutionList
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("SerializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IO.BinaryWriter) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("SerializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IO.BinaryWriter) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("SerializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IO.BinaryWriter) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("SerializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IO.BinaryWriter) ], null), value);
 		}
 
 		/// <summary>
@@ -106,22 +106,22 @@ namespace IL.Terraria.Localization
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator Deserialize
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.IO.BinaryReader) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.IO.BinaryReader) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.IO.BinaryReader) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.IO.BinaryReader) ], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator DeserializeLiteral
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.IO.BinaryReader) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.IO.BinaryReader) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.IO.BinaryReader) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.IO.BinaryReader) ], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator DeserializeSubstitutionList
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IO.BinaryReader) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IO.BinaryReader) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IO.BinaryReader) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("DeserializeSubstitutionList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IO.BinaryReader) ], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -150,8 +150,8 @@ namespace IL.Terraria.Localization
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator ToDebugInfoString
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ToDebugInfoString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ToDebugInfoString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ToDebugInfoString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.NetworkText).GetMethod("ToDebugInfoString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String) ], null), value);
 		}
 	}
 }

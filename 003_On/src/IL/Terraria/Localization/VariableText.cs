@@ -27,16 +27,16 @@ namespace IL.Terraria.Localization
 		{
 			// The constructor is matched by all four parameter types, including the nested
 			// Condition array. Dropping or reordering any of them makes the lookup miss.
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(System.String[]) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(System.String[]) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String), typeof(global::System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(global::System.String[]) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String), typeof(global::System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(global::System.String[]) ], null), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator TryCreate
 		{
 			// The out parameter must be given as a by-ref type for TryCreate to match.
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
 		}
 
 		/// <summary>
@@ -46,23 +46,23 @@ namespace IL.Terraria.Localization
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator CheckConditionsAndLoadArgs
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator ConditionsMet
 		{
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator TryFormat
 		{
 			// The out string is matched through MakeByRefType, as in the detour event.
-			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>), typeof(System.String).MakeByRefType() ], null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>), typeof(System.String).MakeByRefType() ], null), value);
+			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>), typeof(global::System.String).MakeByRefType() ], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>), typeof(global::System.String).MakeByRefType() ], null), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -116,16 +116,16 @@ namespace IL.Terraria.Map {
 		public static event ILContext.Manipulator LoadMapVersionCompressed {
 			// LoadMapVersionCompressed, LoadMapVersion1 and LoadMapVersion2 share the parameter
 			// list (BinaryReader, int), so only the name string separates these three lookups.
-			add => HookEndpointManager.Modify<On.Terraria.Map.MapHelper.hook_LoadMapVersionCompressed>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersionCompressed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IO.BinaryReader), typeof(int)}, null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.Map.MapHelper.hook_LoadMapVersionCompressed>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersionCompressed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IO.BinaryReader), typeof(int)}, null), value);
+			add => HookEndpointManager.Modify<On.Terraria.Map.MapHelper.hook_LoadMapVersionCompressed>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersionCompressed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::System.IO.BinaryReader), typeof(int)}, null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.Map.MapHelper.hook_LoadMapVersionCompressed>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersionCompressed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::System.IO.BinaryReader), typeof(int)}, null), value);
 		}
 		public static event ILContext.Manipulator LoadMapVersion1 {
-			add => HookEndpointManager.Modify<On.Terraria.Map.MapHelper.hook_LoadMapVersion1>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IO.BinaryReader), typeof(int)}, null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.Map.MapHelper.hook_LoadMapVersion1>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IO.BinaryReader), typeof(int)}, null), value);
+			add => HookEndpointManager.Modify<On.Terraria.Map.MapHelper.hook_LoadMapVersion1>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::System.IO.BinaryReader), typeof(int)}, null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.Map.MapHelper.hook_LoadMapVersion1>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::System.IO.BinaryReader), typeof(int)}, null), value);
 		}
 		public static event ILContext.Manipulator LoadMapVersion2 {
-			add => HookEndpointManager.Modify<On.Terraria.Map.MapHelper.hook_LoadMapVersion2>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IO.BinaryReader), typeof(int)}, null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.Map.MapHelper.hook_LoadMapVersion2>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IO.BinaryReader), typeof(int)}, null), value);
+			add => HookEndpointManager.Modify<On.Terraria.Map.MapHelper.hook_LoadMapVersion2>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::System.IO.BinaryReader), typeof(int)}, null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.Map.MapHelper.hook_LoadMapVersion2>(typeof(global::Terraria.Map.MapHelper).GetMethod("LoadMapVersion2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::System.IO.BinaryReader), typeof(int)}, null), value);
 		}
 		/// <summary>
 		/// Only this wrapper type is static. It mirrors the game's nested OldMapHelper, whose

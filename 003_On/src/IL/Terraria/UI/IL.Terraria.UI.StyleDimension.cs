@@ -21,13 +21,13 @@ namespace IL.Terraria.UI
 				// The type argument is the On delegate for the same constructor. The lookup must
 				// stay identical to the one in On.Terraria.UI.StyleDimension so both kinds of hook
 				// land on one member.
-				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
 				// Unmodify needs the manipulator instance that was passed to Modify, found through
 				// the same lookup.
-				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -37,11 +37,11 @@ namespace IL.Terraria.UI
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -53,11 +53,11 @@ namespace IL.Terraria.UI
 			{
 				// In this instance method's IL, argument 0 is the instance and containerSize is
 				// argument 1.
-				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -68,11 +68,11 @@ namespace IL.Terraria.UI
 			add
 			{
 				// Static method, so the IL has no this argument and pixels is argument 0.
-				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -82,11 +82,11 @@ namespace IL.Terraria.UI
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -98,11 +98,11 @@ namespace IL.Terraria.UI
 			{
 				// pixels is IL argument 0 and percent is argument 1; swapping the float types in
 				// the array would still match.
-				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.UI.StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.UI.StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 	}

@@ -15,12 +15,12 @@ public static class FastRandom {
 			// The generic argument is the On hook delegate type for the same member. If no member
 			// matches the name, flags and parameter list, reflection returns null instead of
 			// throwing.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_ctor_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_ctor_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong) }, null), value);
 		}
 		remove {
 			// Removal repeats the same lookup and passes the same delegate, so it undoes only the
 			// change that add made to this constructor.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_ctor_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_ctor_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong) }, null), value);
 		}
 	}
 	/// <summary>
@@ -29,10 +29,10 @@ public static class FastRandom {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator ctor_int {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_ctor_int>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_ctor_int>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_ctor_int>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_ctor_int>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 	}
 	/// <summary>
@@ -40,10 +40,10 @@ public static class FastRandom {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator WithModifier_ulong {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong) }, null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong) }, null), value);
 		}
 	}
 	/// <summary>
@@ -52,10 +52,10 @@ public static class FastRandom {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator WithModifier_int_int {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
 	}
 	/// <summary>
@@ -66,10 +66,10 @@ public static class FastRandom {
 		add {
 			// An empty type array selects the overload with no parameters. Passing null for the
 			// types instead would make GetMethod throw.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_CreateWithRandomSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("CreateWithRandomSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_CreateWithRandomSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("CreateWithRandomSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_CreateWithRandomSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("CreateWithRandomSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_CreateWithRandomSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("CreateWithRandomSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 	}
 	/// <summary>
@@ -78,10 +78,10 @@ public static class FastRandom {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator NextSeed {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 	}
 	/// <summary>
@@ -89,26 +89,26 @@ public static class FastRandom {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator NextBits {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextBits>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextBits", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextBits>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextBits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextBits>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextBits", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextBits>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextBits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 	}
 	public static event global::MonoMod.Cil.ILContext.Manipulator NextFloat {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextFloat>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextFloat", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextFloat>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextFloat>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextFloat", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextFloat>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 	}
 	public static event global::MonoMod.Cil.ILContext.Manipulator NextDouble {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextDouble>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextDouble", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextDouble>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextDouble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextDouble>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextDouble", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextDouble>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextDouble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null), value);
 		}
 	}
 	/// <summary>
@@ -116,10 +116,10 @@ public static class FastRandom {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator Next_int {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_Next_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_Next_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_Next_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_Next_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 	}
 	/// <summary>
@@ -128,10 +128,10 @@ public static class FastRandom {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator Next_int_int {
 		add {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_Next_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_Next_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_Next_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_Next_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
 	}
 	/// <summary>
@@ -142,10 +142,10 @@ public static class FastRandom {
 		add {
 			// Static must stay here. Instance would never match this member, and the lookup would
 			// return null.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(ulong) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(ulong) }, null), value);
 		}
 		remove {
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(ulong) }, null), value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(ulong) }, null), value);
 		}
 	}
 }

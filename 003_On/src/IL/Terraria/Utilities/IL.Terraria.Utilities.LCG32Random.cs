@@ -64,8 +64,8 @@ namespace IL.Terraria.Utilities {
         public static event ILContext.Manipulator Next_int {
             // System.Int32 is the same type as the int used by the On event, so both lookups
             // resolve the same overload.
-            add => HookEndpointManager.Modify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.Int32)], null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.Int32)], null), value);
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace IL.Terraria.Utilities {
         /// </summary>
         public static event ILContext.Manipulator Next_int_int {
             // Two Int32 parameters in order select Next(int, int) and no other Next.
-            add => HookEndpointManager.Modify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Int32)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Int32)], null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32)], null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.Utilities.LCG32Random.hook_Next_int_int>(typeof(global::Terraria.Utilities.LCG32Random).GetMethod("Next", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32)], null), value);
         }
 
         /// <summary>

@@ -7,14 +7,14 @@ namespace IL.Terraria.Utilities {
         
         public static event global::MonoMod.Cil.ILContext.Manipulator SavePng {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Utilities.PlatformUtilities.hook_SavePng>(typeof(global::Terraria.Utilities.PlatformUtilities).GetMethod("SavePng", (System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Utilities.PlatformUtilities.hook_SavePng>(typeof(global::Terraria.Utilities.PlatformUtilities).GetMethod("SavePng", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public)), null, new global::System.Type[] {
                                 typeof(string),
                                 typeof(int),
                                 typeof(int),
                                 typeof(byte[])}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Utilities.PlatformUtilities.hook_SavePng>(typeof(global::Terraria.Utilities.PlatformUtilities).GetMethod("SavePng", (System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Utilities.PlatformUtilities.hook_SavePng>(typeof(global::Terraria.Utilities.PlatformUtilities).GetMethod("SavePng", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public)), null, new global::System.Type[] {
                                 typeof(string),
                                 typeof(int),
                                 typeof(int),

@@ -22,16 +22,16 @@ namespace IL.ReLogic.Content.Readers
 			/// </summary>
 			public static event ILContext.Manipulator ctor
 			{
-				add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_ctor>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
+				add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
 				// Unmodify repeats the Modify lookup, so the manipulator is detached from the
 				// constructor it was attached to.
-				remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_ctor>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
 			}
 
 			public static event ILContext.Manipulator SetStream
 			{
-				add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_SetStream>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("SetStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IO.Stream)}, null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_SetStream>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("SetStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IO.Stream)}, null), (Delegate)value);
+				add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_SetStream>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("SetStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IO.Stream)}, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_SetStream>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("SetStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IO.Stream)}, null), (Delegate)value);
 			}
 
 			/// <summary>
@@ -39,8 +39,8 @@ namespace IL.ReLogic.Content.Readers
 			/// </summary>
 			public static event ILContext.Manipulator OpenStream
 			{
-				add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_OpenStream>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("OpenStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String)}, null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_OpenStream>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("OpenStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String)}, null), (Delegate)value);
+				add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_OpenStream>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("OpenStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String)}, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.InternalContentManager.hook_OpenStream>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("OpenStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String)}, null), (Delegate)value);
 			}
 		}
 
@@ -50,23 +50,23 @@ namespace IL.ReLogic.Content.Readers
 		/// </summary>
 		public static event ILContext.Manipulator ctor
 		{
-			add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.hook_ctor>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.hook_ctor>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
 		}
 
 		public static event ILContext.Manipulator Dispose_bool
 		{
 			// The Boolean entry distinguishes Dispose(bool) from Dispose(). A name-only GetMethod
 			// would throw AmbiguousMatchException while both exist.
-			add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose_bool>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose_bool>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose_bool>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose_bool>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (Delegate)value);
 		}
 
 		public static event ILContext.Manipulator Dispose
 		{
 			// The empty Type[] selects Dispose() and never Dispose(bool).
-			add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose>((System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.ReLogic.Content.Readers.XnbReader.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (Delegate)value);
 		}
 	}
 }

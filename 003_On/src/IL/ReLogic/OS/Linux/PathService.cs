@@ -22,7 +22,7 @@ namespace IL.ReLogic.OS.Linux {
             add {
                 HookEndpointManager.Modify<On.ReLogic.OS.Linux.PathService.hook_GetStoragePath>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetMethod("GetStoragePath", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(), null),
+                        global::System.Array.Empty<global::System.Type>(), null),
                     value
                 );
             }
@@ -31,7 +31,7 @@ namespace IL.ReLogic.OS.Linux {
             remove {
                 HookEndpointManager.Unmodify<On.ReLogic.OS.Linux.PathService.hook_GetStoragePath>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetMethod("GetStoragePath", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(), null),
+                        global::System.Array.Empty<global::System.Type>(), null),
                     value
                 );
             }
@@ -99,7 +99,7 @@ namespace IL.ReLogic.OS.Linux {
             add {
                 HookEndpointManager.Modify<On.ReLogic.OS.Linux.PathService.hook_ctor>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -110,7 +110,7 @@ namespace IL.ReLogic.OS.Linux {
             remove {
                 HookEndpointManager.Unmodify<On.ReLogic.OS.Linux.PathService.hook_ctor>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value

@@ -24,7 +24,7 @@ namespace IL.ReLogic.OS.OSX {
             add {
                 HookEndpointManager.Modify<On.ReLogic.OS.OSX.PathService.hook_GetStoragePath>(
                     typeof(global::ReLogic.OS.OSX.PathService).GetMethod("GetStoragePath", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(), null),
+                        global::System.Array.Empty<global::System.Type>(), null),
                     value
                 );
             }
@@ -34,7 +34,7 @@ namespace IL.ReLogic.OS.OSX {
             remove {
                 HookEndpointManager.Unmodify<On.ReLogic.OS.OSX.PathService.hook_GetStoragePath>(
                     typeof(global::ReLogic.OS.OSX.PathService).GetMethod("GetStoragePath", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(), null),
+                        global::System.Array.Empty<global::System.Type>(), null),
                     value
                 );
             }
@@ -135,7 +135,7 @@ namespace IL.ReLogic.OS.OSX {
             add {
                 HookEndpointManager.Modify<On.ReLogic.OS.OSX.PathService.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.PathService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -146,7 +146,7 @@ namespace IL.ReLogic.OS.OSX {
             remove {
                 HookEndpointManager.Unmodify<On.ReLogic.OS.OSX.PathService.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.PathService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -317,7 +317,7 @@ namespace IL.ReLogic.OS.OSX {
                 add {
                     HookEndpointManager.Modify<On.ReLogic.OS.OSX.PathService.NativeMethods.hook_ctor>(
                         typeof(global::ReLogic.OS.OSX.PathService.NativeMethods).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                            System.Array.Empty<global::System.Type>(),
+                            global::System.Array.Empty<global::System.Type>(),
                             null
                         ),
                         value
@@ -328,7 +328,7 @@ namespace IL.ReLogic.OS.OSX {
                 remove {
                     HookEndpointManager.Unmodify<On.ReLogic.OS.OSX.PathService.NativeMethods.hook_ctor>(
                         typeof(global::ReLogic.OS.OSX.PathService.NativeMethods).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                            System.Array.Empty<global::System.Type>(),
+                            global::System.Array.Empty<global::System.Type>(),
                             null
                         ),
                         value

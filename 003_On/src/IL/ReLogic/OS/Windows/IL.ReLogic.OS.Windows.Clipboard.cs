@@ -28,7 +28,7 @@ namespace IL.ReLogic.OS.Windows
                 );
                 // The generic argument must be the On hook delegate for this same method. It ties
                 // IL edits and On hooks for GetClipboard to one endpoint.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_GetClipboard>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_GetClipboard>(targetMethod, value);
             }
             remove
             {
@@ -42,7 +42,7 @@ namespace IL.ReLogic.OS.Windows
                 // Unmodify needs the same manipulator instance that was passed to Modify. The
                 // lookup above repeats the name, flags and parameter types used in add, so both
                 // accessors reach the same method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_GetClipboard>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_GetClipboard>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator SetClipboard
@@ -58,7 +58,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] { typeof(String) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_SetClipboard>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_SetClipboard>(targetMethod, value);
             }
             remove
             {
@@ -69,7 +69,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] { typeof(String) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_SetClipboard>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_SetClipboard>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator TryToGetClipboardText
@@ -83,7 +83,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_TryToGetClipboardText>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_TryToGetClipboardText>(targetMethod, value);
             }
             remove
             {
@@ -94,7 +94,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_TryToGetClipboardText>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_TryToGetClipboardText>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator InvokeInStaThread
@@ -107,10 +107,10 @@ namespace IL.ReLogic.OS.Windows
                     "InvokeInStaThread",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new Type[] { typeof(System.Action) },
+                    new Type[] { typeof(global::System.Action) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_InvokeInStaThread>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_InvokeInStaThread>(targetMethod, value);
             }
             remove
             {
@@ -118,10 +118,10 @@ namespace IL.ReLogic.OS.Windows
                     "InvokeInStaThread",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new Type[] { typeof(System.Action) },
+                    new Type[] { typeof(global::System.Action) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_InvokeInStaThread>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_InvokeInStaThread>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator GetApartmentStateSafely
@@ -137,7 +137,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_GetApartmentStateSafely>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_GetApartmentStateSafely>(targetMethod, value);
             }
             remove
             {
@@ -148,7 +148,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_GetApartmentStateSafely>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_GetApartmentStateSafely>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -164,7 +164,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_ctor>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.Clipboard.hook_ctor>(targetMethod, value);
             }
             remove
             {
@@ -174,7 +174,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_ctor>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.Clipboard.hook_ctor>(targetMethod, value);
             }
         }
     }

@@ -27,7 +27,7 @@ namespace IL.ReLogic.OS.Windows
                 // The type argument must be the On hook delegate for this same method, here
                 // hook_GetStoragePath. That is what links this edit to the GetStoragePath
                 // endpoint.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_GetStoragePath>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_GetStoragePath>(targetMethod, value);
             }
             remove
             {
@@ -40,7 +40,7 @@ namespace IL.ReLogic.OS.Windows
                 );
                 // Unmodify needs the same manipulator instance passed to Modify. It also needs a
                 // target found with the same name, flags and parameter types as in add.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_GetStoragePath>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_GetStoragePath>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator OpenURL
@@ -56,7 +56,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] { typeof(String) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_OpenURL>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_OpenURL>(targetMethod, value);
             }
             remove
             {
@@ -67,7 +67,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] { typeof(String) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_OpenURL>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_OpenURL>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator MoveToRecycleBin
@@ -83,7 +83,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] { typeof(String) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_MoveToRecycleBin>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_MoveToRecycleBin>(targetMethod, value);
             }
             remove
             {
@@ -94,7 +94,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] { typeof(String) },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_MoveToRecycleBin>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_MoveToRecycleBin>(targetMethod, value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -109,7 +109,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_ctor>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.PathService.hook_ctor>(targetMethod, value);
             }
             remove
             {
@@ -119,7 +119,7 @@ namespace IL.ReLogic.OS.Windows
                     new Type[] {  },
                     null
                 );
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_ctor>(targetMethod, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.PathService.hook_ctor>(targetMethod, value);
             }
         }
     }

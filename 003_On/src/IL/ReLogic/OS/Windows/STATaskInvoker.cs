@@ -122,11 +122,11 @@ namespace IL.ReLogic.OS.Windows
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.STATaskInvoker.hs>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("<Shutdown>b__11_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.OS.Windows.STATaskInvoker.hook_ShutdownCallback>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("<Shutdown>b__11_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.STATaskInvoker.hs>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("<Shutdown>b__11_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.STATaskInvoker.hook_ShutdownCallback>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("<Shutdown>b__11_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

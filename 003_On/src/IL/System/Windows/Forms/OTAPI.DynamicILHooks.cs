@@ -13,13 +13,13 @@ namespace IL.System.Windows.Forms
 			{
 				// The type argument is the matching On hook delegate, and the lookup mirrors the
 				// detour events, so both kinds of hook act on one method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.System.Windows.Forms.Application.hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.System.Windows.Forms.Application.hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 			remove
 			{
 				// Unmodify must receive a manipulator equal to the one that was added, or the
 				// rewrite stays in place.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.System.Windows.Forms.Application.hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.System.Windows.Forms.Application.hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 		}
 
@@ -27,11 +27,11 @@ namespace IL.System.Windows.Forms
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.System.Windows.Forms.Application.hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.System.Windows.Forms.Application.hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.System.Windows.Forms.Application.hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.System.Windows.Forms.Application.hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 		}
 
@@ -41,11 +41,11 @@ namespace IL.System.Windows.Forms
 			{
 				// The empty type array again selects the parameterless instance constructor, as
 				// the On ctor event does.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.System.Windows.Forms.Application.hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.System.Windows.Forms.Application.hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.System.Windows.Forms.Application.hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.System.Windows.Forms.Application.hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 			}
 		}
 	}

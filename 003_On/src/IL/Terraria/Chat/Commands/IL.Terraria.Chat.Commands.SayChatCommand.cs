@@ -18,14 +18,14 @@ namespace IL.Terraria.Chat.Commands
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Terraria.Chat.Commands.SayChatCommand.hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.Byte)}, null), value);
+                HookEndpointManager.Modify<global::On.Terraria.Chat.Commands.SayChatCommand.hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.String), typeof(global::System.Byte)}, null), value);
             }
             // Unmodify looks up the method with the same flags and parameter types as Modify, so
             // both act on one method. It should receive the same manipulator instance that was
             // added.
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Terraria.Chat.Commands.SayChatCommand.hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.Byte)}, null), value);
+                HookEndpointManager.Unmodify<global::On.Terraria.Chat.Commands.SayChatCommand.hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.String), typeof(global::System.Byte)}, null), value);
             }
         }
         #pragma warning restore CS0067

@@ -27,10 +27,10 @@ namespace IL.Terraria.GameContent.Achievements {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Clear {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -53,10 +53,10 @@ namespace IL.Terraria.GameContent.Achievements {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CreateAchievementTracker {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -75,10 +75,10 @@ namespace IL.Terraria.GameContent.Achievements {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Complete {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 

@@ -20,24 +20,24 @@ namespace IL.Terraria.GameContent.Bestiary
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
                 remove
                 {
                     // Unmodify must see the same MethodBase and the same manipulator instance used
                     // in add. A new lambda with the same body is a different delegate.
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
             }
             /// <summary>
@@ -47,11 +47,11 @@ namespace IL.Terraria.GameContent.Bestiary
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
@@ -60,11 +60,11 @@ namespace IL.Terraria.GameContent.Bestiary
                 {
                     // Without global::, Terraria would bind to IL.Terraria. The typeof would then
                     // name this holder class, which has no such constructor.
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
             }
         }

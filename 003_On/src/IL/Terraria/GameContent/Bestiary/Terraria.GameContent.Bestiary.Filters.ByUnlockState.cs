@@ -22,11 +22,11 @@ namespace IL.Terraria.GameContent.Bestiary
                 {
                     // The generic argument is the On hook delegate type for the same member.
                     // Change it only together with the one in remove.
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
@@ -35,22 +35,22 @@ namespace IL.Terraria.GameContent.Bestiary
                 {
                     // GetDisplayNameKey is matched with no parameters, so a version that takes
                     // arguments would not be found.
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator GetImage
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
             }
             /// <summary>
@@ -61,11 +61,11 @@ namespace IL.Terraria.GameContent.Bestiary
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Modify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
                 }
             }
         }

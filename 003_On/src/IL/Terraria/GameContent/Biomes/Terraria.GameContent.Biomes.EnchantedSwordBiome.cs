@@ -19,8 +19,8 @@ public static class EnchantedSwordBiome
     {
         // Modify and Unmodify must resolve the same constructor, so both use the same flags and
         // empty parameter list.
-        add => HookEndpointManager.Modify(typeof(DL.EnchantedSwordBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(DL.EnchantedSwordBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        add => HookEndpointManager.Modify(typeof(DL.EnchantedSwordBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(DL.EnchantedSwordBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
     }
     
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -28,7 +28,7 @@ public static class EnchantedSwordBiome
     {
         // Uses the same Point, StructureMap and GenerationProgress list as the detour hook, so
         // both kinds of hook act on the same Place.
-        add => HookEndpointManager.Modify(typeof(DL.EnchantedSwordBiome).GetMethod("Place", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(DL.EnchantedSwordBiome).GetMethod("Place", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
+        add => HookEndpointManager.Modify(typeof(DL.EnchantedSwordBiome).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(DL.EnchantedSwordBiome).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
     }
 }

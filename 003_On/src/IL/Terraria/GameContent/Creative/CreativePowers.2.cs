@@ -252,16 +252,16 @@ namespace IL.Terraria.GameContent.Creative
 			{
 				// The lookup pins Save to a single BinaryWriter parameter, so other Save overloads
 				// on the type are not reached by this event.
-				add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(System.IO.BinaryWriter) }), value);
-				remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(System.IO.BinaryWriter) }), value);
+				add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(global::System.IO.BinaryWriter) }), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(global::System.IO.BinaryWriter) }), value);
 			}
 			
 			public static event ILContext.Manipulator Load
 			{
 				// Only the Load that takes a BinaryReader followed by an int is targeted. A Load
 				// with any other parameter list is not edited through this event.
-				add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(System.IO.BinaryReader), typeof(int) }), value);
-				remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(System.IO.BinaryReader), typeof(int) }), value);
+				add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int) }), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int) }), value);
 			}
 		}			
 	}

@@ -129,8 +129,8 @@ public static partial class CreativePowers
         /// </summary>
         public static event ILContext.Manipulator Save
         {
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryWriter) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryWriter) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryWriter) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryWriter) }, null), value);
         }
 
         public static event ILContext.Manipulator ResetDataForNewPlayer
@@ -144,8 +144,8 @@ public static partial class CreativePowers
         {
             // Load takes a third int parameter after the reader, and all three types must be
             // listed for the lookup to match.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryReader), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryReader), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryReader), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.GodmodePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryReader), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -181,8 +181,8 @@ public static partial class CreativePowers
         {
             // The parameter list mirrors GodmodePower.Save, but the declaring type in typeof
             // decides which method is rewritten.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryWriter) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryWriter) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryWriter) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryWriter) }, null), value);
         }
 
         public static event ILContext.Manipulator ResetDataForNewPlayer
@@ -194,8 +194,8 @@ public static partial class CreativePowers
         public static event ILContext.Manipulator Load
         {
             // Player, BinaryReader, int, in that order; the lookup needs all three.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryReader), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.IO.BinaryReader), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryReader), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.IO.BinaryReader), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator ApplyLoadedDataToOutOfPlayerFields

@@ -30,16 +30,16 @@ namespace IL.Terraria.GameContent.Creative {
           // The lookup matches both the name and the exact parameter list (BinaryReader, int). If
           // the target's signature is different, GetMethod returns null and no existing method is
           // addressed.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryReader),
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("ValidateWorld", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryReader),
                     typeof(int)}, null), value);
         }
         // Unmodify undoes only the manipulator it is given, so pass the same delegate instance
         // that was added. A new lambda with an identical body is a different instance and will not
         // match.
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryReader),
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("ValidateWorld", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryReader),
                     typeof(int)}, null), value);
         }
       }
@@ -50,11 +50,11 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator UpdateMouseOverNoItemText {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateMouseOverNoItemText>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateMouseOverNoItemText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateMouseOverNoItemText>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateMouseOverNoItemText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateMouseOverNoItemText>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateMouseOverNoItemText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateMouseOverNoItemText>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateMouseOverNoItemText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
       }
@@ -65,11 +65,11 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator UpdateSliderAndShowMultiplierMouseOver {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateSliderAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateSliderAndShowMultiplierMouseOver", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateSliderAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateSliderAndShowMultiplierMouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateSliderAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateSliderAndShowMultiplierMouseOver", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateSliderAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateSliderAndShowMultiplierMouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
       }
@@ -90,11 +90,11 @@ namespace IL.Terraria.GameContent.Creative {
         add {
           // GetConstructor takes no name. The empty Type[] is what selects the overload with no
           // parameters, so adding a type here would target a different constructor or none.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ctor>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ctor>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ctor>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ctor>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
       }
@@ -105,11 +105,11 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Reset>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Reset>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Reset>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Reset>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
       }
@@ -120,11 +120,11 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator UpdateInfoFromSliderValueCache {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateInfoFromSliderValueCache>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateInfoFromSliderValueCache", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateInfoFromSliderValueCache>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateInfoFromSliderValueCache", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateInfoFromSliderValueCache>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateInfoFromSliderValueCache", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateInfoFromSliderValueCache>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateInfoFromSliderValueCache", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
       }
@@ -134,11 +134,11 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator ProvideSlider {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ProvideSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ProvideSlider", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ProvideSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ProvideSlider", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ProvideSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ProvideSlider", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ProvideSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ProvideSlider", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
       }
@@ -150,12 +150,12 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Click_Master {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Master", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Master", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Master", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Master", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
@@ -167,12 +167,12 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Click_Expert {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Expert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Expert", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Expert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Expert", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
@@ -180,12 +180,12 @@ namespace IL.Terraria.GameContent.Creative {
       
       public static event global::MonoMod.Cil.ILContext.Manipulator Click_Normal {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Normal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Normal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Normal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Normal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
@@ -193,12 +193,12 @@ namespace IL.Terraria.GameContent.Creative {
       
       public static event global::MonoMod.Cil.ILContext.Manipulator Click_Journey {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Journey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Journey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Journey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Journey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
@@ -209,7 +209,7 @@ namespace IL.Terraria.GameContent.Creative {
           // AddIndication is looked up with BindingFlags.Static because it is a static method.
           // With Instance the lookup would find nothing. The six types must stay in the order of
           // its parameters: UIPanel, float, string, string, ElementEvent, MouseEvent.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_AddIndication>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("AddIndication", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_AddIndication>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("AddIndication", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.GameContent.UI.Elements.UIPanel),
                     typeof(float),
                     typeof(string),
@@ -220,7 +220,7 @@ namespace IL.Terraria.GameContent.Creative {
         remove {
           // This must use the same static flag and type list as the add accessor. If the two drift
           // apart, Unmodify aims at a different method from the one Modify changed.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_AddIndication>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("AddIndication", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_AddIndication>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("AddIndication", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.GameContent.UI.Elements.UIPanel),
                     typeof(float),
                     typeof(string),
@@ -237,12 +237,12 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Button_OnMouseOver {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOver", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOver", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOver", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOver", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
@@ -254,12 +254,12 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Button_OnMouseOut {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOut>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOut", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOut>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOut", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOut>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOut", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOut>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOut", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
@@ -272,44 +272,44 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Journey {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Journey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Journey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Journey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Journey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
       }
       
       public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Normal {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Normal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Normal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Normal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Normal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
       }
       
       public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Expert {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Expert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Expert", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Expert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Expert", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
       }
       
       public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Master {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Master", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Master", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Master", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Master", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
       }
@@ -320,11 +320,11 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator UpdateSliderColorAndShowMultiplierMouseOver {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateSliderColorAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateSliderColorAndShowMultiplierMouseOver", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateSliderColorAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateSliderColorAndShowMultiplierMouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateSliderColorAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateSliderColorAndShowMultiplierMouseOver", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateSliderColorAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateSliderColorAndShowMultiplierMouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
         }
       }
@@ -335,11 +335,11 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator GetIsUnlocked {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_GetIsUnlocked>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_GetIsUnlocked>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("GetIsUnlocked", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_GetIsUnlocked>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_GetIsUnlocked>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("GetIsUnlocked", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                     }, null), value);
         }
       }
@@ -350,12 +350,12 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Save {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Save", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryWriter)}, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Save", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryWriter)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Save", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryWriter)}, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Save", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryWriter)}, null), value);
         }
       }
       
@@ -365,13 +365,13 @@ namespace IL.Terraria.GameContent.Creative {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Load {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryReader),
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Load", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryReader),
                     typeof(int)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryReader),
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Load", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryReader),
                     typeof(int)}, null), value);
         }
       }
@@ -384,13 +384,13 @@ namespace IL.Terraria.GameContent.Creative {
         add {
           // The BinaryReader must come before the int. Reordering the array makes the lookup miss
           // even though both types are present.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryReader),
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ValidateWorld", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryReader),
                     typeof(int)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                    typeof(System.IO.BinaryReader),
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ValidateWorld>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ValidateWorld", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                    typeof(global::System.IO.BinaryReader),
                     typeof(int)}, null), value);
         }
       }

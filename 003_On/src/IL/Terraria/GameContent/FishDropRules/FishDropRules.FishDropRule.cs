@@ -28,7 +28,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRule.hook_Attempt>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRule).GetMethod("Attempt",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(int).MakeByRefType()}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(int).MakeByRefType()}, null),
           value);
       }
       remove
@@ -38,7 +38,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRule.hook_Attempt>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRule).GetMethod("Attempt",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(int).MakeByRefType()}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(int).MakeByRefType()}, null),
           value);
       }
     }
@@ -57,7 +57,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRule.hook_MeetsConditions>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRule).GetMethod("MeetsConditions",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(bool)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(bool)}, null),
           value);
       }
       remove
@@ -65,7 +65,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRule.hook_MeetsConditions>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRule).GetMethod("MeetsConditions",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(bool)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(bool)}, null),
           value);
       }
     }
@@ -84,7 +84,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRule.hook_ctor>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRule).GetConstructor(
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {}, null),
+            null, new global::System.Type[] {}, null),
           value);
       }
       remove
@@ -92,7 +92,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRule.hook_ctor>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRule).GetConstructor(
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {}, null),
+            null, new global::System.Type[] {}, null),
           value);
       }
     }

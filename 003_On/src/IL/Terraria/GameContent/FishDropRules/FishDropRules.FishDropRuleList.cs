@@ -27,7 +27,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_TryGetItemDropType>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("TryGetItemDropType",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext)}, null),
           value);
       }
       remove
@@ -37,7 +37,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_TryGetItemDropType>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("TryGetItemDropType",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext)}, null),
           value);
       }
     }
@@ -56,7 +56,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_GetDisplayableDrops>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("GetDisplayableDrops",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(System.Collections.Generic.List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry>)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry>)}, null),
           value);
       }
       remove
@@ -64,7 +64,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_GetDisplayableDrops>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("GetDisplayableDrops",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(System.Collections.Generic.List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry>)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishingContext), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry>)}, null),
           value);
       }
     }
@@ -83,7 +83,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_Add>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Add",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
           value);
       }
       remove
@@ -91,7 +91,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_Add>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Add",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
           value);
       }
     }
@@ -110,7 +110,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_Validate>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Validate",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
           value);
       }
       remove
@@ -118,7 +118,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_Validate>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Validate",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
+            null, new global::System.Type[] {typeof(global::Terraria.GameContent.FishDropRules.FishDropRule)}, null),
           value);
       }
     }
@@ -136,7 +136,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_ctor>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetConstructor(
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {}, null),
+            null, new global::System.Type[] {}, null),
           value);
       }
       remove
@@ -146,7 +146,7 @@ namespace IL.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.FishDropRules.FishDropRuleList.hook_ctor>(
           typeof(global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetConstructor(
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {}, null),
+            null, new global::System.Type[] {}, null),
           value);
       }
     }

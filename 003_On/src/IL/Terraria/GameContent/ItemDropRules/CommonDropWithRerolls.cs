@@ -22,10 +22,10 @@ namespace IL.Terraria.GameContent.ItemDropRules
 			// Matches only the instance constructor that takes exactly five Int32 values; changing
 			// that parameter list leaves this lookup without a match. The generic argument is the
 			// On hook delegate type for the same constructor.
-			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32)], null), value);
+			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32)], null), value);
 			// This must repeat the add lookup exactly, or the removal is aimed at a different
 			// member than the one modified.
-			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32)], null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32)], null), value);
 		}
 
 		public static event ILContext.Manipulator TryDroppingItem
@@ -36,8 +36,8 @@ namespace IL.Terraria.GameContent.ItemDropRules
 
 		public static event ILContext.Manipulator ReportDroprates
 		{
-			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
+			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
 		}
 
 	}

@@ -33,7 +33,7 @@ public static class OneFromRulesRule
     {
         // The params modifier does not exist in reflection, so the lookup names the plain
         // IItemDropRule[] type. Instance excludes the static constructor.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetConstructor(
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 new Type[] { typeof(int), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule[]), }
@@ -43,7 +43,7 @@ public static class OneFromRulesRule
         );
         // Remove repeats add's lookup, flags and types exactly, so that both act on the same
         // constructor.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetConstructor(
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 new Type[] { typeof(int), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule[]), }
@@ -67,7 +67,7 @@ public static class OneFromRulesRule
     {
         // If no method has exactly this name and parameter list, GetMethod returns null; the !
         // only silences the compiler's nullable warning.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "CanDrop",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -78,7 +78,7 @@ public static class OneFromRulesRule
         );
         // Keep these flags and types identical to add's, or Unmodify targets a different method
         // than Modify did.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "CanDrop",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -103,7 +103,7 @@ public static class OneFromRulesRule
     {
         // This type array matches only the single-parameter overload. The other TryDroppingItem
         // overload is reached through the _ItemDropRuleResolveAction event.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "TryDroppingItem",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -113,7 +113,7 @@ public static class OneFromRulesRule
             value
         );
         // Mirrors the add lookup exactly; it must resolve to the same single-parameter overload.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "TryDroppingItem",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -138,7 +138,7 @@ public static class OneFromRulesRule
     {
         // Two TryDroppingItem overloads exist, so this type array selects the one that also takes
         // an ItemDropRuleResolveAction; the event name's suffix records which.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "TryDroppingItem",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -148,7 +148,7 @@ public static class OneFromRulesRule
             value
         );
         // Mirrors the add lookup exactly, so that it resolves to the same two-parameter overload.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "TryDroppingItem",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -173,7 +173,7 @@ public static class OneFromRulesRule
     {
         // The parameter must be given as the closed List<DropRateInfo> type; an open List<> or
         // another element type would not match.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "ReportDroprates",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -183,7 +183,7 @@ public static class OneFromRulesRule
             value
         );
         // Mirrors the add lookup; both parameter types must stay in step with it.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             typeof(global::Terraria.GameContent.ItemDropRules.OneFromRulesRule).GetMethod(
                 "ReportDroprates",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,

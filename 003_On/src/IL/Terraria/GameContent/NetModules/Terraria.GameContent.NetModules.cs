@@ -64,20 +64,20 @@ public static class NetTextModule
 	public static event ILContext.Manipulator DeserializeAsClient
 	{
 		add => HookEndpointManager.Modify<On.Terraria.GameContent.NetModules.NetTextModule.hook_DeserializeAsClient>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IO.BinaryReader), typeof(int)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IO.BinaryReader), typeof(int)], null),
 			value);
 		remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NetModules.NetTextModule.hook_DeserializeAsClient>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IO.BinaryReader), typeof(int)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IO.BinaryReader), typeof(int)], null),
 			value);
 	}
 
 	public static event ILContext.Manipulator DeserializeAsServer
 	{
 		add => HookEndpointManager.Modify<On.Terraria.GameContent.NetModules.NetTextModule.hook_DeserializeAsServer>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IO.BinaryReader), typeof(int)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IO.BinaryReader), typeof(int)], null),
 			value);
 		remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NetModules.NetTextModule.hook_DeserializeAsServer>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IO.BinaryReader), typeof(int)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("DeserializeAsServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IO.BinaryReader), typeof(int)], null),
 			value);
 	}
 
@@ -88,10 +88,10 @@ public static class NetTextModule
 	public static event ILContext.Manipulator Deserialize
 	{
 		add => HookEndpointManager.Modify<On.Terraria.GameContent.NetModules.NetTextModule.hook_Deserialize>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IO.BinaryReader), typeof(int)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IO.BinaryReader), typeof(int)], null),
 			value);
 		remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NetModules.NetTextModule.hook_Deserialize>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IO.BinaryReader), typeof(int)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IO.BinaryReader), typeof(int)], null),
 			value);
 	}
 

@@ -16,10 +16,10 @@ public static class TileSmartInteractCandidateProvider
         // Adding a manipulator rewrites the IL of the game's ClearSelfAndPrepareForCheck. The
         // flags include non-public instance members, and the empty type array matches only the
         // overload that takes no arguments.
-        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ClearSelfAndPrepareForCheck>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ClearSelfAndPrepareForCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ClearSelfAndPrepareForCheck>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ClearSelfAndPrepareForCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         // Removal repeats the lookup from add, so both accessors reach the same method. Pass the
         // manipulator that was added.
-        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ClearSelfAndPrepareForCheck>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ClearSelfAndPrepareForCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ClearSelfAndPrepareForCheck>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ClearSelfAndPrepareForCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
     }
 
     /// <summary>
@@ -29,10 +29,10 @@ public static class TileSmartInteractCandidateProvider
     {
         // The candidate parameter is an out parameter, which reflection sees as a by-ref type.
         // Without MakeByRefType no method matches and GetMethod returns null.
-        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ProvideCandidate>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ProvideCandidate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(SmartInteractScanSettings), typeof(ISmartInteractCandidate).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ProvideCandidate>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ProvideCandidate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(SmartInteractScanSettings), typeof(ISmartInteractCandidate).MakeByRefType() }, null), value);
         // This must stay in step with add: same name, same flags and the same by-ref candidate
         // type.
-        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ProvideCandidate>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ProvideCandidate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(SmartInteractScanSettings), typeof(ISmartInteractCandidate).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ProvideCandidate>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("ProvideCandidate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(SmartInteractScanSettings), typeof(ISmartInteractCandidate).MakeByRefType() }, null), value);
     }
 
     /// <summary>
@@ -43,10 +43,10 @@ public static class TileSmartInteractCandidateProvider
         // FillPotentialTargetTiles is matched by its single SmartInteractScanSettings parameter.
         // The generic argument names the On hook delegate, so that delegate type has to exist
         // alongside this file.
-        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_FillPotentialTargetTiles>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("FillPotentialTargetTiles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(SmartInteractScanSettings) }, null), value);
+        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_FillPotentialTargetTiles>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("FillPotentialTargetTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(SmartInteractScanSettings) }, null), value);
         // This uses the same single-parameter lookup as add. Both must change together if the
         // signature changes.
-        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_FillPotentialTargetTiles>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("FillPotentialTargetTiles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(SmartInteractScanSettings) }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_FillPotentialTargetTiles>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetMethod("FillPotentialTargetTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(SmartInteractScanSettings) }, null), value);
     }
 
     /// <summary>
@@ -56,8 +56,8 @@ public static class TileSmartInteractCandidateProvider
     {
         // GetConstructor with no parameter types and the Instance flag selects the parameterless
         // instance constructor, never the static initializer.
-        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
-        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+        add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
     }
 
     /// <summary>
@@ -73,9 +73,9 @@ public static class TileSmartInteractCandidateProvider
         {
             // Parameter order matters here: one bool, one float, then six ints. Reordering or
             // changing any of them makes GetMethod match nothing and return null.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_Reuse>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("Reuse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(bool), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_Reuse>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("Reuse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
             // This uses the same eight-type array as add. Both lists have to change together.
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_Reuse>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("Reuse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(bool), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_Reuse>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("Reuse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -85,8 +85,8 @@ public static class TileSmartInteractCandidateProvider
         {
             // WinCandidacy takes no arguments and is looked up on the nested type, not on the
             // provider.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_WinCandidacy>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("WinCandidacy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_WinCandidacy>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("WinCandidacy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_WinCandidacy>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("WinCandidacy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_WinCandidacy>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetMethod("WinCandidacy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ public static class TileSmartInteractCandidateProvider
         {
             // This targets the nested type's constructor. It is a separate event from the
             // provider's ctor above.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate.hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.TileSmartInteractCandidateProvider.ReusableCandidate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
     }
 }

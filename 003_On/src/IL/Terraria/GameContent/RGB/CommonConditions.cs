@@ -71,14 +71,14 @@ namespace IL.Terraria.GameContent.RGB {
 					// The lookup includes non-public members, so it still binds if the target is
 					// not public. The Type[] must list the declared parameters exactly, or no
 					// constructor is found.
-					HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.SimpleCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<System.Boolean>) }, null), value);
+					HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.SimpleCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::System.Boolean>) }, null), value);
 				}
 				remove
 				{
 					// Unmodify must get the same member and the same manipulator instance that add
 					// received. A second lambda with the same body is a different delegate and
 					// will not detach the first.
-					HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.SimpleCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<System.Boolean>) }, null), value);
+					HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.SimpleCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::System.Boolean>) }, null), value);
 				}
 			}
 
@@ -107,11 +107,11 @@ namespace IL.Terraria.GameContent.RGB {
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.SceneCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SceneCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<SceneMetrics,System.Boolean>) }, null), value);
+					HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.SceneCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SceneCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.SceneMetrics,global::System.Boolean>) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.SceneCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SceneCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<SceneMetrics,System.Boolean>) }, null), value);
+					HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.SceneCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SceneCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.SceneMetrics,global::System.Boolean>) }, null), value);
 				}
 			}
 		}
@@ -124,11 +124,11 @@ namespace IL.Terraria.GameContent.RGB {
 				{
 					// The parameter is Func<Player, bool>. A different delegate type, even with
 					// the same shape, will not match.
-					HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.PlayerCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.PlayerCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<Player,System.Boolean>) }, null), value);
+					HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.PlayerCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.PlayerCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.Player,global::System.Boolean>) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.PlayerCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.PlayerCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<Player,System.Boolean>) }, null), value);
+					HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.PlayerCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.PlayerCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.Player,global::System.Boolean>) }, null), value);
 				}
 			}
 		}
@@ -144,11 +144,11 @@ namespace IL.Terraria.GameContent.RGB {
 				{
 					add
 					{
-						HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<SceneMetrics,System.Boolean>) }, null), value);
+						HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.SceneMetrics,global::System.Boolean>) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<SceneMetrics,System.Boolean>) }, null), value);
+						HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.SceneMetrics,global::System.Boolean>) }, null), value);
 					}
 				}
 			}
@@ -165,11 +165,11 @@ namespace IL.Terraria.GameContent.RGB {
 				{
 					add
 					{
-						HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<SceneMetrics,System.Boolean>) }, null), value);
+						HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.SceneMetrics,global::System.Boolean>) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<SceneMetrics,System.Boolean>) }, null), value);
+						HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition.hook_ctor>(typeof(global::Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Func<global::Terraria.SceneMetrics,global::System.Boolean>) }, null), value);
 					}
 				}
 			}

@@ -23,10 +23,10 @@ public static partial class RainShader
         // Instance with both Public and NonPublic finds the method whatever its access level. The
         // one-element Type array selects the overload taking a single float, so if that signature
         // changes, GetMethod matches nothing.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.RainShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(System.Single) }, null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.RainShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Single) }, null), value);
         // Must repeat the add lookup exactly; otherwise the manipulator is looked up on a
         // different member than the one it was registered on.
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.RainShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(System.Single) }, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.RainShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Single) }, null), value);
     }
 
     /// <summary>
@@ -36,10 +36,10 @@ public static partial class RainShader
     {
         // The four types must follow the target's parameter order: device, fragment, quality,
         // time. Parameter names in the cref play no part in the match.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.RainShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(System.Single) }, null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.RainShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(global::System.Single) }, null), value);
         // Same lookup as add. System.Single and float name one type, so this matches the On hook's
         // signature.
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.RainShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(System.Single) }, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.RainShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.RainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(global::System.Single) }, null), value);
     }
 
     /// <summary>

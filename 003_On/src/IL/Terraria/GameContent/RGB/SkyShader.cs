@@ -21,9 +21,9 @@ public static partial class SkyShader
     {
         // Keyed by On hook_ProcessAnyDetail; the method name and four parameter types must agree
         // with that delegate.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.SkyShader.hook_ProcessAnyDetail>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("ProcessAnyDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(System.Single) }, null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.SkyShader.hook_ProcessAnyDetail>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("ProcessAnyDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(global::System.Single) }, null), value);
         // Identical to the add lookup so the manipulator is removed from the same method.
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.SkyShader.hook_ProcessAnyDetail>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("ProcessAnyDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(System.Single) }, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.SkyShader.hook_ProcessAnyDetail>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("ProcessAnyDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(global::System.Single) }, null), value);
     }
 
     /// <summary>
@@ -32,9 +32,9 @@ public static partial class SkyShader
     public static event ILContext.Manipulator? Update
     {
         // A single float parameter selects Update(float); no other parameter list is considered.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.SkyShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(System.Single) }, null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.SkyShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Single) }, null), value);
         // Mirrors the add lookup.
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.SkyShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(System.Single) }, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.SkyShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.SkyShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Single) }, null), value);
     }
 
     /// <summary>

@@ -90,12 +90,12 @@ public static class VirtualKeyboard
 		{
 			// The parameter must be the generic IEnumerable of RgbKey itself. A method declared
 			// with a List or an array of RgbKey would not match this lookup.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.VirtualKeyboard.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.RGB.VirtualKeyboard).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(System.Collections.Generic.IEnumerable<global::ReLogic.Peripherals.RGB.RgbKey>) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.VirtualKeyboard.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.RGB.VirtualKeyboard).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::System.Collections.Generic.IEnumerable<global::ReLogic.Peripherals.RGB.RgbKey>) }, null), (global::System.Delegate)value);
 		}
 		[CompilerGenerated]
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.VirtualKeyboard.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.RGB.VirtualKeyboard).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(System.Collections.Generic.IEnumerable<global::ReLogic.Peripherals.RGB.RgbKey>) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.VirtualKeyboard.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.RGB.VirtualKeyboard).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::System.Collections.Generic.IEnumerable<global::ReLogic.Peripherals.RGB.RgbKey>) }, null), (global::System.Delegate)value);
 		}
 	}
 }

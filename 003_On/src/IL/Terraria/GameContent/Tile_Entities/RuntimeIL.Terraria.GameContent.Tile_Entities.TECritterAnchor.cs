@@ -25,14 +25,14 @@ namespace IL.Terraria.GameContent.Tile_Entities
             // The Instance flag keeps the static type initializer out of this lookup. The empty
             // type array selects only the parameterless constructor, so a constructor with
             // parameters is never rewritten through this event.
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
          remove
          {
             // The remove accessor must repeat the add lookup exactly, with the same binding flags
             // and parameter types. Unmodify then resolves the same constructor, and the
             // manipulator registered there is the one taken off.
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
       }
 
@@ -44,11 +44,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
             // NonPublic is included alongside Public so the lookup still resolves if the target is
             // not public. Instance methods like this one pair with On delegates that take self as
             // their first argument.
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -57,11 +57,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -70,11 +70,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
       }
 
@@ -86,11 +86,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
             // Kill is looked up with the Static flag because the target takes no instance,
             // matching the On delegate that has no self parameter. Searching with Instance instead
             // would not find it.
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -102,11 +102,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
             // All six parameters are Int32, so the type array checks only their count and type. It
             // cannot tell x, y, type, style, direction and alternate apart, and a reordering of
             // them on the target would still resolve here.
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -115,11 +115,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -129,11 +129,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
          add
          {
             // The empty type array matches only a parameterless CreateLeashedEntity.
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
       }
 
@@ -144,11 +144,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
          {
             // The second entry must be the array type Int32[], not Int32, or the lookup will not
             // match the target's signature.
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(System.Int32[]) }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(global::System.Int32[]) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(System.Int32[]) }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(global::System.Int32[]) }, null), value);
          }
       }
 
@@ -160,11 +160,11 @@ namespace IL.Terraria.GameContent.Tile_Entities
             // This is a static lookup, as for Kill, Hook_AfterPlacement and
             // SetPrototypeCollection. itemType is the only parameter, so the type array holds a
             // single Int32.
-            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Modify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Unmodify<On.Terraria.GameContent.Tile_Entities.TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
       }
    }

@@ -52,7 +52,7 @@ namespace IL.Terraria.GameContent.UI
                 // registered is the IL manipulator itself. GetMethod compares exact parameter
                 // types, so the type array must mirror the target's signature in count, order and
                 // by-ref-ness.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Include>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Include", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Include>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Include", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)}, null), value);
             }
@@ -62,7 +62,7 @@ namespace IL.Terraria.GameContent.UI
             // the same delegate instance that was added.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Include>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Include", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Include>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Include", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)}, null), value);
             }
@@ -76,12 +76,12 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SetCurrencyCap>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SetCurrencyCap", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SetCurrencyCap>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SetCurrencyCap", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(long)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SetCurrencyCap>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SetCurrencyCap", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SetCurrencyCap>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SetCurrencyCap", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(long)}, null), value);
             }
         }
@@ -94,7 +94,7 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CountCurrency>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CountCurrency", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CountCurrency>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CountCurrency", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(bool).MakeByRefType(),
                                 typeof(global::Terraria.Item[]),
                                 typeof(int[])}, null), value);
@@ -103,7 +103,7 @@ namespace IL.Terraria.GameContent.UI
             // than the add side.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CountCurrency>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CountCurrency", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CountCurrency>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CountCurrency", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(bool).MakeByRefType(),
                                 typeof(global::Terraria.Item[]),
                                 typeof(int[])}, null), value);
@@ -119,13 +119,13 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CombineStacks>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CombineStacks", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CombineStacks>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CombineStacks", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(bool).MakeByRefType(),
                                 typeof(long[])}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CombineStacks>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CombineStacks", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_CombineStacks>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("CombineStacks", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(bool).MakeByRefType(),
                                 typeof(long[])}, null), value);
             }
@@ -141,29 +141,29 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_TryPurchasing>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_TryPurchasing>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(long),
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null), value);
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null), value);
             }
             // This repeats the same eight parameter types in the same order as the add side;
             // dropping or reordering one entry resolves a different method or none.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_TryPurchasing>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_TryPurchasing>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(long),
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null), value);
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null), value);
             }
         }
         
@@ -175,12 +175,12 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Accepts>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Accepts", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Accepts>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Accepts", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Terraria.Item)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Accepts>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Accepts", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_Accepts>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("Accepts", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Terraria.Item)}, null), value);
             }
         }
@@ -194,7 +194,7 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_DrawSavingsMoney>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_DrawSavingsMoney>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                                 typeof(string),
                                 typeof(float),
@@ -204,7 +204,7 @@ namespace IL.Terraria.GameContent.UI
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_DrawSavingsMoney>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_DrawSavingsMoney>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                                 typeof(string),
                                 typeof(float),
@@ -223,14 +223,14 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetPriceText>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetPriceText>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(string[]),
                                 typeof(int).MakeByRefType(),
                                 typeof(long)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetPriceText>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetPriceText>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(string[]),
                                 typeof(int).MakeByRefType(),
                                 typeof(long)}, null), value);
@@ -245,15 +245,15 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SortByHighest>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SortByHighest", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(System.Tuple<int, int>),
-                                typeof(System.Tuple<int, int>)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SortByHighest>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SortByHighest", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
+                                typeof(global::System.Tuple<int, int>),
+                                typeof(global::System.Tuple<int, int>)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SortByHighest>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SortByHighest", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(System.Tuple<int, int>),
-                                typeof(System.Tuple<int, int>)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_SortByHighest>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("SortByHighest", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
+                                typeof(global::System.Tuple<int, int>),
+                                typeof(global::System.Tuple<int, int>)}, null), value);
             }
         }
         
@@ -265,13 +265,13 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheCreate>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheCreate", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheCreate>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheCreate", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheCreate>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheCreate", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheCreate>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheCreate", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
             }
         }
         
@@ -283,15 +283,15 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheRestore>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheRestore", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(System.Collections.Generic.List<Tuple<global::Microsoft.Xna.Framework.Point, global::Terraria.Item>>),
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheRestore>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheRestore", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
+                                typeof(global::System.Collections.Generic.List<Tuple<global::Microsoft.Xna.Framework.Point, global::Terraria.Item>>),
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheRestore>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheRestore", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(System.Collections.Generic.List<Tuple<global::Microsoft.Xna.Framework.Point, global::Terraria.Item>>),
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ItemCacheRestore>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("ItemCacheRestore", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
+                                typeof(global::System.Collections.Generic.List<Tuple<global::Microsoft.Xna.Framework.Point, global::Terraria.Item>>),
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>)}, null), value);
             }
         }
         
@@ -303,14 +303,14 @@ namespace IL.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetItemExpectedPrice>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetItemExpectedPrice", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetItemExpectedPrice>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetItemExpectedPrice", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(long).MakeByRefType(),
                                 typeof(long).MakeByRefType()}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetItemExpectedPrice>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetItemExpectedPrice", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_GetItemExpectedPrice>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetMethod("GetItemExpectedPrice", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(long).MakeByRefType(),
                                 typeof(long).MakeByRefType()}, null), value);
@@ -328,11 +328,11 @@ namespace IL.Terraria.GameContent.UI
             {
                 // A manipulator on a constructor edits the constructor body, so any change applies
                 // to every instance created through it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ctor>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ctor>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ctor>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.CustomCurrencySystem.hook_ctor>(typeof(global::Terraria.GameContent.UI.CustomCurrencySystem).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
             }
         }
     }

@@ -5,7 +5,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using Terraria.Graphics.CameraModifiers;
 using Microsoft.Xna.Framework;
 using System.Reflection;
-using MonoMod.RuntimeDetour.Platforms;
 
 namespace IL.Terraria.Graphics.CameraModifiers
 {

@@ -29,7 +29,7 @@ public static class ArmorShaderData
 			// signature changes, that delegate and the Type array here have to change together.
 			HookEndpointManager.Modify<global::On.Terraria.Graphics.Shaders.ArmorShaderData.hook_ctor>(typeof(global::Terraria.Graphics.Shaders.ArmorShaderData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
-				typeof(global::ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Effect>),
+				typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect>),
 				typeof(string)
 			}, null), value);
 		}
@@ -37,7 +37,7 @@ public static class ArmorShaderData
 		{
 			HookEndpointManager.Unmodify<global::On.Terraria.Graphics.Shaders.ArmorShaderData.hook_ctor>(typeof(global::Terraria.Graphics.Shaders.ArmorShaderData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
-				typeof(global::ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Effect>),
+				typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect>),
 				typeof(string)
 			}, null), value);
 		}

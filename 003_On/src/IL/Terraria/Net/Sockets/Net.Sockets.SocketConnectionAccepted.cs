@@ -18,20 +18,20 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_ctor>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_ctor>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
             typeof(object),
-            typeof(System.IntPtr)
+            typeof(global::System.IntPtr)
                 }, null), value);
             }
             remove
             {
                 // Unmodify has to resolve the same member Modify resolved, so this type list must
                 // stay identical to the one in add. The same holds for every remove below.
-                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_ctor>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_ctor>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
             typeof(object),
-            typeof(System.IntPtr)
+            typeof(global::System.IntPtr)
                 }, null), value);
             }
         }
@@ -43,14 +43,14 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_Invoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_Invoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
             typeof(global::Terraria.Net.Sockets.ISocket)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_Invoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_Invoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
             typeof(global::Terraria.Net.Sockets.ISocket)
                 }, null), value);
@@ -65,19 +65,19 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_BeginInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_BeginInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
             typeof(global::Terraria.Net.Sockets.ISocket),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_BeginInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_BeginInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
             typeof(global::Terraria.Net.Sockets.ISocket),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
                 }, null), value);
             }
@@ -86,16 +86,16 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_EndInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_EndInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_EndInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketConnectionAccepted.hook_EndInvoke>(typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                 {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
                 }, null), value);
             }
         }

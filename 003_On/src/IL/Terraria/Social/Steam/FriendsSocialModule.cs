@@ -16,35 +16,35 @@ public static class FriendsSocialModule
 	/// </summary>
 	public static event ILContext.Manipulator Initialize
 	{
-		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Initialize>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Initialize>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		// Removal repeats the same lookup and matches by delegate equality. Keep a reference to
 		// the manipulator that was added, because a separately written lambda will not match it.
-		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Initialize>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Initialize>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 	}
 
 	public static event ILContext.Manipulator Shutdown
 	{
-		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Shutdown>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Shutdown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Shutdown>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Shutdown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Shutdown>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_Shutdown>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 	}
 
 	public static event ILContext.Manipulator GetUsername
 	{
-		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_GetUsername>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("GetUsername", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_GetUsername>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("GetUsername", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_GetUsername>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("GetUsername", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_GetUsername>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("GetUsername", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 	}
 
 	public static event ILContext.Manipulator OpenJoinInterface
 	{
-		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_OpenJoinInterface>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("OpenJoinInterface", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_OpenJoinInterface>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("OpenJoinInterface", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_OpenJoinInterface>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("OpenJoinInterface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_OpenJoinInterface>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("OpenJoinInterface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 	}
 
 	public static event ILContext.Manipulator ctor
 	{
 		// Constructors are found with GetConstructor rather than GetMethod. This matches only the
 		// parameterless instance constructor, which the event name ctor stands for.
-		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_ctor>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_ctor>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		add => HookEndpointManager.Modify<On.Terraria.Social.Steam.FriendsSocialModule.hook_ctor>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+		remove => HookEndpointManager.Unmodify<On.Terraria.Social.Steam.FriendsSocialModule.hook_ctor>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 	}
 }

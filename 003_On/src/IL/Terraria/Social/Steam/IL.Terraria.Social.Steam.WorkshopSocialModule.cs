@@ -281,11 +281,11 @@ namespace IL.Terraria.Social.Steam
             {
                 // The third parameter is matched as the non-generic System.Action. A target taking
                 // any Action<T> in that position would not be found.
-                HookEndpointManager.Modify<global::On.Terraria.Social.Steam.WorkshopSocialModule.hook_ImportDownloadedWorldToLocalSaves>(typeof(global::Terraria.Social.Steam.WorkshopSocialModule).GetMethod("ImportDownloadedWorldToLocalSaves", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(System.Action)]), value);
+                HookEndpointManager.Modify<global::On.Terraria.Social.Steam.WorkshopSocialModule.hook_ImportDownloadedWorldToLocalSaves>(typeof(global::Terraria.Social.Steam.WorkshopSocialModule).GetMethod("ImportDownloadedWorldToLocalSaves", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(global::System.Action)]), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Terraria.Social.Steam.WorkshopSocialModule.hook_ImportDownloadedWorldToLocalSaves>(typeof(global::Terraria.Social.Steam.WorkshopSocialModule).GetMethod("ImportDownloadedWorldToLocalSaves", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(System.Action)]), value);
+                HookEndpointManager.Unmodify<global::On.Terraria.Social.Steam.WorkshopSocialModule.hook_ImportDownloadedWorldToLocalSaves>(typeof(global::Terraria.Social.Steam.WorkshopSocialModule).GetMethod("ImportDownloadedWorldToLocalSaves", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(global::System.Action)]), value);
             }
         }
 

@@ -1,6 +1,5 @@
 namespace IL.Terraria.Social.WeGame
 {
-    using ILHook = global::MonoMod.RuntimeDetour.ILHook;
     using global::Mono.Cecil;
     using global::Mono.Cecil.Cil;
     using global::MonoMod.Cil;

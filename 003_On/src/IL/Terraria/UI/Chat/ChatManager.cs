@@ -30,7 +30,7 @@ namespace IL.Terraria.UI.Chat
 				// Inside the IL.Terraria.UI.Chat namespace, a bare Terraria would resolve to this
 				// namespace and a bare ChatManager to this static class. The global:: prefix makes
 				// the lookup reach the game's type instead.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("WaveColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(Color)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("WaveColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(Color)}, null), value);
 			}
 			// An edit can only be undone by passing a delegate equal to the one that was
 			// subscribed. Keeping the subscribed instance and unsubscribing with it is the
@@ -40,7 +40,7 @@ namespace IL.Terraria.UI.Chat
 				// Unmodify gets the same lookup and the same delegate as the add accessor. If this
 				// type array drifted from the one in add, the removal would target another
 				// overload, or null, and the applied edit would stay in place.
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("WaveColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(Color)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("WaveColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(Color)}, null), value);
 			}
 		}
 
@@ -58,11 +58,11 @@ namespace IL.Terraria.UI.Chat
 				// The lookup runs again on every add and remove, because no MethodInfo is cached
 				// here. If no method fits, GetMethod returns null. If more than one fits, it
 				// throws AmbiguousMatchException.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ConvertNormalSnippets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(List<global::Terraria.UI.Chat.TextSnippet>)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ConvertNormalSnippets", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(List<global::Terraria.UI.Chat.TextSnippet>)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ConvertNormalSnippets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(List<global::Terraria.UI.Chat.TextSnippet>)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ConvertNormalSnippets", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(List<global::Terraria.UI.Chat.TextSnippet>)}, null), value);
 			}
 		}
 
@@ -76,11 +76,11 @@ namespace IL.Terraria.UI.Chat
 			{
 				// GetHandler and MayNeedParsing both take a single string. They share a type
 				// array, so only the name string separates their lookups.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(string)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetHandler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(string)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetHandler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
 			}
 		}
 
@@ -94,11 +94,11 @@ namespace IL.Terraria.UI.Chat
 			{
 				// Same single-string signature as GetHandler. A mistyped name here would either
 				// find nothing or edit GetHandler instead.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("MayNeedParsing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(string)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("MayNeedParsing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("MayNeedParsing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(string)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("MayNeedParsing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
 			}
 		}
 
@@ -112,11 +112,11 @@ namespace IL.Terraria.UI.Chat
 			{
 				// ParseMessage is matched on string followed by Color, in that order. Swapping the
 				// entries would match no method.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ParseMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(string), typeof(Color)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ParseMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(Color)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ParseMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(string), typeof(Color)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("ParseMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(Color)}, null), value);
 			}
 		}
 
@@ -129,11 +129,11 @@ namespace IL.Terraria.UI.Chat
 			add
 			{
 				// AddChatText is matched on font, string and position, in that order.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("AddChatText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("AddChatText", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("AddChatText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("AddChatText", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2)}, null), value);
 			}
 		}
 
@@ -147,11 +147,11 @@ namespace IL.Terraria.UI.Chat
 			{
 				// LayoutSnippets shares its type array with the IEnumerable<TextSnippet> overload
 				// of GetStringSize. Only the name keeps the two lookups apart.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("LayoutSnippets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("LayoutSnippets", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("LayoutSnippets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("LayoutSnippets", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
 			}
 		}
 
@@ -166,11 +166,11 @@ namespace IL.Terraria.UI.Chat
 				// Three overloads share the name GetStringSize, so each gets its own suffixed
 				// event. This one is chosen over the next by its second parameter: a string here,
 				// an IEnumerable of TextSnippet there.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(float)}, null), value);
 			}
 		}
 
@@ -185,11 +185,11 @@ namespace IL.Terraria.UI.Chat
 				// Same name and outer parameters as the string overload above. Only the
 				// IEnumerable<TextSnippet> in second place separates the two, so the arrays must
 				// stay distinct.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float)}, null), value);
 			}
 		}
 
@@ -203,11 +203,11 @@ namespace IL.Terraria.UI.Chat
 			{
 				// The single-parameter GetStringSize overload. It is the only one whose array has
 				// one entry, an IEnumerable of PositionedSnippet.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("GetStringSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>)}, null), value);
 			}
 		}
 
@@ -222,11 +222,11 @@ namespace IL.Terraria.UI.Chat
 				// The snippet parameter here is a List of PositionedSnippet, not an IEnumerable.
 				// The types in this array must keep matching the target's declared parameters for
 				// the lookup to succeed.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(List<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(List<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(List<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(List<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float)}, null), value);
 			}
 		}
 
@@ -241,11 +241,11 @@ namespace IL.Terraria.UI.Chat
 				// The ref int parameter only matches typeof(int).MakeByRefType(). A plain
 				// typeof(int) describes a different parameter type, so this overload would not be
 				// found and GetMethod would hand null to Modify.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(bool)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(bool)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(bool)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(bool)}, null), value);
 			}
 		}
 
@@ -260,11 +260,11 @@ namespace IL.Terraria.UI.Chat
 				// This overload has no Color after the Vector2 position and no trailing bool,
 				// unlike the previous one. Those differences are what keep the two lookups from
 				// matching the same method.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.TextSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float)}, null), value);
 			}
 		}
 
@@ -279,11 +279,11 @@ namespace IL.Terraria.UI.Chat
 				// typeof(Color?) stands for Nullable<Color>, the last parameter of this overload.
 				// That type and the PositionedSnippet element type set it apart from the two
 				// TextSnippet overloads of DrawColorCodedString above.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(Color?)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(Color?)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(Color?)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(IEnumerable<global::Terraria.UI.Chat.PositionedSnippet>), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(Color?)}, null), value);
 			}
 		}
 
@@ -298,11 +298,11 @@ namespace IL.Terraria.UI.Chat
 				// The only difference from the next event's type array is the Color after the
 				// Vector2 position. Adding or dropping that entry would point this event at the
 				// other DrawColorCodedStringWithShadow overload.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
 			}
 		}
 
@@ -316,11 +316,11 @@ namespace IL.Terraria.UI.Chat
 			{
 				// Matches the TextSnippet[] overload that takes an explicit Color. The previous
 				// event targets the overload without one.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(global::Terraria.UI.Chat.TextSnippet[]), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(int).MakeByRefType(), typeof(float), typeof(float)}, null), value);
 			}
 		}
 
@@ -335,11 +335,11 @@ namespace IL.Terraria.UI.Chat
 				// This type array is the same as the one used for DrawColorCodedStringWithShadow
 				// further down. Only the name string tells the two methods apart, so a slip in the
 				// name would quietly edit the other method.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
 			}
 		}
 
@@ -354,11 +354,11 @@ namespace IL.Terraria.UI.Chat
 				// This string overload of DrawColorCodedString ends with float and bool. That
 				// ending keeps it apart from the string overloads of the Shadow and WithShadow
 				// methods, which end with two floats.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(bool)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(bool)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(bool)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(bool)}, null), value);
 			}
 		}
 
@@ -373,11 +373,11 @@ namespace IL.Terraria.UI.Chat
 				// The parameter types here are the same as DrawColorCodedStringShadow's string
 				// overload above. The method name alone picks this target, so that name has to
 				// stay exact.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawColorCodedStringWithShadow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(SpriteBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(float), typeof(Vector2), typeof(Vector2), typeof(float), typeof(float)}, null), value);
 			}
 		}
 
@@ -392,11 +392,11 @@ namespace IL.Terraria.UI.Chat
 				// The first parameter is TileBatch rather than SpriteBatch, and there is a uint
 				// among the later ones. Both must appear exactly like this for this method to be
 				// found.
-				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawStringWithShadowFast", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(TileBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(Vector2), typeof(float), typeof(uint), typeof(float)}, null), value);
+				HookEndpointManager.Modify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawStringWithShadowFast", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(TileBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(Vector2), typeof(float), typeof(uint), typeof(float)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawStringWithShadowFast", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(TileBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(Vector2), typeof(float), typeof(uint), typeof(float)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Terraria.UI.Chat.ChatManager).GetMethod("DrawStringWithShadowFast", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(TileBatch), typeof(DynamicSpriteFont), typeof(string), typeof(Vector2), typeof(Color), typeof(Vector2), typeof(float), typeof(uint), typeof(float)}, null), value);
 			}
 		}
 	}

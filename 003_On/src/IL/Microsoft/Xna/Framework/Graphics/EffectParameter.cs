@@ -95,11 +95,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_QuaternionArray {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_QuaternionArray>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Quaternion[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Quaternion[]) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_QuaternionArray>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Quaternion[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Quaternion[]) }, null),
                 value);
         }
 
@@ -124,11 +124,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_Vector4Array {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector4Array>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector4[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector4[]) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector4Array>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector4[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector4[]) }, null),
                 value);
         }
 
@@ -153,11 +153,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_Vector3Array {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector3Array>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3[]) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector3Array>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3[]) }, null),
                 value);
         }
 
@@ -181,11 +181,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_Vector2Array {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector2Array>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2[]) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector2Array>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2[]) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2[]) }, null),
                 value);
         }
 

@@ -31,7 +31,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 // Nullable<Rectangle> is not Rectangle and cannot be assigned to it, so listing
                 // Rectangle here would not find this Present. GetMethod returns null when no
                 // instance method of that name fits these types.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present_Nullable1_Nullable1_IntPtr>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(System.IntPtr) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present_Nullable1_Nullable1_IntPtr>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.IntPtr) }, null), value);
             }
             // The remove accessor repeats the add lookup word for word; edit both together.
             remove
@@ -39,7 +39,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 // Unmodify receives only the target method and this delegate. To undo a
                 // registration, callers should pass back the same delegate instance they added; a
                 // new lambda with the same body is a different instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present_Nullable1_Nullable1_IntPtr>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(System.IntPtr) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present_Nullable1_Nullable1_IntPtr>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.IntPtr) }, null), value);
             }
         }
         
@@ -49,11 +49,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // An empty Type array selects the parameterless overload. Called with only a name,
                 // GetMethod throws AmbiguousMatchException when more than one Present exists.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Present>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Present", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -65,13 +65,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 // object and an args object, and both types must be listed. The flags include
                 // NonPublic, so a non-public raise method is still found; Static is absent, so a
                 // static method of that name is not.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceResetting>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceResetting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceResetting>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceResetting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceResetting>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceResetting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceResetting>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceResetting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
@@ -83,13 +83,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // Same sender-and-EventArgs shape as raise_DeviceResetting; only the method name
                 // differs.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceReset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceReset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceReset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceReset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
@@ -100,13 +100,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // Same sender-and-EventArgs shape as the other device events.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceLost>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceLost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceLost>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceLost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceLost>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceLost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DeviceLost>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DeviceLost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
@@ -119,13 +119,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 // Unlike the other raise_* lookups, the second parameter here is
                 // ResourceCreatedEventArgs rather than EventArgs. EventArgs cannot be assigned to
                 // that derived type, so listing EventArgs would not find this method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceCreated>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceCreated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceCreated>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceCreated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceCreated>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceCreated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceCreated>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceCreated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs)}, null), value);
             }
@@ -137,13 +137,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // As with raise_ResourceCreated, the second type is the specific
                 // ResourceDestroyedEventArgs, not the base EventArgs.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceDestroyed>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceDestroyed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceDestroyed>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceDestroyed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceDestroyed>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceDestroyed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_ResourceDestroyed>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_ResourceDestroyed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs)}, null), value);
             }
@@ -161,14 +161,14 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 // GetConstructor instead. The Instance flag leaves the static constructor out, and
                 // the three types pick the overload taking an adapter, a profile and presentation
                 // parameters.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter),
                         typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile),
                         typeof(global::Microsoft.Xna.Framework.Graphics.PresentationParameters)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter),
                         typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile),
                         typeof(global::Microsoft.Xna.Framework.Graphics.PresentationParameters)}, null), value);
@@ -184,11 +184,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // An empty array means the parameterless Reset.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -198,12 +198,12 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // One PresentationParameters argument; the overload that also takes a
                 // GraphicsAdapter is reached through the next event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PresentationParameters)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PresentationParameters)}, null), value);
             }
         }
@@ -214,13 +214,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // The order is PresentationParameters first, then GraphicsAdapter. Swapping the
                 // two entries would look for a signature with the reverse order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters_GraphicsAdapter>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters_GraphicsAdapter>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PresentationParameters),
                         typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters_GraphicsAdapter>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Reset_PresentationParameters_GraphicsAdapter>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PresentationParameters),
                         typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter)}, null), value);
             }
@@ -233,14 +233,14 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 // DrawPrimitives, DrawIndexedPrimitives and DrawInstancedPrimitives differ here
                 // only in how many int parameters follow PrimitiveType: two, five and six. Adding
                 // or dropping an int in this array targets a different signature, or none.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PrimitiveType),
                         typeof(int),
                         typeof(int)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PrimitiveType),
                         typeof(int),
                         typeof(int)}, null), value);
@@ -253,7 +253,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // PrimitiveType followed by five ints, six entries in all; the instanced variant
                 // below has seven.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawIndexedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawIndexedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawIndexedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawIndexedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PrimitiveType),
                         typeof(int),
                         typeof(int),
@@ -263,7 +263,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawIndexedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawIndexedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawIndexedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawIndexedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PrimitiveType),
                         typeof(int),
                         typeof(int),
@@ -278,7 +278,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // PrimitiveType followed by six ints, seven entries in all.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawInstancedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawInstancedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawInstancedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawInstancedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PrimitiveType),
                         typeof(int),
                         typeof(int),
@@ -289,7 +289,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawInstancedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawInstancedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_DrawInstancedPrimitives>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("DrawInstancedPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.PrimitiveType),
                         typeof(int),
                         typeof(int),
@@ -306,7 +306,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // The two four-parameter Clear overloads differ only in the second type, Vector4
                 // versus Color, so that single entry decides which method is modified.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Vector4_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Vector4_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.ClearOptions),
                         typeof(global::Microsoft.Xna.Framework.Vector4),
                         typeof(float),
@@ -314,7 +314,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Vector4_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Vector4_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.ClearOptions),
                         typeof(global::Microsoft.Xna.Framework.Vector4),
                         typeof(float),
@@ -327,7 +327,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // Color in the second slot selects this overload over the Vector4 one above.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Color_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Color_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.ClearOptions),
                         typeof(global::Microsoft.Xna.Framework.Color),
                         typeof(float),
@@ -335,7 +335,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Color_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_ClearOptions_Color_float_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.ClearOptions),
                         typeof(global::Microsoft.Xna.Framework.Color),
                         typeof(float),
@@ -349,12 +349,12 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // This is the one-parameter Clear overload; the four-parameter ones have their own
                 // events above.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_Color>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_Color>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_Color>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Clear_Color>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
             }
         }
@@ -365,12 +365,12 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // Reflection sees the parameter as the array type RenderTargetBinding[], whether
                 // or not it is declared params, so the array type is what must be listed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetBinding[])}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetBinding[])}, null), value);
             }
         }
@@ -381,13 +381,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // This SetRenderTarget overload takes a cube render target and a face. The
                 // single-parameter RenderTarget2D overload is reached through the next event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTargetCube_CubeMapFace>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTargetCube_CubeMapFace>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube),
                         typeof(global::Microsoft.Xna.Framework.Graphics.CubeMapFace)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTargetCube_CubeMapFace>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTargetCube_CubeMapFace>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube),
                         typeof(global::Microsoft.Xna.Framework.Graphics.CubeMapFace)}, null), value);
             }
@@ -398,12 +398,12 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // The overload that takes only a RenderTarget2D.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTarget2D>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTarget2D>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTarget2D>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetRenderTarget_RenderTarget2D>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetRenderTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D)}, null), value);
             }
         }
@@ -414,11 +414,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // GetRenderTargets takes no parameters; the empty array still keeps the lookup
                 // tied to that signature.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetRenderTargets>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetRenderTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -427,11 +427,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // Parameterless, like GetRenderTargets.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_GetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("GetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -441,13 +441,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // Two SetVertexBuffer overloads are hooked. This one has the trailing int, while
                 // SetVertexBuffer_VertexBuffer below takes the buffer alone.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.VertexBuffer),
                         typeof(int)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer_int>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.VertexBuffer),
                         typeof(int)}, null), value);
             }
@@ -459,12 +459,12 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             {
                 // The buffer-only overload; listing a second int here would select the overload
                 // above instead.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.VertexBuffer)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffer_VertexBuffer>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.VertexBuffer)}, null), value);
             }
         }
@@ -474,12 +474,12 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // The array type VertexBufferBinding[] is listed, as with SetRenderTargets.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.VertexBufferBinding[])}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_SetVertexBuffers>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("SetVertexBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Graphics.VertexBufferBinding[])}, null), value);
             }
         }
@@ -489,13 +489,13 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // Same sender-and-EventArgs lookup as the device events above.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DrawGuide>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DrawGuide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DrawGuide>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DrawGuide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DrawGuide>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DrawGuide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_raise_DrawGuide>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("raise_DrawGuide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, null), value);
             }
@@ -512,12 +512,12 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 // Dispose(bool) and Dispose() are separate methods. The typeof(bool) entry picks
                 // the former; the Dispose event below, with an empty array, picks the latter.
                 // Modifying one leaves the code of the other unchanged.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose_bool>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose_bool>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(bool)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose_bool>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose_bool>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(bool)}, null), value);
             }
         }
@@ -527,11 +527,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             add
             {
                 // The empty array selects the parameterless Dispose rather than Dispose(bool).
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.Xna.Framework.Graphics.GraphicsDevice.hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }

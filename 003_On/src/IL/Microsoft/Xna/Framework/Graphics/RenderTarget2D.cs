@@ -1,9 +1,9 @@
 using System;
 using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
-using Xna = Microsoft.Xna.Framework.Graphics;
 
 namespace IL.Microsoft.Xna.Framework.Graphics {
+    using Xna = global::Microsoft.Xna.Framework.Graphics;
     /// <summary>
     /// Each event targets one constructor overload, named by its parameter types in order.
     /// </summary>

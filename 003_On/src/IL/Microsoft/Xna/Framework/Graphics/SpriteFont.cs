@@ -21,9 +21,9 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         {
             // Paired with hook_MeasureString, so the name and the single string parameter must
             // match the On lookup exactly.
-            add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.SpriteFont.hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null), value);
+            add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.SpriteFont.hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null), value);
             // Pass the same manipulator instance that was added.
-            remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.SpriteFont.hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.SpriteFont.hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null), value);
         }
 
         //args: ILContext il

@@ -11,42 +11,42 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // This rewrites the body of the VendorColorProfile constructor. The type argument is
             // the On hook_ctor type, which must track the constructor's parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_ctor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
             // Detach with the same manipulator instance that was added.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_ctor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
         }
         #nullable disable
         /// <summary>IL Manipulator for method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.Initialize()" />.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Initialize {
             // The target is found by name with no parameters. Because the doc reference is
             // unchecked, a rename is noticed only when this lookup returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Initialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Initialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Keep this identical to the add lookup.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Initialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Initialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>IL Manipulator for method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.Uninitialize()" />.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Uninitialize {
             // Uninitialize is edited separately from Initialize. A change that adds setup in one
             // body does not touch the other.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Uninitialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Uninitialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Pass the manipulator that was added.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Uninitialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Uninitialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>IL Manipulator for method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.GetEnumerator()" />.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetEnumerator {
             // Editing this body can change which devices the returned enumerator yields. The
             // method must still return an IEnumerator<RgbDevice>.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_GetEnumerator>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_GetEnumerator>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This mirrors the add lookup.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_GetEnumerator>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_GetEnumerator>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 

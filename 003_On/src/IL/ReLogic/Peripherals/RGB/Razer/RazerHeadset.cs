@@ -12,20 +12,20 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             // This edits the headset constructor body. The type argument is the On hook_ctor type,
             // which must match the constructor's one DeviceColorProfile parameter.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerHeadset.hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
             // Detach with the manipulator instance that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerHeadset.hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
         }
         #nullable disable
         /// <summary>IL Manipulator for method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHeadset.Present()" />.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             // The lookup matches only a parameterless instance Present, whatever its visibility.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerHeadset.hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This uses the same lookup as add.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerHeadset.hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 

@@ -12,20 +12,20 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             // This changes the constructor's own body. The type argument ties it to the On
             // hook_ctor signature, which must stay in step with the constructor's parameters.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerLink.hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
             // Detaching requires the same manipulator instance that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerLink.hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
         }
         #nullable disable
         /// <summary>IL Manipulator for method <see cref="ReLogic.Peripherals.RGB.Razer.RazerLink.Present()" />.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             // This matches only the parameterless instance Present, as the On hook does.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerLink.hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Keep this identical to the add lookup.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerLink.hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 

@@ -25,14 +25,14 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 			{
 				// The On hook_ctor delegate type is the generic argument, so this IL edit and any
 				// On hook on the same constructor attach to one endpoint.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile), typeof(string), typeof(string), typeof(global::SteelSeries.GameSense.IconColor)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile), typeof(string), typeof(string), typeof(global::SteelSeries.GameSense.IconColor)], null)!, value);
 			}
 			remove
 			{
 				// Unmodify finds the edit by the delegate passed in, so remove with the same
 				// instance given to add. This lookup must stay identical to the one in add so both
 				// resolve the same member.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile), typeof(string), typeof(string), typeof(global::SteelSeries.GameSense.IconColor)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile), typeof(string), typeof(string), typeof(global::SteelSeries.GameSense.IconColor)], null)!, value);
 			}
 		}
 		/// <summary>
@@ -43,11 +43,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Application_ApplicationExit>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Application_ApplicationExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(EventArgs)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Application_ApplicationExit>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Application_ApplicationExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(EventArgs)], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Application_ApplicationExit>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Application_ApplicationExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(EventArgs)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Application_ApplicationExit>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Application_ApplicationExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(EventArgs)], null)!, value);
 			}
 		}
 		/// <summary>
@@ -58,11 +58,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Initialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Initialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Initialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Initialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		/// <summary>
@@ -73,11 +73,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_TrackDeviceAndAddItToList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("TrackDeviceAndAddItToList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>), typeof(global::ReLogic.Peripherals.RGB.RgbDevice)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_TrackDeviceAndAddItToList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("TrackDeviceAndAddItToList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>), typeof(global::ReLogic.Peripherals.RGB.RgbDevice)], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_TrackDeviceAndAddItToList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("TrackDeviceAndAddItToList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>), typeof(global::ReLogic.Peripherals.RGB.RgbDevice)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_TrackDeviceAndAddItToList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("TrackDeviceAndAddItToList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>), typeof(global::ReLogic.Peripherals.RGB.RgbDevice)], null)!, value);
 			}
 		}
 		/// <summary>
@@ -88,11 +88,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Uninitialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Uninitialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Uninitialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_Uninitialize>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		/// <summary>
@@ -103,11 +103,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_LoadSpecialRules>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("LoadSpecialRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_LoadSpecialRules>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("LoadSpecialRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object)], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_LoadSpecialRules>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("LoadSpecialRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_LoadSpecialRules>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("LoadSpecialRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object)], null)!, value);
 			}
 		}
 		/// <summary>
@@ -118,11 +118,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendUpdatesForBindEvents>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendUpdatesForBindEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendUpdatesForBindEvents>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendUpdatesForBindEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendUpdatesForBindEvents>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendUpdatesForBindEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendUpdatesForBindEvents>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendUpdatesForBindEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		/// <summary>
@@ -133,33 +133,33 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_GetEnumerator>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_GetEnumerator>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_GetEnumerator>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_GetEnumerator>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator? OnceProcessed
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_OnceProcessed>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("OnceProcessed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_OnceProcessed>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("OnceProcessed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_OnceProcessed>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("OnceProcessed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_OnceProcessed>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("OnceProcessed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator? SendRelevantChangesToGameSense
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendRelevantChangesToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendRelevantChangesToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendRelevantChangesToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendRelevantChangesToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendRelevantChangesToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendRelevantChangesToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_SendRelevantChangesToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("SendRelevantChangesToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		/// <summary>
@@ -170,11 +170,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_UpdateDeviceList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("UpdateDeviceList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_UpdateDeviceList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("UpdateDeviceList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>)], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_UpdateDeviceList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("UpdateDeviceList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_UpdateDeviceList>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("UpdateDeviceList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(List<global::ReLogic.Peripherals.RGB.RgbDevice>)], null)!, value);
 			}
 		}
 		/// <summary>
@@ -185,22 +185,22 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ConnectToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("ConnectToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ConnectToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("ConnectToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ConnectToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("ConnectToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ConnectToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("ConnectToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator? DisconnectFromGameSense
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_DisconnectFromGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("DisconnectFromGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_DisconnectFromGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("DisconnectFromGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_DisconnectFromGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("DisconnectFromGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_DisconnectFromGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("DisconnectFromGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		/// <summary>
@@ -211,11 +211,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameActive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameActive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameActive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameActive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 		/// <summary>
@@ -225,11 +225,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameInactive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameInactive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameInactive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameInactive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameInactive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameInactive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook__gameSenseConnection_OnConnectionBecameInactive>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("_gameSenseConnection_OnConnectionBecameInactive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 	}

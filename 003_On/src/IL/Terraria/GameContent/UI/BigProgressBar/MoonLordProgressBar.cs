@@ -19,13 +19,13 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar
             {
                 // This is the same lookup as the On event: the parameterless instance constructor,
                 // public or not.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ctor>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ctor>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
             }
             remove
             {
                 // Unmodify has to receive the same manipulator instance that was passed to add,
                 // because that instance is what identifies the edit being taken back.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ctor>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ctor>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
             }
         }
 
@@ -35,11 +35,11 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar
             {
                 // The collection expression builds the parameter type array. The by-ref type is
                 // needed to match the ref parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ValidateAndCollectNecessaryInfo>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("ValidateAndCollectNecessaryInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ValidateAndCollectNecessaryInfo>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("ValidateAndCollectNecessaryInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ValidateAndCollectNecessaryInfo>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("ValidateAndCollectNecessaryInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_ValidateAndCollectNecessaryInfo>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("ValidateAndCollectNecessaryInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
             }
         }
 
@@ -49,11 +49,11 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar
             {
                 // The method is matched by name and its single NPC parameter, the same as the On
                 // event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_IsInBadAI>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("IsInBadAI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_IsInBadAI>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("IsInBadAI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_IsInBadAI>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("IsInBadAI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_IsInBadAI>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("IsInBadAI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
 
@@ -63,11 +63,11 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar
             {
                 // Parameter order matters: ref BigProgressBarInfo, then SpriteBatch. SpriteBatch
                 // is written with its full namespace because this file imports no XNA namespace.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_Draw>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_Draw>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_Draw>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_Draw>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
             }
         }
 
@@ -77,11 +77,11 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar
             {
                 // The by-ref info type is required here as well; it must agree with the On hook
                 // type named in the generic argument.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_TryFindingAnotherMoonLordPiece>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("TryFindingAnotherMoonLordPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_TryFindingAnotherMoonLordPiece>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("TryFindingAnotherMoonLordPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_TryFindingAnotherMoonLordPiece>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("TryFindingAnotherMoonLordPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar.hook_TryFindingAnotherMoonLordPiece>(typeof(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar).GetMethod("TryFindingAnotherMoonLordPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(BigProgressBarInfo).MakeByRefType()], null), value);
             }
         }
     }

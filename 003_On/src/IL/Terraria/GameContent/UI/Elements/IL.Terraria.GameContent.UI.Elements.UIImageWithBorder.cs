@@ -23,9 +23,9 @@ namespace IL.Terraria.GameContent.UI.Elements {
         public static event ILContext.Manipulator ctor_Asset1_Asset1 {
             // The On hook delegate type is only the generic argument of Modify. The reflection
             // lookup repeats the On accessor's and has to change together with it.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
             // Unmodify needs the same manipulator instance that was passed to Modify.
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// unchanged.
         /// </summary>
         public static event ILContext.Manipulator ctor_Texture2D_Texture2D {
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
         }
 
         /// <summary>
@@ -42,16 +42,16 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// class; without it the name lookup would be ambiguous.
         /// </summary>
         public static event ILContext.Manipulator SetBorder_Asset1 {
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
         }
 
         /// <summary>
         /// Edits apply only to the Texture2D overload of SetBorder.
         /// </summary>
         public static event ILContext.Manipulator SetBorder_Texture2D {
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// through reflection.
         /// </summary>
         public static event ILContext.Manipulator DrawSelf {
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImageWithBorder.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
         }
     }
 }

@@ -22,8 +22,8 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             // Unmodify must receive the same manipulator instance that was passed to Modify.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.Item), typeof(bool)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.Item), typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Item), typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Item), typeof(bool)}, null), value);
         }
 
 
@@ -33,8 +33,8 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// every time they run.
         /// </summary>
         public static event ILContext.Manipulator DrawSelf {
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemIcon.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemIcon).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
         }
     }
 }

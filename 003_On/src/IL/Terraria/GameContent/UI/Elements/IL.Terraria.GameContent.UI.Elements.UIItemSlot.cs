@@ -23,8 +23,8 @@ namespace IL.Terraria.GameContent.UI.Elements {
         public static event ILContext.Manipulator ctor {
             // The On hook type here only ties the edit to the same constructor the On event
             // targets.
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
         }
 
 
@@ -34,8 +34,8 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// that was added.
         /// </summary>
         public static event ILContext.Manipulator DrawSelf {
-            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIItemSlot.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
         }
     }
 }

@@ -20,13 +20,13 @@ namespace IL.Terraria.GameContent.UI.Elements
             {
                 // The two Func<string> entries must stay in this order and number. Together with
                 // Color, they are what tells this constructor apart.
-                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Func<global::System.String>), typeof(global::System.Func<global::System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove
             {
                 // Remove needs the same manipulator instance given to add, found through the same
                 // lookup.
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Func<global::System.String>), typeof(global::System.Func<global::System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 

@@ -23,13 +23,13 @@ namespace IL.Terraria.GameContent.UI.Elements
                 // The generic argument names the matching On delegate type, while the value is an
                 // ILContext.Manipulator. If the constructor signature changes, update both this
                 // and the reflection lookup.
-                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove
             {
                 // Unmodify must get the same manipulator instance that was passed to Modify, and
                 // the lookup must match the one in add.
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -63,11 +63,11 @@ namespace IL.Terraria.GameContent.UI.Elements
             {
                 // GenInput's List<string> parameter must match the closed generic type exactly. A
                 // method taking IEnumerable<string> or string[] would not be found.
-                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Collections.Generic.List<System.String>) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Collections.Generic.List<global::System.String>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Collections.Generic.List<System.String>) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Collections.Generic.List<global::System.String>) }, null), value);
             }
         }
 

@@ -21,11 +21,11 @@ namespace IL.Terraria.GameContent.UI.Elements
                 // The hook_ctor type argument must be the simple item's delegate. If another
                 // class's hook_ctor were used here, the delegate would not fit this constructor's
                 // (Func<string>, Color) parameters.
-                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Func<global::System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Func<global::System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 

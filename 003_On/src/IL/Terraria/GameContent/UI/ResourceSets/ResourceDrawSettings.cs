@@ -11,15 +11,15 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
         /// </summary>
         private static global::System.Reflection.MethodBase DrawMethod =>
             typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings).GetMethod("Draw", AnyInstance, null,
-                new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(bool).MakeByRefType() }, null);
+                new global::System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(bool).MakeByRefType() }, null);
 
         /// <summary>
         /// Add and remove resolve the same method and hook type, so a manipulator is detached by
         /// passing the same delegate instance it was attached with.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Draw {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
         }
         /// <summary>
         /// The target has a delegate's shape. Each event rewrites one of its members.
@@ -31,11 +31,11 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
             /// The order must follow the delegate's by-ref parameters after the three ints. A fresh
             /// array is built on every read.
             /// </summary>
-            private static global::System.Type[] OutParameters => new System.Type[] {
-                typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>).MakeByRefType(),
+            private static global::System.Type[] OutParameters => new global::System.Type[] {
+                typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>).MakeByRefType(),
                 typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
-                typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>).MakeByRefType()
+                typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>).MakeByRefType()
             };
 
             /// <summary>
@@ -43,11 +43,11 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
             /// constructor is matched on (object, nint).
             /// </summary>
             private static global::System.Reflection.MethodBase CtorMethod =>
-                Target.GetConstructor(AnyInstance, null, new System.Type[] { typeof(object), typeof(nint) }, null);
+                Target.GetConstructor(AnyInstance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null);
 
             private static global::System.Reflection.MethodBase InvokeMethod {
                 get {
-                    var types = new System.Collections.Generic.List<System.Type> { typeof(int), typeof(int), typeof(int) };
+                    var types = new global::System.Collections.Generic.List<global::System.Type> { typeof(int), typeof(int), typeof(int) };
                     types.AddRange(OutParameters);
                     return Target.GetMethod("Invoke", AnyInstance, null, types.ToArray(), null);
                 }
@@ -57,9 +57,9 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
                 get {
                     // BeginInvoke takes Invoke's parameters followed by the callback and the state
                     // object.
-                    var types = new System.Collections.Generic.List<System.Type> { typeof(int), typeof(int), typeof(int) };
+                    var types = new global::System.Collections.Generic.List<global::System.Type> { typeof(int), typeof(int), typeof(int) };
                     types.AddRange(OutParameters);
-                    types.Add(typeof(System.AsyncCallback));
+                    types.Add(typeof(global::System.AsyncCallback));
                     types.Add(typeof(object));
                     return Target.GetMethod("BeginInvoke", AnyInstance, null, types.ToArray(), null);
                 }
@@ -69,27 +69,27 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
                 get {
                     // EndInvoke repeats only the by-ref parameters, because the three ints are
                     // passed by value, and takes the IAsyncResult last.
-                    var types = new System.Collections.Generic.List<System.Type>(OutParameters);
-                    types.Add(typeof(System.IAsyncResult));
+                    var types = new global::System.Collections.Generic.List<global::System.Type>(OutParameters);
+                    types.Add(typeof(global::System.IAsyncResult));
                     return Target.GetMethod("EndInvoke", AnyInstance, null, types.ToArray(), null);
                 }
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
             }
         }
     }

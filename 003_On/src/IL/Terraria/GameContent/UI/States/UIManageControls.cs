@@ -63,16 +63,16 @@ public static class UIManageControls
     {
         // The three parameter types pin one overload. If the signature of CreateBindingGroup
         // changes, the list must change in both accessors.
-        add => HookEndpointManager.Modify<Hooks.hook_CreateBindingGroup>(Method("CreateBindingGroup", InstanceFlags, typeof(int), typeof(System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode)), value);
-        remove => HookEndpointManager.Unmodify<Hooks.hook_CreateBindingGroup>(Method("CreateBindingGroup", InstanceFlags, typeof(int), typeof(System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode)), value);
+        add => HookEndpointManager.Modify<Hooks.hook_CreateBindingGroup>(Method("CreateBindingGroup", InstanceFlags, typeof(int), typeof(global::System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode)), value);
+        remove => HookEndpointManager.Unmodify<Hooks.hook_CreateBindingGroup>(Method("CreateBindingGroup", InstanceFlags, typeof(int), typeof(global::System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode)), value);
     }
 
     public static event ILContext.Manipulator CreateElementGroup
     {
         // Four parameter types select the CreateElementGroup overload; add and remove must keep
         // identical lists.
-        add => HookEndpointManager.Modify<Hooks.hook_CreateElementGroup>(Method("CreateElementGroup", InstanceFlags, typeof(global::Terraria.GameContent.UI.Elements.UIList), typeof(System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color)), value);
-        remove => HookEndpointManager.Unmodify<Hooks.hook_CreateElementGroup>(Method("CreateElementGroup", InstanceFlags, typeof(global::Terraria.GameContent.UI.Elements.UIList), typeof(System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color)), value);
+        add => HookEndpointManager.Modify<Hooks.hook_CreateElementGroup>(Method("CreateElementGroup", InstanceFlags, typeof(global::Terraria.GameContent.UI.Elements.UIList), typeof(global::System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color)), value);
+        remove => HookEndpointManager.Unmodify<Hooks.hook_CreateElementGroup>(Method("CreateElementGroup", InstanceFlags, typeof(global::Terraria.GameContent.UI.Elements.UIList), typeof(global::System.Collections.Generic.List<string>), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color)), value);
     }
 
     public static event ILContext.Manipulator CreatePanel

@@ -26,8 +26,8 @@ namespace IL.Terraria.GameContent.UI.States {
         /// never do. The parameter array must list the exact types, here a single Int32.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CycleMode {
-            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CycleMode>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("CycleMode", Public | NonPublic | Instance, null, [typeof(System.Int32)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CycleMode>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("CycleMode", Public | NonPublic | Instance, null, [typeof(System.Int32)], null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CycleMode>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("CycleMode", Public | NonPublic | Instance, null, [typeof(global::System.Int32)], null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CycleMode>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("CycleMode", Public | NonPublic | Instance, null, [typeof(global::System.Int32)], null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator ResetList {
@@ -41,8 +41,8 @@ namespace IL.Terraria.GameContent.UI.States {
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator MakeElement {
-            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_MakeElement>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("MakeElement", Public | NonPublic | Instance, null, [typeof(System.String)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_MakeElement>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("MakeElement", Public | NonPublic | Instance, null, [typeof(System.String)], null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_MakeElement>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("MakeElement", Public | NonPublic | Instance, null, [typeof(global::System.String)], null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_MakeElement>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("MakeElement", Public | NonPublic | Instance, null, [typeof(global::System.String)], null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Draw {
@@ -60,8 +60,8 @@ namespace IL.Terraria.GameContent.UI.States {
         /// UIElement parameter pair. The string must match exactly, or GetMethod returns null.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ala {
-            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.ej>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_0", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.ej>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_0", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CtorLambda0>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_0", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CtorLambda0>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_0", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace IL.Terraria.GameContent.UI.States {
         /// delegate type argument. Swapping either one retargets the other handler.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator alb {
-            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.el>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_1", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.el>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_1", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
+            add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CtorLambda1>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_1", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CtorLambda1>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_1", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
         }
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace IL.Terraria.GameContent.UI.States {
             /// reordered array finds nothing.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetConstructor(Public | NonPublic | Instance, null, [typeof(System.String), typeof(System.Single), typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.Mode)], null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetConstructor(Public | NonPublic | Instance, null, [typeof(System.String), typeof(System.Single), typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.Mode)], null), value);
+                add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetConstructor(Public | NonPublic | Instance, null, [typeof(global::System.String), typeof(global::System.Single), typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.Mode)], null), value);
+                remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetConstructor(Public | NonPublic | Instance, null, [typeof(global::System.String), typeof(global::System.Single), typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.Mode)], null), value);
             }
 
             /// <summary>

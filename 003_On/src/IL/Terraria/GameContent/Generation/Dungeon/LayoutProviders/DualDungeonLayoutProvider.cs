@@ -39,12 +39,12 @@ public static class DualDungeonLayoutProvider
         // IL.Terraria, and this class shares its name with the game type. Without the prefix,
         // every typeof in this file would resolve against these hook classes instead of the
         // game's.
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonLayoutProviderSettings) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonLayoutProviderSettings) }, null), value);
         // Removal looks the target up again with the same flags and parameter types as add, so
         // both reach the same constructor. If one lookup is changed without the other, a patch can
         // no longer be taken off through this event. Pass the delegate instance that was added; a
         // new lambda with the same body is a different delegate.
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonLayoutProviderSettings) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonLayoutProviderSettings) }, null), value);
     }
 
     /// <summary>
@@ -55,8 +55,8 @@ public static class DualDungeonLayoutProvider
     {
         // The last parameter is passed by reference, so it needs MakeByRefType. typeof(int) alone
         // describes a different signature, and GetMethod would return null instead of this method.
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ProvideLayout", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int).MakeByRefType() }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ProvideLayout", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ProvideLayout", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ProvideLayout", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int).MakeByRefType() }, null), value);
     }
 
     /// <summary>
@@ -65,8 +65,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator HallwayCheck_IsSpiderHall
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsSpiderHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsSpiderHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsSpiderHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsSpiderHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
     }
 
     /// <summary>
@@ -75,8 +75,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator HallwayCheck_IsCrackedBrickHall
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsCrackedBrickHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsCrackedBrickHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsCrackedBrickHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("HallwayCheck_IsCrackedBrickHall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall) }, null), value);
     }
 
     /// <summary>
@@ -86,8 +86,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator CalculateStartingRoom
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateStartingRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateStartingRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateStartingRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateStartingRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
     }
 
     /// <summary>
@@ -96,8 +96,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator CalculateEntranceHall
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom) }, null), value);
     }
 
     /// <summary>
@@ -106,8 +106,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator CalculateBiomeRooms
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateBiomeRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateBiomeRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateBiomeRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateBiomeRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
     }
 
     /// <summary>
@@ -115,8 +115,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator CalculateRooms
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
     }
 
     /// <summary>
@@ -126,8 +126,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator TryMakeRegularRoomOnLine
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("TryMakeRegularRoomOnLine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Biomes.DungeonControlLine), typeof(double), typeof(double), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom).MakeByRefType() }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("TryMakeRegularRoomOnLine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Biomes.DungeonControlLine), typeof(double), typeof(double), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("TryMakeRegularRoomOnLine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Biomes.DungeonControlLine), typeof(double), typeof(double), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("TryMakeRegularRoomOnLine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::Terraria.GameContent.Biomes.DungeonControlLine), typeof(double), typeof(double), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom).MakeByRefType() }, null), value);
     }
 
     /// <summary>
@@ -137,8 +137,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator CalculateDungeonBounds
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateDungeonBounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>), typeof(System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateDungeonBounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>), typeof(System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateDungeonBounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>), typeof(global::System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateDungeonBounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>), typeof(global::System.Collections.Generic.IEnumerable<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
     }
 
     /// <summary>
@@ -146,8 +146,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator CalculateEntranceRoom
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("CalculateEntranceRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
     }
 
     /// <summary>
@@ -156,8 +156,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator DualDungeonLayout_GetGeneralRoomType
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralRoomType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralRoomType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralRoomType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralRoomType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
     }
 
     /// <summary>
@@ -166,8 +166,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator DualDungeonLayout_GetGeneralHallType
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralHallType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralHallType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralHallType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetGeneralHallType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
     }
 
     /// <summary>
@@ -175,8 +175,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator DualDungeonLayout_GetHallRadius
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetHallRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetHallRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetHallRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("DualDungeonLayout_GetHallRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
     }
 
     /// <summary>
@@ -185,8 +185,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator ConvertSpecializedRooms
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedRooms", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
     }
 
     /// <summary>
@@ -195,8 +195,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator ConvertSpecializedHalls
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedHalls", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedHalls", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedHalls", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConvertSpecializedHalls", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall>) }, null), value);
     }
 
     /// <summary>
@@ -205,8 +205,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator ConnectToTopOfRoomOnly
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToTopOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToTopOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToTopOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToTopOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
     }
 
     /// <summary>
@@ -214,8 +214,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator ConnectToBottomOfRoomOnly
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToBottomOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToBottomOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToBottomOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("ConnectToBottomOfRoomOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
     }
 
     /// <summary>
@@ -224,8 +224,8 @@ public static class DualDungeonLayoutProvider
     /// </summary>
     public static event ILContext.Manipulator GetHallwayConnectionPoints
     {
-        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("GetHallwayConnectionPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType(), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
-        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("GetHallwayConnectionPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType(), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("GetHallwayConnectionPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType(), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider).GetMethod("GetHallwayConnectionPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType(), typeof(global::ReLogic.Utilities.Vector2D).MakeByRefType() }, null), value);
     }
 
     /// <summary>
@@ -237,8 +237,8 @@ public static class DualDungeonLayoutProvider
         public static event ILContext.Manipulator ctor
         {
             // Targets the constructor taking DungeonData and a List<DungeonRoom>.
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom>) }, null), value);
         }
 
         /// <summary>
@@ -247,8 +247,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator Generate
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -257,8 +257,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator MakeHall
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("MakeHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine), typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("MakeHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine), typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("MakeHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine), typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("MakeHall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine), typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallType) }, null), value);
         }
 
         /// <summary>
@@ -267,8 +267,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator ScoreHallway
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
         }
 
         /// <summary>
@@ -276,8 +276,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator ScoreStairwell
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreStairwell", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreStairwell", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreStairwell", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("ScoreStairwell", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine) }, null), value);
         }
 
         /// <summary>
@@ -287,8 +287,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator SelectGoodRoomForHallway
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("SelectGoodRoomForHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(double).MakeByRefType(), typeof(System.Func<global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine, double>), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("SelectGoodRoomForHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(double).MakeByRefType(), typeof(System.Func<global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine, double>), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("SelectGoodRoomForHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(double).MakeByRefType(), typeof(global::System.Func<global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine, double>), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("SelectGoodRoomForHallway", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(double).MakeByRefType(), typeof(global::System.Func<global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine, double>), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -296,8 +296,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator DistanceFromCommonAncestor
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("DistanceFromCommonAncestor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("DistanceFromCommonAncestor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("DistanceFromCommonAncestor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("DistanceFromCommonAncestor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
         }
 
         /// <summary>
@@ -305,8 +305,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator CanConnect
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("CanConnect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("CanConnect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("CanConnect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("CanConnect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry), typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
         }
 
         /// <summary>
@@ -316,8 +316,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator IsBiomeRoom_RoomEntry
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry) }, null), value);
         }
 
         /// <summary>
@@ -326,8 +326,8 @@ public static class DualDungeonLayoutProvider
         /// </summary>
         public static event ILContext.Manipulator IsBiomeRoom_DungeonRoomType
         {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomType) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomType) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomType) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator).GetMethod("IsBiomeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomType) }, null), value);
         }
 
         /// <summary>
@@ -341,8 +341,8 @@ public static class DualDungeonLayoutProvider
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.RoomEntry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -357,8 +357,8 @@ public static class DualDungeonLayoutProvider
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Terraria.GameContent.Generation.Dungeon.LayoutProviders.DualDungeonLayoutProvider.HallwayCalculator.HallLine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }

@@ -17,12 +17,12 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
             add {
                 // The binding flags combine Public, NonPublic and Instance, so private instance
                 // members are found as well and static members are never matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_ctor>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_ctor>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings) }, null), value);
             }
             // Removal repeats the same lookup, and the same manipulator instance given to add has
             // to be passed here to take that rewrite back out.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_ctor>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_ctor>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings) }, null), value);
             }
         }
 
@@ -32,19 +32,19 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CalculateRoom {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_CalculateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("CalculateRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_CalculateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("CalculateRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_CalculateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("CalculateRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_CalculateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("CalculateRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator GenerateRoom {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GenerateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GenerateRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GenerateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GenerateRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GenerateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GenerateRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GenerateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GenerateRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
             }
         }
 
@@ -53,10 +53,10 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetFloodedRoomTileCount {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetFloodedRoomTileCount>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetFloodedRoomTileCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetFloodedRoomTileCount>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetFloodedRoomTileCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetFloodedRoomTileCount>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetFloodedRoomTileCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetFloodedRoomTileCount>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetFloodedRoomTileCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -65,10 +65,10 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FloodRoom {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_FloodRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("FloodRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(byte) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_FloodRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("FloodRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(byte) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_FloodRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("FloodRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(byte) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_FloodRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("FloodRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(byte) }, null), value);
             }
         }
 
@@ -78,19 +78,19 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetProtectionTypeFromPoint {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetProtectionTypeFromPoint>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetProtectionTypeFromPoint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetProtectionTypeFromPoint>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetProtectionTypeFromPoint", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetProtectionTypeFromPoint>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetProtectionTypeFromPoint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetProtectionTypeFromPoint>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetProtectionTypeFromPoint", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator IsInsideRoom {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_IsInsideRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("IsInsideRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_IsInsideRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("IsInsideRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_IsInsideRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("IsInsideRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_IsInsideRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("IsInsideRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -100,10 +100,10 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator WormlikeRoom {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_WormlikeRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("WormlikeRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(int), typeof(int), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_WormlikeRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("WormlikeRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(int), typeof(int), typeof(bool) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_WormlikeRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("WormlikeRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(int), typeof(int), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_WormlikeRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("WormlikeRoom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(int), typeof(int), typeof(bool) }, null), value);
             }
         }
     }

@@ -20,13 +20,13 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
             // Public | NonPublic | Instance lets the lookup succeed whether or not the member is
             // public. Static members are never matched.
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings)}, null), value);
             }
             // This lookup must stay identical to the one in add, so that both resolve to the same
             // member.
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings)}, null), value);
             }
         }
@@ -37,11 +37,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator CalculateRoom {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_CalculateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("CalculateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_CalculateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("CalculateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_CalculateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("CalculateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_CalculateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("CalculateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
         }
@@ -52,11 +52,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator GenerateRoom {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
         }
@@ -67,11 +67,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator GetFloodedRoomTileCount {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetFloodedRoomTileCount>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetFloodedRoomTileCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetFloodedRoomTileCount>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetFloodedRoomTileCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetFloodedRoomTileCount>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetFloodedRoomTileCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetFloodedRoomTileCount>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetFloodedRoomTileCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
         }
@@ -81,11 +81,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator FloodRoom {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_FloodRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("FloodRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_FloodRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("FloodRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(byte)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_FloodRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("FloodRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_FloodRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("FloodRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(byte)}, null), value);
             }
         }
@@ -96,11 +96,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator GetProtectionTypeFromPoint {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetProtectionTypeFromPoint>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetProtectionTypeFromPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetProtectionTypeFromPoint>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetProtectionTypeFromPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int), typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetProtectionTypeFromPoint>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetProtectionTypeFromPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GetProtectionTypeFromPoint>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GetProtectionTypeFromPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int), typeof(int)}, null), value);
             }
         }
@@ -111,11 +111,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator IsInsideRoom {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_IsInsideRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("IsInsideRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_IsInsideRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("IsInsideRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int), typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_IsInsideRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("IsInsideRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_IsInsideRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("IsInsideRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int), typeof(int)}, null), value);
             }
         }
@@ -126,11 +126,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator GeneratePreHallwaysDungeonFeaturesInRoom {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GeneratePreHallwaysDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GeneratePreHallwaysDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GeneratePreHallwaysDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GeneratePreHallwaysDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GeneratePreHallwaysDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GeneratePreHallwaysDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GeneratePreHallwaysDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GeneratePreHallwaysDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
         }
@@ -141,11 +141,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator GenerateLateDungeonFeaturesInRoom {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateLateDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateLateDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateLateDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateLateDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateLateDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateLateDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_GenerateLateDungeonFeaturesInRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("GenerateLateDungeonFeaturesInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData)}, null), value);
             }
         }
@@ -156,11 +156,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator LivingTreeRoom {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_LivingTreeRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("LivingTreeRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_LivingTreeRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("LivingTreeRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(int), typeof(int), typeof(bool)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_LivingTreeRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("LivingTreeRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom.hook_LivingTreeRoom>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.LivingTreeDungeonRoom).GetMethod("LivingTreeRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(int), typeof(int), typeof(bool)}, null), value);
             }
         }

@@ -16,11 +16,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
         }
@@ -31,11 +31,11 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event ILContext.Manipulator GetBoundingRadius {
             add {
-                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Unmodify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings.hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
         }
