@@ -25,11 +25,11 @@ namespace On
                     // would resolve to this hook class rather than to the event-argument type
                     // being hooked. The empty Type array selects only the parameterless instance
                     // constructor.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                     // Remove must resolve the same constructor as add and be given the same
                     // delegate that was added. A different member or a fresh delegate instance
                     // leaves the earlier hook attached.
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
 				public static partial class OriginalMethodDelegate
@@ -44,8 +44,8 @@ namespace On
 						// native function pointer, so (object, IntPtr) is the signature to look
 						// up. nint and IntPtr are the same type, which is why this matches
 						// hook_ctor's nint parameter.
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (global::System.IntPtr)}, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (global::System.IntPtr)}, null), value);
 					}
 
 					/// <summary>
@@ -64,11 +64,11 @@ namespace On
 						// by-ref signature and GetMethod then finds nothing. nameof only supplies
 						// the string "Invoke"; the member itself is looked up on the
 						// OriginalMethodDelegate type.
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
 						// Public | NonPublic | Instance finds the member whatever its access, but
 						// never a static one. Remove repeats add's lookup exactly so that both
 						// name the same method.
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
@@ -80,8 +80,8 @@ namespace On
 						// BeginInvoke's parameters are Invoke's parameters followed by the
 						// AsyncCallback and the state object, in that order. The Type array has to
 						// follow the same sequence, including the two by-ref types.
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (System.AsyncCallback),typeof (object) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (System.AsyncCallback),typeof (object) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (global::System.AsyncCallback),typeof (object) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (float),typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (global::System.AsyncCallback),typeof (object) }, null), value);
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
@@ -90,8 +90,8 @@ namespace On
 					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 					public static event hook_EndInvoke EndInvoke
 					{
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
 					}
 				}
             }
@@ -107,16 +107,16 @@ namespace On
                     // As with the rock-layer constructor hook, global:: qualification and an empty
                     // Type array select the parameterless instance constructor, and remove must
                     // mirror add.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
 				public static partial class OriginalMethodDelegate
 				{
 					public static event hook_ctor ctor
 					{
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (global::System.IntPtr)}, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (global::System.IntPtr)}, null), value);
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
@@ -127,8 +127,8 @@ namespace On
 					{
 						// Same order as the rock-layer Invoke minus localShimmerAlpha: one double,
 						// two ints, then the by-ref Vector2 and Vector3.
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
@@ -139,8 +139,8 @@ namespace On
 					{
 						// The magma-layer Invoke parameters, then AsyncCallback and object, so the
 						// list is one entry shorter than the rock-layer BeginInvoke lookup.
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (System.AsyncCallback),typeof (object) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (System.AsyncCallback),typeof (object) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (global::System.AsyncCallback),typeof (object) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (double),typeof (int),typeof (int), typeof(Vector2).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof (global::System.AsyncCallback),typeof (object) }, null), value);
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
@@ -149,8 +149,8 @@ namespace On
 					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 					public static event hook_EndInvoke EndInvoke
 					{
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
 					}
 				}
             }
@@ -165,24 +165,24 @@ namespace On
                 {
                     // An empty Type array matches only the parameterless instance constructor, and
                     // remove must repeat this exact lookup.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
 				public static partial class OriginalMethodDelegate
 				{
 					public static event hook_ctor ctor
 					{
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (global::System.IntPtr)}, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (global::System.IntPtr)}, null), value);
 					}
 					public static event hook_Invoke Invoke
 					{
 						// The empty Type array matches the parameterless Invoke. Adding a
 						// parameter to the wrapped delegate means adding its type here and in
 						// remove, in the same position.
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.Invoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
@@ -193,8 +193,8 @@ namespace On
 					{
 						// With no Invoke parameters, BeginInvoke takes only the callback and the
 						// state object.
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (System.AsyncCallback),typeof (object) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (System.AsyncCallback),typeof (object) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.AsyncCallback),typeof (object) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.BeginInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.AsyncCallback),typeof (object) }, null), value);
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
@@ -207,8 +207,8 @@ namespace On
 					public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 					public static event hook_EndInvoke EndInvoke
 					{
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
 					}
 				}
             }

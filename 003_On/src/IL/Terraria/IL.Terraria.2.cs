@@ -87,10 +87,10 @@ namespace IL.Terraria
         {
             // The two Color parameters are passed by reference, so MakeByRefType is required. A
             // plain typeof(Color) describes a different signature and the lookup finds no method.
-            add => Modify<On.Terraria.Main.hook_mfwh_SetBackColor>("mfwh_SetBackColor", BindingFlags.Static, new Type[] { typeof(global::Terraria.Main.InfoToSetBackColor), typeof(Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(Microsoft.Xna.Framework.Color).MakeByRefType()}, value);
+            add => Modify<On.Terraria.Main.hook_mfwh_SetBackColor>("mfwh_SetBackColor", BindingFlags.Static, new Type[] { typeof(global::Terraria.Main.InfoToSetBackColor), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType()}, value);
             // This array has to repeat the one used in add exactly, including both by-ref Color
             // types, or removal resolves a different method than registration did.
-            remove => Unmodify<On.Terraria.Main.hook_mfwh_SetBackColor>("mfwh_SetBackColor", BindingFlags.Static, new Type[] { typeof(global::Terraria.Main.InfoToSetBackColor), typeof(Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, value);
+            remove => Unmodify<On.Terraria.Main.hook_mfwh_SetBackColor>("mfwh_SetBackColor", BindingFlags.Static, new Type[] { typeof(global::Terraria.Main.InfoToSetBackColor), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType() }, value);
         }
 
         public static event ILContext.Manipulator mfwh_GetAreaToLight
@@ -219,8 +219,8 @@ namespace IL.Terraria
             // Two events share the target name "mfwh_NewText", and only the parameter array tells
             // them apart. This one binds the (string, Color) overload, so the array must list
             // exactly those types in that order.
-            add => Modify<On.Terraria.Main.hook_mfwh_NewText_string_Color>("mfwh_NewText", BindingFlags.Static, new Type[] { typeof(string),  typeof(Microsoft.Xna.Framework.Color) }, value);
-            remove => Unmodify<On.Terraria.Main.hook_mfwh_NewText_string_Color>("mfwh_NewText", BindingFlags.Static, new Type[] { typeof(string), typeof(Microsoft.Xna.Framework.Color) }, value);
+            add => Modify<On.Terraria.Main.hook_mfwh_NewText_string_Color>("mfwh_NewText", BindingFlags.Static, new Type[] { typeof(string),  typeof(global::Microsoft.Xna.Framework.Color) }, value);
+            remove => Unmodify<On.Terraria.Main.hook_mfwh_NewText_string_Color>("mfwh_NewText", BindingFlags.Static, new Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color) }, value);
         }
 
         public static event ILContext.Manipulator mfwh_NewText_string_byte_byte_byte
@@ -236,8 +236,8 @@ namespace IL.Terraria
         {
             // Four parameters in the order string, bool, Color, int, all passed by value, so no
             // MakeByRefType is needed here.
-            add => Modify<On.Terraria.Main.hook_mfwh_NewTextMultiline>("mfwh_NewTextMultiline", BindingFlags.Static, new Type[] { typeof(string), typeof(bool), typeof(Microsoft.Xna.Framework.Color), typeof(int) }, value);
-            remove => Unmodify<On.Terraria.Main.hook_mfwh_NewTextMultiline>("mfwh_NewTextMultiline", BindingFlags.Static, new Type[] { typeof(string), typeof(bool), typeof(Microsoft.Xna.Framework.Color), typeof(int) }, value);
+            add => Modify<On.Terraria.Main.hook_mfwh_NewTextMultiline>("mfwh_NewTextMultiline", BindingFlags.Static, new Type[] { typeof(string), typeof(bool), typeof(global::Microsoft.Xna.Framework.Color), typeof(int) }, value);
+            remove => Unmodify<On.Terraria.Main.hook_mfwh_NewTextMultiline>("mfwh_NewTextMultiline", BindingFlags.Static, new Type[] { typeof(string), typeof(bool), typeof(global::Microsoft.Xna.Framework.Color), typeof(int) }, value);
         }
     }
 }

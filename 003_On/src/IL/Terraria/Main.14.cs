@@ -47,12 +47,12 @@ namespace IL.Terraria
 				// Type.EmptyTypes selects the parameterless overload. GetMethod does not accept
 				// null for the types array and throws ArgumentNullException, so an empty array is
 				// the only way to ask for no parameters.
-				var il_hook = typeof(global::Terraria.Main).GetMethod("IsBorderlessDisplayAvailable", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("IsBorderlessDisplayAvailable", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_IsBorderlessDisplayAvailable>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("IsBorderlessDisplayAvailable", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("IsBorderlessDisplayAvailable", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_IsBorderlessDisplayAvailable>(il_hook, value);
 			}
 		}
@@ -127,12 +127,12 @@ namespace IL.Terraria
 				// Static and parameterless. OpenReportsMenu and OpenWorldSelectUI use the same
 				// flags and empty array, so a wrong name string would silently select one of the
 				// others if it exists under that name.
-				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenCharacterSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenCharacterSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_OpenCharacterSelectUI>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenCharacterSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenCharacterSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_OpenCharacterSelectUI>(il_hook, value);
 			}
 		}
@@ -145,12 +145,12 @@ namespace IL.Terraria
 		{
 			add
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenReportsMenu", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenReportsMenu", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_OpenReportsMenu>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenReportsMenu", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenReportsMenu", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_OpenReportsMenu>(il_hook, value);
 			}
 		}
@@ -163,12 +163,12 @@ namespace IL.Terraria
 		{
 			add
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenWorldSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenWorldSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_OpenWorldSelectUI>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenWorldSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("OpenWorldSelectUI", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_OpenWorldSelectUI>(il_hook, value);
 			}
 		}
@@ -284,12 +284,12 @@ namespace IL.Terraria
 			{
 				// Static and parameterless. Manipulators added here change only ResetKeyBindings
 				// itself, not the methods it calls.
-				var il_hook = typeof(global::Terraria.Main).GetMethod("ResetKeyBindings", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("ResetKeyBindings", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_ResetKeyBindings>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("ResetKeyBindings", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("ResetKeyBindings", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_ResetKeyBindings>(il_hook, value);
 			}
 		}
@@ -304,12 +304,12 @@ namespace IL.Terraria
 			{
 				// Static and parameterless, resolved through the same flags as the other static
 				// lookups in this class.
-				var il_hook = typeof(global::Terraria.Main).GetMethod("CursorColor", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("CursorColor", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_CursorColor>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("CursorColor", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("CursorColor", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_CursorColor>(il_hook, value);
 			}
 		}
@@ -424,12 +424,12 @@ namespace IL.Terraria
 			{
 				// Instance method with no parameters. Because the flags include Instance and not
 				// Static, a static overload of DrawBackground would not be matched.
-				var il_hook = typeof(global::Terraria.Main).GetMethod("DrawBackground", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("DrawBackground", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_DrawBackground>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("DrawBackground", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("DrawBackground", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawBackground>(il_hook, value);
 			}
 		}
@@ -465,12 +465,12 @@ namespace IL.Terraria
 			{
 				// Instance method with no parameters, looked up with the same flags as
 				// DrawBackground.
-				var il_hook = typeof(global::Terraria.Main).GetMethod("GetRockTransitionPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("GetRockTransitionPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_GetRockTransitionPoint>(il_hook, value);
 			}
 			remove
 			{
-				var il_hook = typeof(global::Terraria.Main).GetMethod("GetRockTransitionPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, System.Type.EmptyTypes, null);
+				var il_hook = typeof(global::Terraria.Main).GetMethod("GetRockTransitionPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null);
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_GetRockTransitionPoint>(il_hook, value);
 			}
 		}

@@ -75,14 +75,14 @@ namespace IL.Terraria {
 		/// The two int parameters are passed by value, so typeof(System.Int32) is used without
 		/// MakeByRefType.
 		/// </summary>
-		public static event ILContext.Manipulator mfwh_PerformHousingCheck { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_PerformHousingCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
-													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_PerformHousingCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value); }
+		public static event ILContext.Manipulator mfwh_PerformHousingCheck { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_PerformHousingCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
+													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_PerformHousingCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		/// <summary>
 		/// This is a three-int, by-value signature. The count and order of types must agree with
 		/// the target, or GetMethod will match a different overload or none.
 		/// </summary>
-		public static event ILContext.Manipulator mfwh_TryMovingNPC { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_TryMovingNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
-													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_TryMovingNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+		public static event ILContext.Manipulator mfwh_TryMovingNPC { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_TryMovingNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
+													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_TryMovingNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		/// <summary>
 		/// Instance, parameterless. The add and remove accessors share the same lookup.
 		/// </summary>
@@ -144,8 +144,8 @@ namespace IL.Terraria {
 		/// Both int parameters are by-reference. A lookup with plain typeof(int) would describe a
 		/// different signature than this by-ref pair.
 		/// </summary>
-		public static event ILContext.Manipulator mfwh_RefreshSettingsButtonStatus { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_RefreshSettingsButtonStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType() }, null), value);
-													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_RefreshSettingsButtonStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType() }, null), value); }
+		public static event ILContext.Manipulator mfwh_RefreshSettingsButtonStatus { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_RefreshSettingsButtonStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Int32).MakeByRefType() }, null), value);
+													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_RefreshSettingsButtonStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Int32).MakeByRefType() }, null), value); }
 		/// <summary>
 		/// Static, parameterless. This is distinct from the seven-parameter setting-button method
 		/// that follows.
@@ -158,8 +158,8 @@ namespace IL.Terraria {
 		/// status sends a different signature to GetMethod, so the add and remove accessors must be
 		/// edited together.
 		/// </summary>
-		public static event ILContext.Manipulator mfwh_DrawSettingButton { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSettingButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Boolean).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Int32), typeof(System.Int32), typeof(System.String), typeof(System.String), typeof(System.Action) }, null), value);
-													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSettingButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Boolean).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Int32), typeof(System.Int32), typeof(System.String), typeof(System.String), typeof(System.Action) }, null), value); }
+		public static event ILContext.Manipulator mfwh_DrawSettingButton { add => HookEndpointManager.Modify(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSettingButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Boolean).MakeByRefType(), typeof(global::System.Single).MakeByRefType(), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.String), typeof(global::System.String), typeof(global::System.Action) }, null), value);
+													remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSettingButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Boolean).MakeByRefType(), typeof(global::System.Single).MakeByRefType(), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.String), typeof(global::System.String), typeof(global::System.Action) }, null), value); }
 		/// <summary>
 		/// Instance, parameterless. The add and remove accessors share the same lookup.
 		/// </summary>

@@ -15,7 +15,7 @@ public static partial class Main
         // Each accessor looks up the target again by name, binding flags and exact parameter
         // types. Type.GetMethod returns null when nothing matches that signature, so these three
         // values must follow the real method in Main.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_CalculateWaterStyle>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_CalculateWaterStyle>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_CalculateWaterStyle",
@@ -26,7 +26,7 @@ public static partial class Main
         // Removal must resolve the same MethodInfo and pass the same delegate type argument as the
         // add accessor. If one side is edited and the other is not, Unmodify works on a different
         // endpoint and the manipulator stays applied.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_CalculateWaterStyle>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_CalculateWaterStyle>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_CalculateWaterStyle",
@@ -42,7 +42,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_IsLiquidStyleWater
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_IsLiquidStyleWater>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_IsLiquidStyleWater>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_IsLiquidStyleWater",
@@ -50,7 +50,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_IsLiquidStyleWater>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_IsLiquidStyleWater>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_IsLiquidStyleWater",
@@ -69,7 +69,7 @@ public static partial class Main
         // Instance is used here instead of Static because the target is an instance method. If
         // this flag disagrees with how the method is declared, GetMethod finds nothing even when
         // the name and parameter types are right.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWaters>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWaters>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawWaters",
@@ -77,7 +77,7 @@ public static partial class Main
                     [typeof(bool)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWaters>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWaters>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawWaters",
@@ -94,7 +94,7 @@ public static partial class Main
     {
         // The four parameter types are matched in order. Reordering them, or leaving one out,
         // selects a different overload or none at all.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawLiquid>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawLiquid>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawLiquid",
@@ -102,7 +102,7 @@ public static partial class Main
                     [typeof(bool), typeof(int), typeof(float), typeof(bool)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawLiquid>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawLiquid>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawLiquid",
@@ -119,7 +119,7 @@ public static partial class Main
     {
         // Vector2 comes from Microsoft.Xna.Framework, so the lookup depends on the same framework
         // assembly that Main itself is compiled against.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawTileInWater>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawTileInWater>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawTileInWater",
@@ -127,7 +127,7 @@ public static partial class Main
                     [typeof(Vector2), typeof(int), typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawTileInWater>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawTileInWater>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawTileInWater",
@@ -143,7 +143,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_oldDrawWater
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_oldDrawWater>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_oldDrawWater>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_oldDrawWater",
@@ -151,7 +151,7 @@ public static partial class Main
                     [typeof(bool), typeof(int), typeof(float)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_oldDrawWater>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_oldDrawWater>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_oldDrawWater",
@@ -166,7 +166,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawBlack
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawBlack>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawBlack>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawBlack",
@@ -174,7 +174,7 @@ public static partial class Main
                     [typeof(bool), typeof(bool)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBlack>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBlack>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawBlack",
@@ -191,7 +191,7 @@ public static partial class Main
     {
         // An empty type array matches only the overload that takes no parameters. It does not act
         // as a wildcard, so any overload with arguments is never chosen here.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ShouldShowInvisibleBlocksAndWalls>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ShouldShowInvisibleBlocksAndWalls>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ShouldShowInvisibleBlocksAndWalls",
@@ -199,7 +199,7 @@ public static partial class Main
                     []),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ShouldShowInvisibleBlocksAndWalls>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ShouldShowInvisibleBlocksAndWalls>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ShouldShowInvisibleBlocksAndWalls",
@@ -214,7 +214,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWalls
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWalls>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWalls>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawWalls",
@@ -222,7 +222,7 @@ public static partial class Main
                     [typeof(bool)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWalls>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWalls>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawWalls",
@@ -237,7 +237,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ApplyPendingBackgroundTargetSwap
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ApplyPendingBackgroundTargetSwap>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ApplyPendingBackgroundTargetSwap>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ApplyPendingBackgroundTargetSwap",
@@ -245,7 +245,7 @@ public static partial class Main
                     []),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ApplyPendingBackgroundTargetSwap>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ApplyPendingBackgroundTargetSwap>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ApplyPendingBackgroundTargetSwap",
@@ -261,7 +261,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_RenderWallsAndBlacks
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderWallsAndBlacks>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderWallsAndBlacks>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_RenderWallsAndBlacks",
@@ -269,7 +269,7 @@ public static partial class Main
                     []),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_RenderWallsAndBlacks>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_RenderWallsAndBlacks>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_RenderWallsAndBlacks",
@@ -284,7 +284,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_RenderBlacks
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderBlacks>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderBlacks>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_RenderBlacks",
@@ -292,7 +292,7 @@ public static partial class Main
                     []),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_RenderBlacks>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_RenderBlacks>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_RenderBlacks",
@@ -307,7 +307,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_RenderWalls
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderWalls>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderWalls>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_RenderWalls",
@@ -315,7 +315,7 @@ public static partial class Main
                     []),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_RenderWalls>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_RenderWalls>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_RenderWalls",
@@ -330,14 +330,14 @@ public static partial class Main
         // The lookup is the same as in the other accessors; only the position of value differs in
         // the layout. The generic argument still has to name hook_mfwh_ReleaseTargets so that add
         // and remove pair up.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ReleaseTargets>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ReleaseTargets>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ReleaseTargets",
                     BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                     []), value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ReleaseTargets>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ReleaseTargets>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ReleaseTargets",
@@ -351,14 +351,14 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_EnsureRenderTargetContent
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_EnsureRenderTargetContent>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_EnsureRenderTargetContent>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_EnsureRenderTargetContent",
                     BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                     []), value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_EnsureRenderTargetContent>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_EnsureRenderTargetContent>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_EnsureRenderTargetContent",
@@ -372,7 +372,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_InitTargets
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_InitTargets>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_InitTargets>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_InitTargets",
@@ -380,7 +380,7 @@ public static partial class Main
                     []),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_InitTargets>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_InitTargets>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_InitTargets",
@@ -395,7 +395,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWires
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWires>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWires>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawWires",
@@ -403,7 +403,7 @@ public static partial class Main
                     []),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWires>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWires>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_DrawWires",
@@ -418,7 +418,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ConvertPaintIdToTileShaderIndex
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ConvertPaintIdToTileShaderIndex>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ConvertPaintIdToTileShaderIndex>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ConvertPaintIdToTileShaderIndex",
@@ -426,7 +426,7 @@ public static partial class Main
                     [typeof(int), typeof(bool), typeof(bool)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ConvertPaintIdToTileShaderIndex>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ConvertPaintIdToTileShaderIndex>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ConvertPaintIdToTileShaderIndex",
@@ -441,14 +441,14 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ResetWindCounter
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ResetWindCounter>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ResetWindCounter>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ResetWindCounter",
                     BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
                     [typeof(bool)]), value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ResetWindCounter>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_ResetWindCounter>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_ResetWindCounter",
@@ -462,14 +462,14 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_NewLightning
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_NewLightning>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_NewLightning>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_NewLightning",
                     BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
                     [typeof(bool), typeof(bool)]), value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_NewLightning>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_NewLightning>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_NewLightning",
@@ -482,7 +482,7 @@ public static partial class Main
     {
         // GameTime is the framework's timing type. It is matched together with an int, in that
         // order, to pick the instance method mfwh_UpdateWeather.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_UpdateWeather>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_UpdateWeather>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_UpdateWeather",
@@ -490,7 +490,7 @@ public static partial class Main
                     [typeof(GameTime), typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_UpdateWeather>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_UpdateWeather>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_UpdateWeather",
@@ -506,7 +506,7 @@ public static partial class Main
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadBackground
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadBackground>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadBackground>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadBackground",
@@ -514,7 +514,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadBackground>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadBackground>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadBackground",
@@ -526,7 +526,7 @@ public static partial class Main
 
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadItem
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadItem>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadItem>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadItem",
@@ -534,7 +534,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadItem>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadItem>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadItem",
@@ -546,7 +546,7 @@ public static partial class Main
 
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadNPC
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadNPC>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadNPC>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadNPC",
@@ -554,7 +554,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadNPC>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadNPC>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadNPC",
@@ -566,7 +566,7 @@ public static partial class Main
 
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadProjectile
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadProjectile>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadProjectile>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadProjectile",
@@ -574,7 +574,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadProjectile>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadProjectile>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadProjectile",
@@ -586,7 +586,7 @@ public static partial class Main
 
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadGore
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadGore>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadGore>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadGore",
@@ -594,7 +594,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadGore>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadGore>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadGore",
@@ -606,7 +606,7 @@ public static partial class Main
 
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadWall
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadWall>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadWall>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadWall",
@@ -614,7 +614,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadWall>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadWall>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadWall",
@@ -626,7 +626,7 @@ public static partial class Main
 
     public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadTiles
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadTiles>(
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadTiles>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadTiles",
@@ -634,7 +634,7 @@ public static partial class Main
                     [typeof(int)]),
             value
         );
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadTiles>(
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_LoadTiles>(
             typeof(global::Terraria.Main)
                 .GetMethod(
                     "mfwh_LoadTiles",

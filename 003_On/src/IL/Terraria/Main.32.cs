@@ -96,9 +96,9 @@ namespace IL.Terraria
                 // match and GetMethod would return null.
                 var method = typeof(global::Terraria.Main)
                 .GetMethod("mfwh_DrawSurfaceBG",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]{typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float?)},
+                    new global::System.Type[]{typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float?)},
                     null);
 
                 // The type argument names the matching On hook delegate type, while value is the
@@ -113,9 +113,9 @@ namespace IL.Terraria
                 // would stay in place.
                 var method = typeof(global::Terraria.Main)
                 .GetMethod("mfwh_DrawSurfaceBG",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]{typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float?)},
+                    new global::System.Type[]{typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float?)},
                     null);
 
                 // To undo a change, pass the same manipulator instance that was added. A new

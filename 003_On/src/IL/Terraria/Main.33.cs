@@ -23,7 +23,7 @@ namespace IL.Terraria
                 // The BindingFlags include Instance and exclude Static, so only an instance method
                 // named mfwh_DoDraw that takes one GameTime is matched. If the target became
                 // static, the lookup would no longer find it.
-                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DoDraw>(typeof(global::Terraria.Main).GetMethod("mfwh_DoDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DoDraw>(typeof(global::Terraria.Main).GetMethod("mfwh_DoDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
             }
 
             remove
@@ -31,7 +31,7 @@ namespace IL.Terraria
                 // This lookup must stay identical to the one in add. If the name, flags or
                 // parameter types differ, Unmodify targets another method and the manipulator is
                 // never removed.
-                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DoDraw>(typeof(global::Terraria.Main).GetMethod("mfwh_DoDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DoDraw>(typeof(global::Terraria.Main).GetMethod("mfwh_DoDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
             }
         }
 
@@ -108,12 +108,12 @@ namespace IL.Terraria
             {
                 // The parameter order Vector2, Single, Int32 is part of the match. Swapping the
                 // Single and Int32 entries would select a different overload, or none.
-                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_StartCameraTransitionForPlayerTeleport>(typeof(global::Terraria.Main).GetMethod("mfwh_StartCameraTransitionForPlayerTeleport", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Single), typeof(Int32) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_StartCameraTransitionForPlayerTeleport>(typeof(global::Terraria.Main).GetMethod("mfwh_StartCameraTransitionForPlayerTeleport", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(Single), typeof(Int32) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_StartCameraTransitionForPlayerTeleport>(typeof(global::Terraria.Main).GetMethod("mfwh_StartCameraTransitionForPlayerTeleport", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Single), typeof(Int32) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_StartCameraTransitionForPlayerTeleport>(typeof(global::Terraria.Main).GetMethod("mfwh_StartCameraTransitionForPlayerTeleport", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(Single), typeof(Int32) }, null), value);
             }
         }
 
@@ -177,12 +177,12 @@ namespace IL.Terraria
             {
                 // The by-ref argument types must match the target's ref or out parameters exactly.
                 // A plain Vector2 or Single here would match a different signature or none at all.
-                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_GetObjectTrackingCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetObjectTrackingCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_GetObjectTrackingCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetObjectTrackingCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_GetObjectTrackingCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetObjectTrackingCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_GetObjectTrackingCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetObjectTrackingCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
             }
         }
 
@@ -193,12 +193,12 @@ namespace IL.Terraria
                 // This matches two by-ref parameters, a Vector2 and a Single. It differs from
                 // mfwh_GetObjectTrackingCameraPan, which takes a third by-ref Single, so the two
                 // lists must not be merged.
-                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_GetPlayerControlledCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerControlledCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_GetPlayerControlledCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerControlledCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_GetPlayerControlledCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerControlledCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_GetPlayerControlledCameraPan>(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerControlledCameraPan", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Single).MakeByRefType() }, null), value);
             }
         }
 
@@ -235,12 +235,12 @@ namespace IL.Terraria
             {
                 // SceneArea is passed by value here. In mfwh_DrawStar it is passed by reference,
                 // so the two type lists are not interchangeable.
-                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawSunAndMoon>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSunAndMoon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea), typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color), typeof(Single) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawSunAndMoon>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSunAndMoon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(Single) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawSunAndMoon>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSunAndMoon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea), typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color), typeof(Single) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawSunAndMoon>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSunAndMoon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(Single) }, null), value);
             }
         }
 
@@ -265,12 +265,12 @@ namespace IL.Terraria
             {
                 // The first parameter is a by-ref SceneArea, so MakeByRefType is required. The
                 // remaining five types must follow in this exact order.
-                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawStar>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawStar", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea).MakeByRefType(), typeof(Single), typeof(Microsoft.Xna.Framework.Color), typeof(Int32), typeof(global::Terraria.Star), typeof(Boolean) }, null), value);
+                HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawStar>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawStar", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea).MakeByRefType(), typeof(Single), typeof(global::Microsoft.Xna.Framework.Color), typeof(Int32), typeof(global::Terraria.Star), typeof(Boolean) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawStar>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawStar", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea).MakeByRefType(), typeof(Single), typeof(Microsoft.Xna.Framework.Color), typeof(Int32), typeof(global::Terraria.Star), typeof(Boolean) }, null), value);
+                HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawStar>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawStar", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Main.SceneArea).MakeByRefType(), typeof(Single), typeof(global::Microsoft.Xna.Framework.Color), typeof(Int32), typeof(global::Terraria.Star), typeof(Boolean) }, null), value);
             }
         }
 

@@ -41,7 +41,7 @@ namespace IL.Terraria
                 // Modify receives the MethodBase found just above. If the game renames the
                 // routine, changes its parameters or switches between static and instance, the
                 // lookup no longer matches.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
@@ -51,7 +51,7 @@ namespace IL.Terraria
                 var method = typeof(global::Terraria.Main).GetMethod("ScrollCraftingGrid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null);
                 // Removal passes this delegate on to Unmodify, so callers should remove the same
                 // delegate instance they added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -63,12 +63,12 @@ namespace IL.Terraria
                 // must be the XNA type the game method declares. A look-alike type from another
                 // assembly would not match.
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateUIStates", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateUIStates", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -79,12 +79,12 @@ namespace IL.Terraria
                 // This lookup uses the Instance flag. With Static instead, the instance method
                 // would not be found. An empty type array matches only the parameterless overload.
                 var method = typeof(global::Terraria.Main).GetMethod("DoDebugFunctions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("DoDebugFunctions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -93,12 +93,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("ToggleHorizonRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("ToggleHorizonRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -109,12 +109,12 @@ namespace IL.Terraria
                 // Pre- and post-projectile routines are distinct methods with separate events. A
                 // manipulator added to one affects only that method.
                 var method = typeof(global::Terraria.Main).GetMethod("PreUpdateAllProjectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("PreUpdateAllProjectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -125,12 +125,12 @@ namespace IL.Terraria
                 // Looked up as an instance method with no parameters, matching the add-side lookup
                 // used for PreUpdateAllProjectiles.
                 var method = typeof(global::Terraria.Main).GetMethod("PostUpdateAllProjectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("PostUpdateAllProjectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -142,12 +142,12 @@ namespace IL.Terraria
                 // world-update routines. The flag must follow how the game declares each method,
                 // or GetMethod returns null.
                 var method = typeof(global::Terraria.Main).GetMethod("TrySyncingMyPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("TrySyncingMyPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -159,7 +159,7 @@ namespace IL.Terraria
                 // typeof(bool).MakeByRefType(). Plain typeof(bool) would match no overload, and
                 // GetMethod would return null instead of the game method.
                 var method = typeof(global::Terraria.Main).GetMethod("TrySyncingItemArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(global::Terraria.Item[]), typeof(global::Terraria.Item[]), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
@@ -167,7 +167,7 @@ namespace IL.Terraria
                 // one of the two is edited, Unmodify is called for a different method, or for
                 // null, than the one Modify rewrote.
                 var method = typeof(global::Terraria.Main).GetMethod("TrySyncingItemArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(global::Terraria.Item[]), typeof(global::Terraria.Item[]), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -179,12 +179,12 @@ namespace IL.Terraria
                 // itself, so every caller of it sees the edited body until the manipulator is
                 // removed.
                 var method = typeof(global::Terraria.Main).GetMethod("ShouldUpdateEntities", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("ShouldUpdateEntities", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -195,12 +195,12 @@ namespace IL.Terraria
                 // Looked up as an instance method with no parameters. The matching remove below
                 // must use the same flags and empty type array.
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdateInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdateInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -211,12 +211,12 @@ namespace IL.Terraria
                 // DoUpdateInWorld_Inner is a separate method from DoUpdateInWorld. A manipulator
                 // added to one edits only that method's body and leaves the other unchanged.
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdateInWorld_Inner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdateInWorld_Inner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -228,12 +228,12 @@ namespace IL.Terraria
                 // touch the others, so a change meant to span several of them needs a manipulator
                 // on each.
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Players", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Players", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -242,12 +242,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_SpawnNPCs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_SpawnNPCs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -256,12 +256,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_NPCs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_NPCs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -270,12 +270,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Gores", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Gores", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -284,12 +284,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Projectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Projectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -298,12 +298,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Items", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Items", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -312,12 +312,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Dust", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Dust", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -326,12 +326,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_FloatingText", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_FloatingText", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -340,12 +340,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Time", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_Time", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -354,12 +354,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_WorldGenAndInvasion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_WorldGenAndInvasion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -368,12 +368,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_ServerOrClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateWorld_ServerOrClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -384,12 +384,12 @@ namespace IL.Terraria
                 // Instance and parameterless. As with every event in this class, the lookup runs
                 // on every add and remove, so it must succeed at both times.
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateCameraLerp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateCameraLerp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -400,12 +400,12 @@ namespace IL.Terraria
                 // Static with no parameters, like the other boss and shop helpers in this file. A
                 // change on the game side must be mirrored in both the add and the remove lookup.
                 var method = typeof(global::Terraria.Main).GetMethod("CheckBossIndexes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("CheckBossIndexes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -417,12 +417,12 @@ namespace IL.Terraria
                 // array, its runtime parameter type is still int[], so this lookup matches either
                 // way.
                 var method = typeof(global::Terraria.Main).GetMethod("IsNPCActiveAndOneOfTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int[]) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("IsNPCActiveAndOneOfTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int[]) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -433,12 +433,12 @@ namespace IL.Terraria
                 // Static with no parameters. Add and remove must stay identical so that Unmodify
                 // reaches the method Modify edited.
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateOldNPCShop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("UpdateOldNPCShop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -450,12 +450,12 @@ namespace IL.Terraria
                 // parameterless. Each accessor pair repeats the lookup, so a signature change has
                 // to be made in both places.
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdate_AnimateCursorColors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdate_AnimateCursorColors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -464,12 +464,12 @@ namespace IL.Terraria
             add
             {
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdate_AnimateTileGlows", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdate_AnimateTileGlows", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
         
@@ -480,12 +480,12 @@ namespace IL.Terraria
                 // Static and parameterless, like the other DoUpdate_ helpers. Removal resolves the
                 // method again, so this lookup must stay in step with the remove side below.
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdate_Enter_ToggleChat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(method, value);
             }
             remove
             {
                 var method = typeof(global::Terraria.Main).GetMethod("DoUpdate_Enter_ToggleChat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(method, value);
             }
         }
     }

@@ -21,11 +21,11 @@ namespace IL.Terraria{
             // GetMethod matches on the exact parameter types listed here, here Recipe, Item and
             // bool. If the game's signature changes, GetMethod returns null and the lookup finds
             // nothing to rewrite, so this type list has to be kept in step with the real method.
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_HandleWeirdCrafts>(typeof(global::Terraria.Main).GetMethod("HandleWeirdCrafts", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(global::Terraria.Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_HandleWeirdCrafts>(typeof(global::Terraria.Main).GetMethod("HandleWeirdCrafts", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
             // The remove lookup repeats the add lookup word for word. If only one of the two is
             // edited, Unmodify looks for a different method than Modify used and the handler stays
             // attached.
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_HandleWeirdCrafts>(typeof(global::Terraria.Main).GetMethod("HandleWeirdCrafts", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(global::Terraria.Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_HandleWeirdCrafts>(typeof(global::Terraria.Main).GetMethod("HandleWeirdCrafts", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace IL.Terraria{
         /// overload would not match this lookup.
         /// </summary>
         public static event ILContext.Manipulator KillProjectilesOfTypeForLocalPlayer {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_KillProjectilesOfTypeForLocalPlayer>(typeof(global::Terraria.Main).GetMethod("KillProjectilesOfTypeForLocalPlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(short)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_KillProjectilesOfTypeForLocalPlayer>(typeof(global::Terraria.Main).GetMethod("KillProjectilesOfTypeForLocalPlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(short)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_KillProjectilesOfTypeForLocalPlayer>(typeof(global::Terraria.Main).GetMethod("KillProjectilesOfTypeForLocalPlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(short)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_KillProjectilesOfTypeForLocalPlayer>(typeof(global::Terraria.Main).GetMethod("KillProjectilesOfTypeForLocalPlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(short)}, null), value);
         }
 
         /// <summary>
@@ -42,13 +42,13 @@ namespace IL.Terraria{
         /// here would not mean the same thing.
         /// </summary>
         public static event ILContext.Manipulator DrawPVPIcons {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawPVPIcons>(typeof(global::Terraria.Main).GetMethod("DrawPVPIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawPVPIcons>(typeof(global::Terraria.Main).GetMethod("DrawPVPIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawPVPIcons>(typeof(global::Terraria.Main).GetMethod("DrawPVPIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawPVPIcons>(typeof(global::Terraria.Main).GetMethod("DrawPVPIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator DrawPageIcons {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawPageIcons>(typeof(global::Terraria.Main).GetMethod("DrawPageIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawPageIcons>(typeof(global::Terraria.Main).GetMethod("DrawPageIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawPageIcons>(typeof(global::Terraria.Main).GetMethod("DrawPageIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawPageIcons>(typeof(global::Terraria.Main).GetMethod("DrawPageIcons", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace IL.Terraria{
         /// DrawInterface_Resources_Buffs, GUIHotbarDrawInner and DrawHairWindow.
         /// </summary>
         public static event ILContext.Manipulator DrawMouseOver {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawMouseOver>(typeof(global::Terraria.Main).GetMethod("DrawMouseOver", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawMouseOver>(typeof(global::Terraria.Main).GetMethod("DrawMouseOver", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawMouseOver>(typeof(global::Terraria.Main).GetMethod("DrawMouseOver", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawMouseOver>(typeof(global::Terraria.Main).GetMethod("DrawMouseOver", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -67,18 +67,18 @@ namespace IL.Terraria{
         /// real method's signature exactly.
         /// </summary>
         public static event ILContext.Manipulator HoverOverNPCs {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_HoverOverNPCs>(typeof(global::Terraria.Main).GetMethod("HoverOverNPCs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{typeof(Microsoft.Xna.Framework.Rectangle)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_HoverOverNPCs>(typeof(global::Terraria.Main).GetMethod("HoverOverNPCs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{typeof(Microsoft.Xna.Framework.Rectangle)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_HoverOverNPCs>(typeof(global::Terraria.Main).GetMethod("HoverOverNPCs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_HoverOverNPCs>(typeof(global::Terraria.Main).GetMethod("HoverOverNPCs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
         }
 
         public static event ILContext.Manipulator TryFreeingElderSlime {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryFreeingElderSlime>(typeof(global::Terraria.Main).GetMethod("TryFreeingElderSlime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryFreeingElderSlime>(typeof(global::Terraria.Main).GetMethod("TryFreeingElderSlime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryFreeingElderSlime>(typeof(global::Terraria.Main).GetMethod("TryFreeingElderSlime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryFreeingElderSlime>(typeof(global::Terraria.Main).GetMethod("TryFreeingElderSlime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         }
 
         public static event ILContext.Manipulator DrawNPCChatBubble {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawNPCChatBubble>(typeof(global::Terraria.Main).GetMethod("DrawNPCChatBubble", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawNPCChatBubble>(typeof(global::Terraria.Main).GetMethod("DrawNPCChatBubble", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawNPCChatBubble>(typeof(global::Terraria.Main).GetMethod("DrawNPCChatBubble", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawNPCChatBubble>(typeof(global::Terraria.Main).GetMethod("DrawNPCChatBubble", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -86,13 +86,13 @@ namespace IL.Terraria{
         /// one does not affect the code of the other.
         /// </summary>
         public static event ILContext.Manipulator GUIBarsDraw {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GUIBarsDraw>(typeof(global::Terraria.Main).GetMethod("GUIBarsDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GUIBarsDraw>(typeof(global::Terraria.Main).GetMethod("GUIBarsDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GUIBarsDraw>(typeof(global::Terraria.Main).GetMethod("GUIBarsDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GUIBarsDraw>(typeof(global::Terraria.Main).GetMethod("GUIBarsDraw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator GUIBarsDrawInner {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GUIBarsDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIBarsDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GUIBarsDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIBarsDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GUIBarsDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIBarsDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GUIBarsDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIBarsDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -100,18 +100,18 @@ namespace IL.Terraria{
         /// differ between these two neighbours on purpose.
         /// </summary>
         public static event ILContext.Manipulator DrawInterface_Resources_ClearBuffs {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_ClearBuffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_ClearBuffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_ClearBuffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_ClearBuffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_ClearBuffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_ClearBuffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_ClearBuffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_ClearBuffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator DrawInterface_Resources_Buffs {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_Buffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Buffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_Buffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Buffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_Buffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Buffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_Buffs>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Buffs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator GetBuffTooltip {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GetBuffTooltip>(typeof(global::Terraria.Main).GetMethod("GetBuffTooltip", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(global::Terraria.Player), typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GetBuffTooltip>(typeof(global::Terraria.Main).GetMethod("GetBuffTooltip", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(global::Terraria.Player), typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GetBuffTooltip>(typeof(global::Terraria.Main).GetMethod("GetBuffTooltip", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GetBuffTooltip>(typeof(global::Terraria.Main).GetMethod("GetBuffTooltip", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace IL.Terraria{
         /// typeof(int) would match a different signature, and the lookup would return no method.
         /// </summary>
         public static event ILContext.Manipulator TryGetBuffTime {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryGetBuffTime>(typeof(global::Terraria.Main).GetMethod("TryGetBuffTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int).MakeByRefType()}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryGetBuffTime>(typeof(global::Terraria.Main).GetMethod("TryGetBuffTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int).MakeByRefType()}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryGetBuffTime>(typeof(global::Terraria.Main).GetMethod("TryGetBuffTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryGetBuffTime>(typeof(global::Terraria.Main).GetMethod("TryGetBuffTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -128,8 +128,8 @@ namespace IL.Terraria{
         /// order, makes the lookup fail.
         /// </summary>
         public static event ILContext.Manipulator DrawBuffIcon {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawBuffIcon>(typeof(global::Terraria.Main).GetMethod("DrawBuffIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawBuffIcon>(typeof(global::Terraria.Main).GetMethod("DrawBuffIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawBuffIcon>(typeof(global::Terraria.Main).GetMethod("DrawBuffIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawBuffIcon>(typeof(global::Terraria.Main).GetMethod("DrawBuffIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -137,28 +137,28 @@ namespace IL.Terraria{
         /// int). They are told apart only by name.
         /// </summary>
         public static event ILContext.Manipulator TryRemovingBuff {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryRemovingBuff>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryRemovingBuff>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryRemovingBuff>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryRemovingBuff>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         }
 
         public static event ILContext.Manipulator TryRemovingBuff_CheckBuffHideMisc {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryRemovingBuff_CheckBuffHideMisc>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff_CheckBuffHideMisc", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryRemovingBuff_CheckBuffHideMisc>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff_CheckBuffHideMisc", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_TryRemovingBuff_CheckBuffHideMisc>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff_CheckBuffHideMisc", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryRemovingBuff_CheckBuffHideMisc>(typeof(global::Terraria.Main).GetMethod("TryRemovingBuff_CheckBuffHideMisc", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         }
 
         public static event ILContext.Manipulator DrawInterface_Resources_Breath {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_Breath>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Breath", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_Breath>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Breath", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_Breath>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Breath", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_Breath>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_Breath", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator DrawInterface_Resources_GolfPower {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_GolfPower>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_GolfPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_GolfPower>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_GolfPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_Resources_GolfPower>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_GolfPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Resources_GolfPower>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Resources_GolfPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator DrawInterface_GolfBallIndicator {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_GolfBallIndicator>(typeof(global::Terraria.Main).GetMethod("DrawInterface_GolfBallIndicator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_GolfBallIndicator>(typeof(global::Terraria.Main).GetMethod("DrawInterface_GolfBallIndicator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawInterface_GolfBallIndicator>(typeof(global::Terraria.Main).GetMethod("DrawInterface_GolfBallIndicator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_GolfBallIndicator>(typeof(global::Terraria.Main).GetMethod("DrawInterface_GolfBallIndicator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -166,13 +166,13 @@ namespace IL.Terraria{
         /// BindingFlags.Instance.
         /// </summary>
         public static event ILContext.Manipulator GUIHotbarDrawInner {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GUIHotbarDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIHotbarDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GUIHotbarDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIHotbarDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_GUIHotbarDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIHotbarDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_GUIHotbarDrawInner>(typeof(global::Terraria.Main).GetMethod("GUIHotbarDrawInner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator OpenHairWindow {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_OpenHairWindow>(typeof(global::Terraria.Main).GetMethod("OpenHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_OpenHairWindow>(typeof(global::Terraria.Main).GetMethod("OpenHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_OpenHairWindow>(typeof(global::Terraria.Main).GetMethod("OpenHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_OpenHairWindow>(typeof(global::Terraria.Main).GetMethod("OpenHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -180,18 +180,18 @@ namespace IL.Terraria{
         /// methods take no parameters, so their type arrays are empty.
         /// </summary>
         public static event ILContext.Manipulator CancelHairWindow {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_CancelHairWindow>(typeof(global::Terraria.Main).GetMethod("CancelHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(bool)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_CancelHairWindow>(typeof(global::Terraria.Main).GetMethod("CancelHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_CancelHairWindow>(typeof(global::Terraria.Main).GetMethod("CancelHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_CancelHairWindow>(typeof(global::Terraria.Main).GetMethod("CancelHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         public static event ILContext.Manipulator BuyHairWindow {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_BuyHairWindow>(typeof(global::Terraria.Main).GetMethod("BuyHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_BuyHairWindow>(typeof(global::Terraria.Main).GetMethod("BuyHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_BuyHairWindow>(typeof(global::Terraria.Main).GetMethod("BuyHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_BuyHairWindow>(typeof(global::Terraria.Main).GetMethod("BuyHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator UnlockedMaxHair {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_UnlockedMaxHair>(typeof(global::Terraria.Main).GetMethod("UnlockedMaxHair", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_UnlockedMaxHair>(typeof(global::Terraria.Main).GetMethod("UnlockedMaxHair", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_UnlockedMaxHair>(typeof(global::Terraria.Main).GetMethod("UnlockedMaxHair", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_UnlockedMaxHair>(typeof(global::Terraria.Main).GetMethod("UnlockedMaxHair", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -199,13 +199,13 @@ namespace IL.Terraria{
         /// static. The flags differ between them on purpose.
         /// </summary>
         public static event ILContext.Manipulator DrawHairWindow {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawHairWindow>(typeof(global::Terraria.Main).GetMethod("DrawHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawHairWindow>(typeof(global::Terraria.Main).GetMethod("DrawHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_DrawHairWindow>(typeof(global::Terraria.Main).GetMethod("DrawHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawHairWindow>(typeof(global::Terraria.Main).GetMethod("DrawHairWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         public static event ILContext.Manipulator OpenClothesWindow {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_OpenClothesWindow>(typeof(global::Terraria.Main).GetMethod("OpenClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_OpenClothesWindow>(typeof(global::Terraria.Main).GetMethod("OpenClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_OpenClothesWindow>(typeof(global::Terraria.Main).GetMethod("OpenClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_OpenClothesWindow>(typeof(global::Terraria.Main).GetMethod("OpenClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -213,13 +213,13 @@ namespace IL.Terraria{
         /// from the same method it was attached to.
         /// </summary>
         public static event ILContext.Manipulator CancelClothesWindow {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_CancelClothesWindow>(typeof(global::Terraria.Main).GetMethod("CancelClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(bool)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_CancelClothesWindow>(typeof(global::Terraria.Main).GetMethod("CancelClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_CancelClothesWindow>(typeof(global::Terraria.Main).GetMethod("CancelClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_CancelClothesWindow>(typeof(global::Terraria.Main).GetMethod("CancelClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         public static event ILContext.Manipulator SaveClothesWindow {
-            add => HookEndpointManager.Modify<On.Terraria.Main.hook_SaveClothesWindow>(typeof(global::Terraria.Main).GetMethod("SaveClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_SaveClothesWindow>(typeof(global::Terraria.Main).GetMethod("SaveClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Main.hook_SaveClothesWindow>(typeof(global::Terraria.Main).GetMethod("SaveClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Main.hook_SaveClothesWindow>(typeof(global::Terraria.Main).GetMethod("SaveClothesWindow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
         
     }

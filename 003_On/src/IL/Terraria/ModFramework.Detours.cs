@@ -29,8 +29,8 @@ namespace IL.Terraria {
             // MakeByRefType is required because the target's Vector2 and Vector3 parameters are
             // passed by reference. Listing plain Vector2 or Vector3 would match no method, and
             // GetMethod would return null.
-            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawRockLayer>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawRockLayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(double), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
-            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawRockLayer>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawRockLayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(double), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
+            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawRockLayer>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawRockLayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(double), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
+            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawRockLayer>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawRockLayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(double), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
         }
 
         /// <summary>
@@ -40,10 +40,10 @@ namespace IL.Terraria {
             // This signature mixes by-ref and by-value parameters: the int in the fourth position
             // is by reference and the last int is by value. Each entry must match the target
             // exactly, or the lookup finds nothing.
-            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawMagmaTransition>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawMagmaTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value); }
+            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawMagmaTransition>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawMagmaTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value); }
             // This must mirror the add accessor's by-ref pattern exactly, or removal resolves a
             // different method or none at all.
-            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawMagmaTransition>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawMagmaTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value); }
+            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawMagmaTransition>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawMagmaTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value); }
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace IL.Terraria {
         public static event ILContext.Manipulator mfwh_DrawBackground_DrawUnderworldBlackBox {
             // Both parameters here are passed by value. Unlike the neighbouring background
             // routines, this one takes no MakeByRefType entries.
-            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawUnderworldBlackBox>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawUnderworldBlackBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(double), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawUnderworldBlackBox>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawUnderworldBlackBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(double), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawUnderworldBlackBox>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawUnderworldBlackBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(double), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DrawUnderworldBlackBox>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DrawUnderworldBlackBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(double), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace IL.Terraria {
         public static event ILContext.Manipulator mfwh_DrawBackground_DirtBackground {
             // The ByRef Vector2 and Vector3 in the last two positions mirror the rock-layer
             // routine's pattern. Keep them by-ref to match the target.
-            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DirtBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DirtBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
-            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DirtBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DirtBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
+            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_DirtBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DirtBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
+            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_DirtBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_DirtBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
         }
 
         /// <summary>
@@ -72,8 +72,8 @@ namespace IL.Terraria {
         public static event ILContext.Manipulator mfwh_DrawBackground_SurfaceTransitionBackground {
             // A float followed by by-ref Vector2 and Vector3. The same three-part pattern must
             // appear in the remove accessor.
-            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_SurfaceTransitionBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_SurfaceTransitionBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
-            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_SurfaceTransitionBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_SurfaceTransitionBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
+            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawBackground_SurfaceTransitionBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_SurfaceTransitionBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
+            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawBackground_SurfaceTransitionBackground>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawBackground_SurfaceTransitionBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value); }
         }
 
         /// <summary>
@@ -189,8 +189,8 @@ namespace IL.Terraria {
         public static event ILContext.Manipulator mfwh_DrawMap {
             // GameTime must be the same framework type the game method uses. A same-named type
             // from another assembly would not match.
-            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawMap>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value); }
-            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawMap>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value); }
+            add { DetourModManager.Modify<On.Terraria.Main.hook_mfwh_DrawMap>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value); }
+            remove { DetourModManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawMap>((MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value); }
         }
 
         /// <summary>

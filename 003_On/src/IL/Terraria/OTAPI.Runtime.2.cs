@@ -10,11 +10,11 @@ namespace IL.Terraria
 			// Manipulator type. MonoMod uses it to pair this IL edit with the matching method.
 			// Keep it in step with the GetMethod lookup below, or the edit is registered against a
 			// mismatched signature.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_set_rand>((System.Reflection.MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_set_rand", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_set_rand>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_set_rand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
 			// Removal only succeeds when this lookup resolves the same MethodBase as the add
 			// accessor and receives the same Manipulator instance that was added. A fresh lambda
 			// here will not detach anything. Edit both accessors together.
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_set_rand>((System.Reflection.MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_set_rand", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_set_rand>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main).GetMethod("mfwh_set_rand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
 		}
 		/// <summary>
 		/// These events are Manipulator-based IL edits only. No wrapper-style hooks for this type
@@ -26,23 +26,23 @@ namespace IL.Terraria
 			{
 				// Swap is static and takes a single UnifiedRandom. Its IL edits apply to every
 				// caller, because the method body itself is rewritten.
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_Swap>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Swap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_Swap>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Swap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_Swap>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Swap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
+				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_Swap>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Swap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
 			}
 			public static event global::MonoMod.Cil.ILContext.Manipulator Dispose
 			{
 				// Dispose is an instance method, so the flags use Instance rather than Static.
 				// Using Static here would find no match. The empty type array restricts the lookup
 				// to the parameterless overload.
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_Dispose>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_Dispose>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
+				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
+				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
 			}
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// GetConstructor with an empty type array targets the parameterless instance
 				// constructor only. Any overload with parameters is ignored.
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
+				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
+				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static class NativeMethods
@@ -51,8 +51,8 @@ namespace IL.Terraria
 			{
 				// The lookup requires a uint parameter. An edit here changes the native call's
 				// managed entry point, and it affects every caller of the method.
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.NativeMethods.hook_SetThreadExecutionState>((System.Reflection.MethodBase)typeof(global::Terraria.Main.NativeMethods).GetMethod("SetThreadExecutionState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(uint) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.NativeMethods.hook_SetThreadExecutionState>((System.Reflection.MethodBase)typeof(global::Terraria.Main.NativeMethods).GetMethod("SetThreadExecutionState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(uint) }, null), value);
+				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.NativeMethods.hook_SetThreadExecutionState>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.NativeMethods).GetMethod("SetThreadExecutionState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(uint) }, null), value);
+				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.NativeMethods.hook_SetThreadExecutionState>((global::System.Reflection.MethodBase)typeof(global::Terraria.Main.NativeMethods).GetMethod("SetThreadExecutionState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(uint) }, null), value);
 			}
 		}
 	}
@@ -78,8 +78,8 @@ namespace On.Terraria
 			// Add installs a detour around the constructor. The hook receives orig first and must
 			// call it to keep the base construction. Skipping orig leaves the instance without its
 			// target and method set.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Invoke(global::Terraria.ResolutionChangeEvent self, int width, int height);
@@ -90,8 +90,8 @@ namespace On.Terraria
 			// Hooks on Invoke run only when the delegate is invoked through this method. Other
 			// dispatch paths to the same target never pass through it. The width and height
 			// arguments reach the hook before orig, so a hook can rewrite them before forwarding.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
 		}
 		/// <summary>
 		/// The orig delegate returns the IAsyncResult from the unhooked call. A wrapping hook must
@@ -106,11 +106,11 @@ namespace On.Terraria
 			// BeginInvoke is matched with its trailing AsyncCallback and state object, giving six
 			// types for the tile event and four here. Omit either of them and the lookup finds
 			// nothing.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
 			}, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
 			}, null), value);
@@ -123,8 +123,8 @@ namespace On.Terraria
 		{
 			// EndInvoke is looked up by its single IAsyncResult parameter. Hooks here see
 			// completion of calls started through BeginInvoke.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 		}
 	}
 }
@@ -142,29 +142,29 @@ namespace IL.Terraria
 			// one is added or removed. Every manipulator attached to this target is re-run on each
 			// change, so a manipulator must tolerate being applied again to a fresh copy of the
 			// original body.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 		{
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 		{
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
 			}, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
 			}, null), value);
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 		{
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 		}
 	}
 }
@@ -185,8 +185,8 @@ namespace On.Terraria
 			// The reflection lookup passes a null binder and an exact parameter-type array. A
 			// constructor whose signature changes to anything other than (object, IntPtr) resolves
 			// to null, and no hook is attached.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 		}
 		/// <summary>
 		/// The orig delegate forwards to the unhooked Invoke. It takes the x, y and count values
@@ -201,11 +201,11 @@ namespace On.Terraria
 			// The four-entry type array selects Invoke(int, int, int, TileChangeType) exactly.
 			// Adding or reordering a parameter on the target breaks this lookup silently, because
 			// GetMethod returns null rather than throwing.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType)
 			}, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType)
 			}, null), value);
@@ -218,11 +218,11 @@ namespace On.Terraria
 		{
 			// The order of the six types must match the BeginInvoke signature: the four payload
 			// values first, then callback and state.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[6]
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[6]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType), typeof(AsyncCallback), typeof(object)
 			}, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[6]
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[6]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType), typeof(AsyncCallback), typeof(object)
 			}, null), value);
@@ -233,8 +233,8 @@ namespace On.Terraria
 		public delegate void hook_EndInvoke(TileChangeReceivedEvent.orig_EndInvoke orig, global::Terraria.TileChangeReceivedEvent self, IAsyncResult result);
 		public static event TileChangeReceivedEvent.hook_EndInvoke EndInvoke
 		{
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TileChangeReceivedEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TileChangeReceivedEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 		}
 	}
 }
@@ -246,18 +246,18 @@ namespace IL.Terraria
 		{
 			// Modify applies instruction edits to the constructor body. Unmodify needs the
 			// identical Manipulator reference to undo them.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 		{
 			// The lookup must list the same four types as the On-side Invoke event, so that both
 			// resolve one method.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType)
 			}, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType)
 			}, null), value);
@@ -265,11 +265,11 @@ namespace IL.Terraria
 		public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 		{
 			// This type list must stay identical to the On-side BeginInvoke lookup.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[6]
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[6]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType), typeof(AsyncCallback), typeof(object)
 			}, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[6]
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[6]
 			{
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType), typeof(AsyncCallback), typeof(object)
 			}, null), value);
@@ -278,8 +278,8 @@ namespace IL.Terraria
 		{
 			// Edits here apply to the EndInvoke body for every TileChangeReceivedEvent instance,
 			// not only one delegate.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 		}
 	}
 }

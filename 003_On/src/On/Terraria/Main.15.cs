@@ -29,13 +29,13 @@ namespace On.Terraria{
         /// This routine is static, so there is no self parameter and the lookup uses
         /// BindingFlags.Static. Changing the flags to Instance would find nothing.
         /// </summary>
-        public delegate void hook_DrawTileInWater(orig_DrawTileInWater orig, Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
-        public delegate void orig_DrawTileInWater(Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
+        public delegate void hook_DrawTileInWater(orig_DrawTileInWater orig, global::Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
+        public delegate void orig_DrawTileInWater(global::Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
         public static event hook_DrawTileInWater DrawTileInWater{
             // Vector2 is named with its full XNA type here because the lookup compares parameter
             // types exactly; a different Vector2 type would not match.
-            add { HookEndpointManager.Add<hook_DrawTileInWater>(typeof(global::Terraria.Main).GetMethod("DrawTileInWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value); }
-            remove { HookEndpointManager.Remove<hook_DrawTileInWater>(typeof(global::Terraria.Main).GetMethod("DrawTileInWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value); }
+            add { HookEndpointManager.Add<hook_DrawTileInWater>(typeof(global::Terraria.Main).GetMethod("DrawTileInWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_DrawTileInWater>(typeof(global::Terraria.Main).GetMethod("DrawTileInWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value); }
         }
         public static event hook_oldDrawWater oldDrawWater{
             add { HookEndpointManager.Add<hook_oldDrawWater>(typeof(global::Terraria.Main).GetMethod("oldDrawWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool), typeof(int), typeof(float) }, null), value); }
@@ -129,8 +129,8 @@ namespace On.Terraria{
             remove { HookEndpointManager.Remove<hook_NewLightning>(typeof(global::Terraria.Main).GetMethod("NewLightning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(bool), typeof(bool) }, null), value); }
         }
         public static event hook_UpdateWeather UpdateWeather{
-            add { HookEndpointManager.Add<hook_UpdateWeather>(typeof(global::Terraria.Main).GetMethod("UpdateWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Microsoft.Xna.Framework.GameTime), typeof(int) }, null), value); }
-            remove { HookEndpointManager.Remove<hook_UpdateWeather>(typeof(global::Terraria.Main).GetMethod("UpdateWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Microsoft.Xna.Framework.GameTime), typeof(int) }, null), value); }
+            add { HookEndpointManager.Add<hook_UpdateWeather>(typeof(global::Terraria.Main).GetMethod("UpdateWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.GameTime), typeof(int) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_UpdateWeather>(typeof(global::Terraria.Main).GetMethod("UpdateWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.GameTime), typeof(int) }, null), value); }
         }
         public static event hook_LoadBackground LoadBackground{
             add { HookEndpointManager.Add<hook_LoadBackground>(typeof(global::Terraria.Main).GetMethod("LoadBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }

@@ -418,7 +418,7 @@ namespace On.Terraria
 		public delegate void hook_mfwh_DoDebugFunctions(orig_mfwh_DoDebugFunctions orig, global::Terraria.Main self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_mfwh_DoDraw(orig_mfwh_DoDraw orig, global::Terraria.Main self, Microsoft.Xna.Framework.GameTime gameTime);
+		public delegate void hook_mfwh_DoDraw(orig_mfwh_DoDraw orig, global::Terraria.Main self, global::Microsoft.Xna.Framework.GameTime gameTime);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_mfwh_DoDraw_DrawNPCsBehindTiles(orig_mfwh_DoDraw_DrawNPCsBehindTiles orig, global::Terraria.Main self);

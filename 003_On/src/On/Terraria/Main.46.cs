@@ -169,7 +169,7 @@ public static partial class Main
     /// element changes made here are visible to the caller.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_TrySyncingItemArray(orig_mfwh_TrySyncingItemArray orig, ref bool syncedAnyInventoryContents, Item[] my, Item[] other, int slotOffset);
+    public delegate void hook_mfwh_TrySyncingItemArray(orig_mfwh_TrySyncingItemArray orig, ref bool syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, int slotOffset);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_mfwh_TrySyncingMyPlayer(orig_mfwh_TrySyncingMyPlayer orig);
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -116,7 +116,7 @@ namespace On.Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_mfwh_ClosePlayerChat();
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_CollectDisplayResolutionsFromAdapter(Microsoft.Xna.Framework.Graphics.GraphicsAdapter adapter);
+		public delegate void orig_mfwh_CollectDisplayResolutionsFromAdapter(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter adapter);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_mfwh_ComputeScAdj(float screenY, float screenHeight);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -266,7 +266,7 @@ namespace On.Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_mfwh_DoUpdate_WhilePaused();
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_Draw(global::Terraria.Main self, Microsoft.Xna.Framework.GameTime gameTime);
+		public delegate void orig_mfwh_Draw(global::Terraria.Main self, global::Microsoft.Xna.Framework.GameTime gameTime);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_mfwh_DrawBG(global::Terraria.Main self, global::Terraria.DataStructures.SpriteBatchBeginner parentSpriteBatchBeginner);
 		[EditorBrowsable(EditorBrowsableState.Never)]

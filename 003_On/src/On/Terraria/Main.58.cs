@@ -4,8 +4,8 @@ namespace On.Terraria
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
     using global::System.Diagnostics.CodeAnalysis;
-    using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Graphics;
+    using global::Microsoft.Xna.Framework;
+    using global::Microsoft.Xna.Framework.Graphics;
     using global::MonoMod.RuntimeDetour;
     using global::Terraria;
     using global::Terraria.DataStructures;
@@ -31,7 +31,7 @@ namespace On.Terraria
         /// returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_Spear(global::Terraria.Projectile proj, global::Terraria.Player theOwner, ref global::Terraria.Color projectileColor, ref SpriteEffects dir);
+        public delegate void orig_mfwh_DrawProj_Spear(global::Terraria.Projectile proj, global::Terraria.Player theOwner, ref global::Microsoft.Xna.Framework.Color projectileColor, ref SpriteEffects dir);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawProj_StardustGuardianPunching(global::Terraria.Main self, global::Terraria.Projectile proj);
@@ -71,7 +71,7 @@ namespace On.Terraria
         public delegate void orig_mfwh_DrawSettingButton(ref bool mouseOver, ref float scale, int posX, int posY, string text, string textSizeMatcher, Action clickAction);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSimpleSurfaceBackground(global::Terraria.Main self, global::Terraria.Vector2 areaPosition, int areaWidth, int areaHeight);
+        public delegate void orig_mfwh_DrawSimpleSurfaceBackground(global::Terraria.Main self, global::Microsoft.Xna.Framework.Vector2 areaPosition, int areaWidth, int areaHeight);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawSmartCursor();
@@ -80,32 +80,32 @@ namespace On.Terraria
         public delegate void orig_mfwh_DrawSmartInteract();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSocialMediaButtons(global::Terraria.Color menuColor, float upBump);
+        public delegate void orig_mfwh_DrawSocialMediaButtons(global::Microsoft.Xna.Framework.Color menuColor, float upBump);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawSpectatingControlHint();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSplash(global::Terraria.Main self, global::Terraria.GameTime gameTime);
+        public delegate void orig_mfwh_DrawSplash(global::Terraria.Main self, global::Microsoft.Xna.Framework.GameTime gameTime);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSplash_LoadingFlower(global::Terraria.Main self, global::Terraria.Color splashColor);
+        public delegate void orig_mfwh_DrawSplash_LoadingFlower(global::Terraria.Main self, global::Microsoft.Xna.Framework.Color splashColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSplash_LoadingStar(global::Terraria.Main self, global::Terraria.Color splashColor);
+        public delegate void orig_mfwh_DrawSplash_LoadingStar(global::Terraria.Main self, global::Microsoft.Xna.Framework.Color splashColor);
 
         /// <summary>
         /// The scene area is passed by ref here but by value in DrawStarsInBackground. A hook on
         /// this routine works on the caller's own variable, not on a copy.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawStar(global::Terraria.Main self, ref SceneArea sceneArea, float starOpacity, global::Terraria.Color bgColorForStars, int i, global::Terraria.Star theStar, bool artificial);
+        public delegate void orig_mfwh_DrawStar(global::Terraria.Main self, ref SceneArea sceneArea, float starOpacity, global::Microsoft.Xna.Framework.Color bgColorForStars, int i, global::Terraria.Star theStar, bool artificial);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawStarsInBackground(global::Terraria.Main self, SceneArea sceneArea, bool artificial);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSunAndMoon(global::Terraria.Main self, SceneArea sceneArea, global::Terraria.Color moonColor, global::Terraria.Color sunColor, float tempMushroomInfluence);
+        public delegate void orig_mfwh_DrawSunAndMoon(global::Terraria.Main self, SceneArea sceneArea, global::Microsoft.Xna.Framework.Color moonColor, global::Microsoft.Xna.Framework.Color sunColor, float tempMushroomInfluence);
 
         /// <summary>
         /// The projectile cache is shared as a List reference. Changes a hook makes to it are seen
@@ -168,7 +168,7 @@ namespace On.Terraria
         /// to return a position.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawThickCursor(bool smart);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawThickCursor(bool smart);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawTileCracks(global::Terraria.Main self, int crackType, global::Terraria.HitTile hitter);
@@ -177,7 +177,7 @@ namespace On.Terraria
         public delegate void orig_mfwh_DrawTileEntities(global::Terraria.Main self, bool solidLayer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawTileInWater(global::Terraria.Vector2 drawOffset, int x, int y);
+        public delegate void orig_mfwh_DrawTileInWater(global::Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawTiles(global::Terraria.Main self, bool solidLayer, bool intoRenderTargets, int waterStyleOverride);
@@ -194,7 +194,7 @@ namespace On.Terraria
         /// flow back to the caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawTrail(global::Terraria.Projectile proj, global::Terraria.Vector2 rotatableOffsetFromCenter, global::Terraria.Color baseColor);
+        public delegate void orig_mfwh_DrawTrail(global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 rotatableOffsetFromCenter, global::Microsoft.Xna.Framework.Color baseColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawTrashItemSlot(int pivotTopLeftX, int pivotTopLeftY);
@@ -213,10 +213,10 @@ namespace On.Terraria
         /// index reach the routine.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawUnderworldBackgroundLayer(global::Terraria.Vector2 screenOffset, float pushUp, int layerTextureIndex);
+        public delegate void orig_mfwh_DrawUnderworldBackgroundLayer(global::Microsoft.Xna.Framework.Vector2 screenOffset, float pushUp, int layerTextureIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawVersionNumber(global::Terraria.Color menuColor, float upBump);
+        public delegate void orig_mfwh_DrawVersionNumber(global::Microsoft.Xna.Framework.Color menuColor, float upBump);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawWOFBody();
@@ -258,59 +258,59 @@ namespace On.Terraria
         /// routine draws from.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_BoneWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_BoneWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         /// <summary>
         /// The variants that take a segment count and start and end widths keep them as separate
         /// arguments. A hook can retune them per call without touching the projectile.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_Constellation(global::Terraria.Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_Constellation(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_CoolWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_CoolWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_EelWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_EelWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_FireWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_FireWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_FlowerWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_FlowerWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_GenericWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_GenericWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_MeteorWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_MeteorWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_MoonLordWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_MoonLordWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         /// <summary>
         /// Unlike the other whip helpers, this one also receives the owning player.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_RainbowWhip(global::Terraria.Projectile proj, global::Terraria.Player theOwner, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_RainbowWhip(global::Terraria.Projectile proj, global::Terraria.Player theOwner, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_SlimeWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_SlimeWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_ThornWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_ThornWhip(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipBland(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_WhipBland(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipMace(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_WhipMace(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipScythe(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_WhipScythe(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipSword(global::Terraria.Projectile proj, List<Vector2> controlPoints);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_DrawWhip_WhipSword(global::Terraria.Projectile proj, List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawWires(global::Terraria.Main self);
@@ -320,7 +320,7 @@ namespace On.Terraria
         /// may arrive as null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawWithOutlines(global::Terraria.Entity entity, global::Terraria.Texture2D tex, global::Terraria.Vector2 position, global::Terraria.Rectangle? rect, global::Terraria.Color color, float rotation, global::Terraria.Vector2 origin, float scale, SpriteEffects effects);
+        public delegate void orig_mfwh_DrawWithOutlines(global::Terraria.Entity entity, global::Microsoft.Xna.Framework.Graphics.Texture2D tex, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Rectangle? rect, global::Microsoft.Xna.Framework.Color color, float rotation, global::Microsoft.Xna.Framework.Vector2 origin, float scale, SpriteEffects effects);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawWoF(global::Terraria.Main self);
@@ -349,7 +349,7 @@ namespace On.Terraria
         /// separate horizontal and vertical scaling.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_Vector2_SpriteEffects_float(global::Terraria.Texture2D texture, global::Terraria.Vector2 position, global::Terraria.Rectangle? sourceRectangle, global::Terraria.Color color, float rotation, global::Terraria.Vector2 origin, global::Terraria.Vector2 scale, SpriteEffects effects, float worthless);
+        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_Vector2_SpriteEffects_float(global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Rectangle? sourceRectangle, global::Microsoft.Xna.Framework.Color color, float rotation, global::Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Vector2 scale, SpriteEffects effects, float worthless);
 
         /// <summary>
         /// This is the same routine with a single float scale. Pick the delegate that matches the
@@ -357,7 +357,7 @@ namespace On.Terraria
         /// differs.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_float_SpriteEffects_float(global::Terraria.Texture2D texture, global::Terraria.Vector2 position, global::Terraria.Rectangle? sourceRectangle, global::Terraria.Color color, float rotation, global::Terraria.Vector2 origin, float scale, SpriteEffects effects, float worthless);
+        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_float_SpriteEffects_float(global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Rectangle? sourceRectangle, global::Microsoft.Xna.Framework.Color color, float rotation, global::Microsoft.Xna.Framework.Vector2 origin, float scale, SpriteEffects effects, float worthless);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_ErasePlayer(int i);
@@ -399,7 +399,7 @@ namespace On.Terraria
         public delegate void orig_mfwh_GUIHotbarDrawInner(global::Terraria.Main self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Rectangle orig_mfwh_GetAreaToLight();
+        public delegate global::Microsoft.Xna.Framework.Rectangle orig_mfwh_GetAreaToLight();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate uint orig_mfwh_GetBackgroundCounter(global::Terraria.Main self);
@@ -409,7 +409,7 @@ namespace On.Terraria
         /// replacement may return null as well.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Rectangle? orig_mfwh_GetBackgroundRect(global::Terraria.Main self, int backgroundTextureIndex);
+        public delegate global::Microsoft.Xna.Framework.Rectangle? orig_mfwh_GetBackgroundRect(global::Terraria.Main self, int backgroundTextureIndex);
 
         /// <summary>
         /// This returns a progress report. Skipping the call means building the report in the hook.
@@ -428,26 +428,26 @@ namespace On.Terraria
         public delegate void orig_mfwh_GetBuilderAccsCountToShow(global::Terraria.Player plr, out int blockReplaceIcons, out int torchGodIcons, out int totalDrawnIcons);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_GetChatDrawPosition(global::Terraria.Player player);
+        public delegate global::Microsoft.Xna.Framework.Vector2 orig_mfwh_GetChatDrawPosition(global::Terraria.Player player);
 
         /// <summary>
         /// The chat color and the cost both come back through ref. Anything the routine changes in
         /// them is visible to the wrapper after the call, as well as the returned text.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_mfwh_GetCoinValueText_Nurse(ref global::Terraria.Color chatColor, ref int healCost);
+        public delegate string orig_mfwh_GetCoinValueText_Nurse(ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost);
 
         /// <summary>
         /// This has the same ref pair as the Nurse variant, with the parameter name as it stands.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_mfwh_GetCoinValueText_TaxCollector(ref global::Terraria.Color chatColor, ref int healCost);
+        public delegate string orig_mfwh_GetCoinValueText_TaxCollector(ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_mfwh_GetColorForCurrentDifficulty(bool includeLegendary);
+        public delegate global::Microsoft.Xna.Framework.Color orig_mfwh_GetColorForCurrentDifficulty(bool includeLegendary);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_mfwh_GetColorForDifficulty(float gameDifficultyLevel);
+        public delegate global::Microsoft.Xna.Framework.Color orig_mfwh_GetColorForDifficulty(float gameDifficultyLevel);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_mfwh_GetDrawInfoAccCount();
@@ -474,10 +474,10 @@ namespace On.Terraria
         /// returning.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_GetItemDrawFrame(int item, out global::Terraria.Texture2D itemTexture, out global::Terraria.Rectangle itemFrame);
+        public delegate void orig_mfwh_GetItemDrawFrame(int item, out global::Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, out global::Microsoft.Xna.Framework.Rectangle itemFrame);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_mfwh_GetMoonLordColoring(global::Terraria.Main self, global::Terraria.NPC rCurrentNPC);
+        public delegate global::Microsoft.Xna.Framework.Color orig_mfwh_GetMoonLordColoring(global::Terraria.Main self, global::Terraria.NPC rCurrentNPC);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate MoonPhase orig_mfwh_GetMoonPhase();

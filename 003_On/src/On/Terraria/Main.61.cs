@@ -14,7 +14,7 @@ namespace On.Terraria
         /// type from completion lists; binding and use are unaffected.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_PrepareDrawnEntityDrawing(global::Terraria.Main self, global::Terraria.Entity entity, Int32 intendedShader, System.Nullable<global::Microsoft.Xna.Framework.Matrix> overrideMatrix);
+        public delegate void orig_mfwh_PrepareDrawnEntityDrawing(global::Terraria.Main self, global::Terraria.Entity entity, Int32 intendedShader, global::System.Nullable<global::Microsoft.Xna.Framework.Matrix> overrideMatrix);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_PrepareDrawnProjectileDrawing(global::Terraria.Main self, global::Terraria.Projectile proj);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -133,7 +133,7 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetBackgroundOffsets(global::Terraria.Main self, Int32 backgroundID, Single backgroundTopMagicNumber, Int32 pushBGTopHack);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetBorderlessFormStyle(System.Windows.Forms.Form form);
+        public delegate void orig_mfwh_SetBorderlessFormStyle(global::System.Windows.Forms.Form form);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetCameraLerp(global::System.Single lerp, Int32 time);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -144,7 +144,7 @@ namespace On.Terraria
         /// it passed in.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetDisplayModeAsBorderless(ref Int32 width, ref Int32 height, System.Windows.Forms.Form form);
+        public delegate void orig_mfwh_SetDisplayModeAsBorderless(ref Int32 width, ref Int32 height, global::System.Windows.Forms.Form form);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetDisplayMonitor();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -222,7 +222,7 @@ namespace On.Terraria
         /// from 0.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_StartRain(global::System.Boolean instant, System.Nullable<Single> strengthOverride, global::System.Boolean guaranteeCoinRain);
+        public delegate void orig_mfwh_StartRain(global::System.Boolean instant, global::System.Nullable<Single> strengthOverride, global::System.Boolean guaranteeCoinRain);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_StartSlimeRain(global::System.Boolean announce);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -344,13 +344,13 @@ namespace On.Terraria
         /// neither.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_UpdateBGVisibility_BackLayer(global::Terraria.Main self, System.Nullable<Int32> targetBiomeOverride, System.Nullable<Single> transitionAmountOverride);
+        public delegate void orig_mfwh_UpdateBGVisibility_BackLayer(global::Terraria.Main self, global::System.Nullable<Int32> targetBiomeOverride, global::System.Nullable<Single> transitionAmountOverride);
         /// <summary>
         /// These nullable overrides follow the same rule as the back-layer call: null means no
         /// value is supplied.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_UpdateBGVisibility_FrontLayer(global::Terraria.Main self, System.Nullable<Int32> targetBiomeOverride, System.Nullable<Single> transitionAmountOverride);
+        public delegate void orig_mfwh_UpdateBGVisibility_FrontLayer(global::Terraria.Main self, global::System.Nullable<Int32> targetBiomeOverride, global::System.Nullable<Single> transitionAmountOverride);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::System.Boolean orig_mfwh_UpdateBGVisibility_FrontLayer_IsDesertVariantSwap(global::Terraria.Main self, Int32 targetBiome, Int32 originalBiome);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -39,7 +39,7 @@ namespace On.Terraria
             // Public and NonPublic are both set, so private routines are found too. Static must
             // match the real routine. A static lookup does not find an instance routine of the
             // same name, and the reverse also holds.
-            add => HookEndpointManager.Add<hook_DrawMapFullscreenBackground>(typeof(global::Terraria.Main).GetMethod("DrawMapFullscreenBackground", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawMapFullscreenBackground>(typeof(global::Terraria.Main).GetMethod("DrawMapFullscreenBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(int), 
 				typeof(int)
@@ -47,7 +47,7 @@ namespace On.Terraria
             // Remove must name the same routine as add. The name, the binding flags and the
             // parameter types must stay identical to those in the add accessor. If they differ,
             // remove resolves a different routine, or none, and the handler stays attached.
-            remove => HookEndpointManager.Remove<hook_DrawMapFullscreenBackground>(typeof(global::Terraria.Main).GetMethod("DrawMapFullscreenBackground", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawMapFullscreenBackground>(typeof(global::Terraria.Main).GetMethod("DrawMapFullscreenBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(int), 
 				typeof(int)
@@ -59,7 +59,7 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DrawPlayerDeathMarker DrawPlayerDeathMarker
         {
-            add => HookEndpointManager.Add<hook_DrawPlayerDeathMarker>(typeof(global::Terraria.Main).GetMethod("DrawPlayerDeathMarker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawPlayerDeathMarker>(typeof(global::Terraria.Main).GetMethod("DrawPlayerDeathMarker", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(float), 
 				typeof(float), 
 				typeof(float), 
@@ -69,7 +69,7 @@ namespace On.Terraria
 				typeof(int), 
 				typeof(int)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawPlayerDeathMarker>(typeof(global::Terraria.Main).GetMethod("DrawPlayerDeathMarker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawPlayerDeathMarker>(typeof(global::Terraria.Main).GetMethod("DrawPlayerDeathMarker", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(float), 
 				typeof(float), 
 				typeof(float), 
@@ -90,7 +90,7 @@ namespace On.Terraria
             // typeof(string).MakeByRefType() matches a ref or out string parameter. A plain
             // typeof(string) is a different type to reflection, so the lookup would not match this
             // routine.
-            add => HookEndpointManager.Add<hook_DrawMiscMapIcons>(typeof(global::Terraria.Main).GetMethod("DrawMiscMapIcons", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawMiscMapIcons>(typeof(global::Terraria.Main).GetMethod("DrawMiscMapIcons", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -99,7 +99,7 @@ namespace On.Terraria
 				typeof(float), 
 				typeof(string).MakeByRefType()
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawMiscMapIcons>(typeof(global::Terraria.Main).GetMethod("DrawMiscMapIcons", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawMiscMapIcons>(typeof(global::Terraria.Main).GetMethod("DrawMiscMapIcons", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -111,7 +111,7 @@ namespace On.Terraria
         }
         public static event hook_DrawMapIcons_PotionOfReturnAppearAfterUsePosition DrawMapIcons_PotionOfReturnAppearAfterUsePosition
         {
-            add => HookEndpointManager.Add<hook_DrawMapIcons_PotionOfReturnAppearAfterUsePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnAppearAfterUsePosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawMapIcons_PotionOfReturnAppearAfterUsePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnAppearAfterUsePosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -120,7 +120,7 @@ namespace On.Terraria
 				typeof(float), 
 				typeof(string).MakeByRefType()
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawMapIcons_PotionOfReturnAppearAfterUsePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnAppearAfterUsePosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawMapIcons_PotionOfReturnAppearAfterUsePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnAppearAfterUsePosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -132,7 +132,7 @@ namespace On.Terraria
         }
         public static event hook_DrawMapIcons_PotionOfReturnHomePosition DrawMapIcons_PotionOfReturnHomePosition
         {
-            add => HookEndpointManager.Add<hook_DrawMapIcons_PotionOfReturnHomePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnHomePosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawMapIcons_PotionOfReturnHomePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnHomePosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -141,7 +141,7 @@ namespace On.Terraria
 				typeof(float), 
 				typeof(string).MakeByRefType()
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawMapIcons_PotionOfReturnHomePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnHomePosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawMapIcons_PotionOfReturnHomePosition>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_PotionOfReturnHomePosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -153,7 +153,7 @@ namespace On.Terraria
         }
         public static event hook_DrawMapIcons_LastGolfballHit DrawMapIcons_LastGolfballHit
         {
-            add => HookEndpointManager.Add<hook_DrawMapIcons_LastGolfballHit>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_LastGolfballHit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawMapIcons_LastGolfballHit>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_LastGolfballHit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -162,7 +162,7 @@ namespace On.Terraria
 				typeof(float), 
 				typeof(string).MakeByRefType()
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawMapIcons_LastGolfballHit>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_LastGolfballHit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawMapIcons_LastGolfballHit>(typeof(global::Terraria.Main).GetMethod("DrawMapIcons_LastGolfballHit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -177,10 +177,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_TriggerPing TriggerPing
         {
-            add => HookEndpointManager.Add<hook_TriggerPing>(typeof(global::Terraria.Main).GetMethod("TriggerPing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_TriggerPing>(typeof(global::Terraria.Main).GetMethod("TriggerPing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_TriggerPing>(typeof(global::Terraria.Main).GetMethod("TriggerPing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_TriggerPing>(typeof(global::Terraria.Main).GetMethod("TriggerPing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
         }
@@ -188,7 +188,7 @@ namespace On.Terraria
         {
             // Entity is listed rather than NPC. The routine is matched on its declared parameter
             // type, so listing a derived type here would not match.
-            add => HookEndpointManager.Add<hook_DrawNPCHeadFriendly>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadFriendly", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawNPCHeadFriendly>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadFriendly", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Entity), 
 				typeof(byte), 
 				typeof(float), 
@@ -197,7 +197,7 @@ namespace On.Terraria
 				typeof(float), 
 				typeof(float)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawNPCHeadFriendly>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadFriendly", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawNPCHeadFriendly>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadFriendly", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Entity), 
 				typeof(byte), 
 				typeof(float), 
@@ -212,7 +212,7 @@ namespace On.Terraria
             // The parameter order is checked position by position. The boss variant has two floats
             // before SpriteEffects, and the friendly variant has one. Swapping or dropping an
             // entry makes the lookup miss.
-            add => HookEndpointManager.Add<hook_DrawNPCHeadBoss>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadBoss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawNPCHeadBoss>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadBoss", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Entity), 
 				typeof(byte), 
 				typeof(float), 
@@ -222,7 +222,7 @@ namespace On.Terraria
 				typeof(float), 
 				typeof(float)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawNPCHeadBoss>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadBoss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawNPCHeadBoss>(typeof(global::Terraria.Main).GetMethod("DrawNPCHeadBoss", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Entity), 
 				typeof(byte), 
 				typeof(float), 
@@ -240,7 +240,7 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DrawWithOutlines DrawWithOutlines
         {
-            add => HookEndpointManager.Add<hook_DrawWithOutlines>(typeof(global::Terraria.Main).GetMethod("DrawWithOutlines", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawWithOutlines>(typeof(global::Terraria.Main).GetMethod("DrawWithOutlines", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Entity), 
 				typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -251,7 +251,7 @@ namespace On.Terraria
 				typeof(float), 
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawWithOutlines>(typeof(global::Terraria.Main).GetMethod("DrawWithOutlines", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawWithOutlines>(typeof(global::Terraria.Main).GetMethod("DrawWithOutlines", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Entity), 
 				typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), 
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
@@ -269,10 +269,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_GetPlayerHeadBordersColor GetPlayerHeadBordersColor
         {
-            add => HookEndpointManager.Add<hook_GetPlayerHeadBordersColor>(typeof(global::Terraria.Main).GetMethod("GetPlayerHeadBordersColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_GetPlayerHeadBordersColor>(typeof(global::Terraria.Main).GetMethod("GetPlayerHeadBordersColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Player)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_GetPlayerHeadBordersColor>(typeof(global::Terraria.Main).GetMethod("GetPlayerHeadBordersColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_GetPlayerHeadBordersColor>(typeof(global::Terraria.Main).GetMethod("GetPlayerHeadBordersColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Player)
 				}, null), value);
         }
@@ -280,14 +280,14 @@ namespace On.Terraria
         {
             // The first parameter is an array type, LocalizedText[]. Reflection treats it as
             // distinct from a single LocalizedText.
-            add => HookEndpointManager.Add<hook_DrawMap_FindChestName>(typeof(global::Terraria.Main).GetMethod("DrawMap_FindChestName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawMap_FindChestName>(typeof(global::Terraria.Main).GetMethod("DrawMap_FindChestName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Localization.LocalizedText[]), 
 				typeof(global::Terraria.ITile), 
 				typeof(int), 
 				typeof(int), 
 				typeof(int)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawMap_FindChestName>(typeof(global::Terraria.Main).GetMethod("DrawMap_FindChestName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawMap_FindChestName>(typeof(global::Terraria.Main).GetMethod("DrawMap_FindChestName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Localization.LocalizedText[]), 
 				typeof(global::Terraria.ITile), 
 				typeof(int), 
@@ -302,12 +302,12 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DrawSimpleSurfaceBackground DrawSimpleSurfaceBackground
         {
-            add => HookEndpointManager.Add<hook_DrawSimpleSurfaceBackground>(typeof(global::Terraria.Main).GetMethod("DrawSimpleSurfaceBackground", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawSimpleSurfaceBackground>(typeof(global::Terraria.Main).GetMethod("DrawSimpleSurfaceBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(int), 
 				typeof(int)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawSimpleSurfaceBackground>(typeof(global::Terraria.Main).GetMethod("DrawSimpleSurfaceBackground", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawSimpleSurfaceBackground>(typeof(global::Terraria.Main).GetMethod("DrawSimpleSurfaceBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(int), 
 				typeof(int)
@@ -319,12 +319,12 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DrawCapture DrawCapture
         {
-            add => HookEndpointManager.Add<hook_DrawCapture>(typeof(global::Terraria.Main).GetMethod("DrawCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawCapture>(typeof(global::Terraria.Main).GetMethod("DrawCapture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Rectangle), 
 				typeof(global::Terraria.Graphics.Capture.CaptureSettings), 
 				typeof(global::Terraria.Graphics.Capture.CaptureCamera)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawCapture>(typeof(global::Terraria.Main).GetMethod("DrawCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawCapture>(typeof(global::Terraria.Main).GetMethod("DrawCapture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Rectangle), 
 				typeof(global::Terraria.Graphics.Capture.CaptureSettings), 
 				typeof(global::Terraria.Graphics.Capture.CaptureCamera)
@@ -335,10 +335,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DrawProjectileHitbox DrawProjectileHitbox
         {
-            add => HookEndpointManager.Add<hook_DrawProjectileHitbox>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitbox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawProjectileHitbox>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitbox", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Projectile)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawProjectileHitbox>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitbox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawProjectileHitbox>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitbox", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Terraria.Projectile)
 				}, null), value);
         }
@@ -350,10 +350,10 @@ namespace On.Terraria
         {
             // An empty type array matches only the overload with no parameters. It does not mean
             // "any overload".
-            add => HookEndpointManager.Add<hook_DrawProjectileHitboxes>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitboxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawProjectileHitboxes>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitboxes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawProjectileHitboxes>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitboxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawProjectileHitboxes>(typeof(global::Terraria.Main).GetMethod("DrawProjectileHitboxes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
         }
@@ -362,19 +362,19 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DrawNPCAggro DrawNPCAggro
         {
-            add => HookEndpointManager.Add<hook_DrawNPCAggro>(typeof(global::Terraria.Main).GetMethod("DrawNPCAggro", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawNPCAggro>(typeof(global::Terraria.Main).GetMethod("DrawNPCAggro", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawNPCAggro>(typeof(global::Terraria.Main).GetMethod("DrawNPCAggro", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawNPCAggro>(typeof(global::Terraria.Main).GetMethod("DrawNPCAggro", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
         }
         public static event hook_DrawPaladinsShield DrawPaladinsShield
         {
-            add => HookEndpointManager.Add<hook_DrawPaladinsShield>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShield", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawPaladinsShield>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShield", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawPaladinsShield>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShield", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawPaladinsShield>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShield", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
         }
@@ -384,11 +384,11 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DrawPaladinsShieldBoundary DrawPaladinsShieldBoundary
         {
-            add => HookEndpointManager.Add<hook_DrawPaladinsShieldBoundary>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShieldBoundary", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_DrawPaladinsShieldBoundary>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShieldBoundary", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawPaladinsShieldBoundary>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShieldBoundary", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_DrawPaladinsShieldBoundary>(typeof(global::Terraria.Main).GetMethod("DrawPaladinsShieldBoundary", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(global::Microsoft.Xna.Framework.Vector2), 
 				typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
@@ -398,19 +398,19 @@ namespace On.Terraria
         /// </summary>
         public static event hook_RenderToTargets RenderToTargets
         {
-            add => HookEndpointManager.Add<hook_RenderToTargets>(typeof(global::Terraria.Main).GetMethod("RenderToTargets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_RenderToTargets>(typeof(global::Terraria.Main).GetMethod("RenderToTargets", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_RenderToTargets>(typeof(global::Terraria.Main).GetMethod("RenderToTargets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_RenderToTargets>(typeof(global::Terraria.Main).GetMethod("RenderToTargets", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
         }
         public static event hook_RenderTiles RenderTiles
         {
-            add => HookEndpointManager.Add<hook_RenderTiles>(typeof(global::Terraria.Main).GetMethod("RenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_RenderTiles>(typeof(global::Terraria.Main).GetMethod("RenderTiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_RenderTiles>(typeof(global::Terraria.Main).GetMethod("RenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_RenderTiles>(typeof(global::Terraria.Main).GetMethod("RenderTiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
         }
@@ -420,10 +420,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_RenderTiles2 RenderTiles2
         {
-            add => HookEndpointManager.Add<hook_RenderTiles2>(typeof(global::Terraria.Main).GetMethod("RenderTiles2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_RenderTiles2>(typeof(global::Terraria.Main).GetMethod("RenderTiles2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_RenderTiles2>(typeof(global::Terraria.Main).GetMethod("RenderTiles2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_RenderTiles2>(typeof(global::Terraria.Main).GetMethod("RenderTiles2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
         }
@@ -432,10 +432,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_RenderWater RenderWater
         {
-            add => HookEndpointManager.Add<hook_RenderWater>(typeof(global::Terraria.Main).GetMethod("RenderWater", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_RenderWater>(typeof(global::Terraria.Main).GetMethod("RenderWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_RenderWater>(typeof(global::Terraria.Main).GetMethod("RenderWater", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_RenderWater>(typeof(global::Terraria.Main).GetMethod("RenderWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, global::System.Type.DefaultBinder, new global::System.Type[] {
 				
 				}, null), value);
         }
@@ -445,10 +445,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_CalculateWaterStyle CalculateWaterStyle
         {
-            add => HookEndpointManager.Add<hook_CalculateWaterStyle>(typeof(global::Terraria.Main).GetMethod("CalculateWaterStyle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_CalculateWaterStyle>(typeof(global::Terraria.Main).GetMethod("CalculateWaterStyle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(bool)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_CalculateWaterStyle>(typeof(global::Terraria.Main).GetMethod("CalculateWaterStyle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_CalculateWaterStyle>(typeof(global::Terraria.Main).GetMethod("CalculateWaterStyle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(bool)
 				}, null), value);
         }
@@ -458,10 +458,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_IsLiquidStyleWater IsLiquidStyleWater
         {
-            add => HookEndpointManager.Add<hook_IsLiquidStyleWater>(typeof(global::Terraria.Main).GetMethod("IsLiquidStyleWater", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            add => HookEndpointManager.Add<hook_IsLiquidStyleWater>(typeof(global::Terraria.Main).GetMethod("IsLiquidStyleWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(int)
 				}, null), value);
-            remove => HookEndpointManager.Remove<hook_IsLiquidStyleWater>(typeof(global::Terraria.Main).GetMethod("IsLiquidStyleWater", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new System.Type[] {
+            remove => HookEndpointManager.Remove<hook_IsLiquidStyleWater>(typeof(global::Terraria.Main).GetMethod("IsLiquidStyleWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, global::System.Type.DefaultBinder, new global::System.Type[] {
 				typeof(int)
 				}, null), value);
         }

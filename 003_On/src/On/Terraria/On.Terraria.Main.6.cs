@@ -181,15 +181,15 @@ namespace On.Terraria
         {
             // The routine takes a System.Action, so the lookup names that type exactly; a handler
             // can see the action passed in before it calls or skips the original.
-            add { HookEndpointManager.Add<hook_mfwh_OpenPlayerSelectFromNet>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelectFromNet", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(System.Action)}, null), value); }
-            remove { HookEndpointManager.Remove<hook_mfwh_OpenPlayerSelectFromNet>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelectFromNet", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(System.Action)}, null), value); }
+            add { HookEndpointManager.Add<hook_mfwh_OpenPlayerSelectFromNet>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelectFromNet", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(global::System.Action)}, null), value); }
+            remove { HookEndpointManager.Remove<hook_mfwh_OpenPlayerSelectFromNet>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelectFromNet", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(global::System.Action)}, null), value); }
         }
         public static event hook_mfwh_OpenPlayerSelect mfwh_OpenPlayerSelect
         {
             // Same single Action parameter as the network variant; the two events differ only in
             // the method name string.
-            add { HookEndpointManager.Add<hook_mfwh_OpenPlayerSelect>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(System.Action)}, null), value); }
-            remove { HookEndpointManager.Remove<hook_mfwh_OpenPlayerSelect>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(System.Action)}, null), value); }
+            add { HookEndpointManager.Add<hook_mfwh_OpenPlayerSelect>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(global::System.Action)}, null), value); }
+            remove { HookEndpointManager.Remove<hook_mfwh_OpenPlayerSelect>(typeof(global::Terraria.Main).GetMethod("mfwh_OpenPlayerSelect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{typeof(global::System.Action)}, null), value); }
         }
         public static event hook_mfwh_SwitchNetMode mfwh_SwitchNetMode
         {

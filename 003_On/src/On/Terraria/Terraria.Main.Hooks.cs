@@ -37,14 +37,14 @@ namespace On.Terraria
 			{
 				// The lookup is repeated on every add rather than cached, so each call pays for
 				// reflection; the cast to MethodBase only widens the MethodInfo result.
-				HookEndpointManager.Add<hook_mfwh_LoadHair> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadHair", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadHair> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadHair", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
 				// Removal must pass the same delegate instance that was added, since
 				// HookEndpointManager matches handlers by delegate; a new lambda with the same
 				// body detaches nothing.
-				HookEndpointManager.Remove<hook_mfwh_LoadHair> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadHair", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadHair> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadHair", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -66,11 +66,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadArmorHead> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorHead", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadArmorHead> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorHead", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadArmorHead> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorHead", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadArmorHead> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorHead", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -91,11 +91,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadArmorBody> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorBody", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadArmorBody> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorBody", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadArmorBody> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorBody", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadArmorBody> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorBody", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -116,11 +116,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadArmorLegs> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorLegs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadArmorLegs> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorLegs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadArmorLegs> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorLegs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadArmorLegs> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorLegs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -141,11 +141,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccHandsOn> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccHandsOn> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccHandsOn> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccHandsOn> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -165,11 +165,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccHandsOff> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccHandsOff> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccHandsOff> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccHandsOff> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -189,11 +189,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccBack> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccBack> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccBack> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccBack> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -213,11 +213,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccFront> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFront", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccFront> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFront", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccFront> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFront", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccFront> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFront", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -237,11 +237,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccShoes> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShoes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccShoes> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShoes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccShoes> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShoes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccShoes> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShoes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -261,11 +261,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccWaist> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccWaist", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccWaist> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccWaist", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccWaist> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccWaist", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccWaist> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccWaist", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -285,11 +285,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccShield> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccShield> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccShield> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccShield> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -309,11 +309,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccNeck> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccNeck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccNeck> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccNeck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccNeck> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccNeck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccNeck> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccNeck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -333,11 +333,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccFace> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFace", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccFace> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFace", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccFace> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFace", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccFace> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFace", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -357,11 +357,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccBalloon> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBalloon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccBalloon> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBalloon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccBalloon> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBalloon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccBalloon> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBalloon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -381,11 +381,11 @@ namespace On.Terraria
 		{
 			add 
 			{
-				HookEndpointManager.Add<hook_mfwh_LoadAccBeard> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBeard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadAccBeard> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBeard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadAccBeard> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBeard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadAccBeard> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBeard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 
@@ -404,11 +404,11 @@ namespace On.Terraria
 			{
 				// The empty Type array matters: it selects only the parameterless overload, so an
 				// overload that took arguments would not be picked.
-				HookEndpointManager.Add<hook_mfwh_LoadFlameRing> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadFlameRing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_mfwh_LoadFlameRing> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadFlameRing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_LoadFlameRing> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadFlameRing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_LoadFlameRing> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadFlameRing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 #endregion
@@ -420,11 +420,11 @@ namespace On.Terraria
 			{
 				// Nullable<Single> must be named explicitly in the lookup; typeof(float) would not
 				// match a float? parameter.
-				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(System.Nullable<System.Single>) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(global::System.Nullable<global::System.Single>) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(System.Nullable<System.Single>) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(global::System.Nullable<global::System.Single>) }, null), value);
 			}
 		}
 #endregion
@@ -437,11 +437,11 @@ namespace On.Terraria
 			{
 				// Static binding flags here, unlike the instance hooks; swapping them for Instance
 				// makes the lookup fail.
-				HookEndpointManager.Add<hook_mfwh_ShouldDrawSurfaceBackground> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_ShouldDrawSurfaceBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_mfwh_ShouldDrawSurfaceBackground> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_ShouldDrawSurfaceBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_ShouldDrawSurfaceBackground> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_ShouldDrawSurfaceBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_ShouldDrawSurfaceBackground> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_ShouldDrawSurfaceBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 #endregion
@@ -452,11 +452,11 @@ namespace On.Terraria
 			add 
 			{
 				// Lookup needs exactly one Single parameter.
-				HookEndpointManager.Add<hook_mfwh_DrawClouds_Closest> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawClouds_Closest> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closest> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closest> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
 			}
 		}
 #endregion
@@ -467,11 +467,11 @@ namespace On.Terraria
 			add 
 			{
 				// Lookup needs exactly one Single parameter.
-				HookEndpointManager.Add<hook_mfwh_DrawClouds_Closer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawClouds_Closer> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closer> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
 			}
 		}
 #endregion
@@ -483,11 +483,11 @@ namespace On.Terraria
 			{
 				// Parameter order in the lookup must match the delegate: Boolean, Single, Int32,
 				// Single.
-				HookEndpointManager.Add<hook_mfwh_DrawClouds_Distant> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Distant", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(System.Single), typeof(System.Int32), typeof(System.Single) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawClouds_Distant> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Distant", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Single) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Distant> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Distant", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(System.Single), typeof(System.Int32), typeof(System.Single) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Distant> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Distant", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Boolean), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Single) }, null), value);
 			}
 		}
 #endregion
@@ -498,11 +498,11 @@ namespace On.Terraria
 			add 
 			{
 				// Empty Type array selects the parameterless instance method only.
-				HookEndpointManager.Add<hook_mfwh_StartDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_StartDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_mfwh_StartDrawingClouds> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_StartDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_StartDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_StartDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_StartDrawingClouds> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_StartDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -519,11 +519,11 @@ namespace On.Terraria
 			add 
 			{
 				// Empty Type array selects the parameterless instance method only.
-				HookEndpointManager.Add<hook_mfwh_EndDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_EndDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_mfwh_EndDrawingClouds> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_EndDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_EndDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_EndDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_EndDrawingClouds> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_EndDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 #endregion
@@ -535,11 +535,11 @@ namespace On.Terraria
 			{
 				// The lookup's Type array must follow the delegate order: Single, Cloud, Int32,
 				// Single.
-				HookEndpointManager.Add<hook_mfwh_DrawCloud> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawCloud", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(global::Terraria.Cloud), typeof(System.Int32), typeof(System.Single) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawCloud> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawCloud", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::Terraria.Cloud), typeof(global::System.Int32), typeof(global::System.Single) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawCloud> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawCloud", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(global::Terraria.Cloud), typeof(System.Int32), typeof(System.Single) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawCloud> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawCloud", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::Terraria.Cloud), typeof(global::System.Int32), typeof(global::System.Single) }, null), value);
 			}
 		}
 
@@ -557,11 +557,11 @@ namespace On.Terraria
 			add 
 			{
 				// Static binding flags, as with the surface-background check above.
-				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_GetFogPower> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetFogPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_GetFogPower> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetFogPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetFogPower> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetFogPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetFogPower> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetFogPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 #endregion
@@ -572,11 +572,11 @@ namespace On.Terraria
 			add 
 			{
 				// Lookup needs an instance method with exactly one Int32.
-				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_DrawBackMountainsLayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_DrawBackMountainsLayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_DrawBackMountainsLayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_DrawBackMountainsLayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 #endregion
@@ -587,11 +587,11 @@ namespace On.Terraria
 			add 
 			{
 				// Lookup needs an instance method with exactly one Int32.
-				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_GetLayerYOffset> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetLayerYOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_GetLayerYOffset> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetLayerYOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetLayerYOffset> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetLayerYOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetLayerYOffset> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetLayerYOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
 			}
 		}
 #endregion
@@ -602,11 +602,11 @@ namespace On.Terraria
 			add 
 			{
 				// Empty Type array selects the parameterless instance method only.
-				HookEndpointManager.Add<hook_mfwh_GetForestToForestBackgroundLerperValue> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_GetForestToForestBackgroundLerperValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_mfwh_GetForestToForestBackgroundLerperValue> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_GetForestToForestBackgroundLerperValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_GetForestToForestBackgroundLerperValue> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_GetForestToForestBackgroundLerperValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_GetForestToForestBackgroundLerperValue> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_GetForestToForestBackgroundLerperValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 #endregion
@@ -617,11 +617,11 @@ namespace On.Terraria
 			add 
 			{
 				// Lookup order is Single, Single, Int32, matching screenOff, num9 and num17.
-				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_BackMountainsStep1> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_BackMountainsStep1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Int32) }, null), value);
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_BackMountainsStep1> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_BackMountainsStep1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Int32) }, null), value);
 			}
 			remove 
 			{
-				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_BackMountainsStep1> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_BackMountainsStep1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Int32) }, null), value);
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_BackMountainsStep1> ((global::System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_BackMountainsStep1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Int32) }, null), value);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace On.Terraria
                 // exactly and in order. Changing one entry, or the order of the entries, selects a
                 // different overload or no method at all. GetMethod returns null when nothing
                 // matches.
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawUnbreakableWallScansOnMap", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawUnbreakableWallScansOnMap", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single)}, null), value);
             }
             remove
             {
@@ -33,7 +33,7 @@ namespace On.Terraria
                 // MethodInfo. Keep the name, flags and type list identical to the add accessor; if
                 // they drift apart, a handler could be attached to one routine and never detached
                 // from it.
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawUnbreakableWallScansOnMap", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawUnbreakableWallScansOnMap", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single)}, null), value);
             }
         }
         /// <summary>
@@ -47,11 +47,11 @@ namespace On.Terraria
             {
                 // The delegate signature must match the static routine this lookup finds. A static
                 // routine has no receiver, so no instance parameter is expected.
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapFullscreenBackground", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapFullscreenBackground", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapFullscreenBackground", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapFullscreenBackground", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
         }
         /// <summary>
@@ -62,11 +62,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPlayerDeathMarker", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPlayerDeathMarker", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPlayerDeathMarker", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPlayerDeathMarker", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
         }
         /// <summary>
@@ -79,11 +79,11 @@ namespace On.Terraria
             {
                 // Nullable of Rectangle must be named as Nullable in the array. Listing plain
                 // Rectangle matches a different signature.
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMiscMapIcons", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMiscMapIcons", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMiscMapIcons", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMiscMapIcons", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -97,11 +97,11 @@ namespace On.Terraria
             {
                 // The by-reference string must stay the final entry here as well. An exact match
                 // depends on position as well as type.
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnAppearAfterUsePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnAppearAfterUsePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnAppearAfterUsePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnAppearAfterUsePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -112,11 +112,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnHomePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnHomePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnHomePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_PotionOfReturnHomePosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -127,11 +127,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_LastGolfballHit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_LastGolfballHit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_LastGolfballHit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(System.Single), typeof(System.Single), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMapIcons_LastGolfballHit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.String).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -141,11 +141,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_TriggerPing", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_TriggerPing", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_TriggerPing", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_TriggerPing", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         /// <summary>
@@ -156,11 +156,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadFriendly", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Entity), typeof(System.Byte), typeof(System.Single), typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(System.Int32), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadFriendly", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Entity), typeof(global::System.Byte), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadFriendly", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Entity), typeof(System.Byte), typeof(System.Single), typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(System.Int32), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadFriendly", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Entity), typeof(global::System.Byte), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single)}, null), value);
             }
         }
         /// <summary>
@@ -171,11 +171,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadBoss", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Entity), typeof(System.Byte), typeof(System.Single), typeof(System.Single), typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(System.Int32), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadBoss", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Entity), typeof(global::System.Byte), typeof(global::System.Single), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadBoss", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Entity), typeof(System.Byte), typeof(System.Single), typeof(System.Single), typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(System.Int32), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCHeadBoss", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Entity), typeof(global::System.Byte), typeof(global::System.Single), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single)}, null), value);
             }
         }
         /// <summary>
@@ -186,11 +186,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWithOutlines", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Entity), typeof(Microsoft.Xna.Framework.Graphics.Texture2D), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWithOutlines", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Entity), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWithOutlines", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Entity), typeof(Microsoft.Xna.Framework.Graphics.Texture2D), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>), typeof(Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(Microsoft.Xna.Framework.Graphics.SpriteEffects)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWithOutlines", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Entity), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Single), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects)}, null), value);
             }
         }
         /// <summary>
@@ -200,11 +200,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerHeadBordersColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Player)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerHeadBordersColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Player)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerHeadBordersColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Player)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_GetPlayerHeadBordersColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Player)}, null), value);
             }
         }
         /// <summary>
@@ -216,11 +216,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap_FindChestName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Localization.LocalizedText[]), typeof(global::Terraria.ITile), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap_FindChestName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Localization.LocalizedText[]), typeof(global::Terraria.ITile), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap_FindChestName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Localization.LocalizedText[]), typeof(global::Terraria.ITile), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMap_FindChestName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Localization.LocalizedText[]), typeof(global::Terraria.ITile), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
         }
         /// <summary>
@@ -232,11 +232,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSimpleSurfaceBackground", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSimpleSurfaceBackground", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSimpleSurfaceBackground", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawSimpleSurfaceBackground", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
             }
         }
         /// <summary>
@@ -247,11 +247,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawCapture", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.Graphics.Capture.CaptureSettings), typeof(global::Terraria.Graphics.Capture.CaptureCamera)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawCapture", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.Graphics.Capture.CaptureSettings), typeof(global::Terraria.Graphics.Capture.CaptureCamera)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawCapture", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.Graphics.Capture.CaptureSettings), typeof(global::Terraria.Graphics.Capture.CaptureCamera)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawCapture", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.Graphics.Capture.CaptureSettings), typeof(global::Terraria.Graphics.Capture.CaptureCamera)}, null), value);
             }
         }
         /// <summary>
@@ -262,11 +262,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitbox", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Projectile)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitbox", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Projectile)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitbox", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[] {typeof(global::Terraria.Projectile)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitbox", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Terraria.Projectile)}, null), value);
             }
         }
         /// <summary>
@@ -279,11 +279,11 @@ namespace On.Terraria
             {
                 // The lookup runs again on every add and remove. No MethodInfo is cached between
                 // subscriptions.
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitboxes", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitboxes", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitboxes", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProjectileHitboxes", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -293,11 +293,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCAggro", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCAggro", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCAggro", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawNPCAggro", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -308,11 +308,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShield", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShield", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShield", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShield", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -322,11 +322,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShieldBoundary", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShieldBoundary", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShieldBoundary", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_DrawPaladinsShieldBoundary", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         /// <summary>
@@ -336,11 +336,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderToTargets", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderToTargets", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderToTargets", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderToTargets", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -351,11 +351,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -366,11 +366,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles2", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles2", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles2", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderTiles2", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -380,11 +380,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderWater", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Add(typeof(global::Terraria.Main).GetMethod("mfwh_RenderWater", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderWater", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new System.Type[] {}, null), value);
+                HookEndpointManager.Remove(typeof(global::Terraria.Main).GetMethod("mfwh_RenderWater", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new global::System.Type[] {}, null), value);
             }
         }
     }

@@ -130,7 +130,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value
@@ -140,7 +140,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value
@@ -262,7 +262,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value
@@ -272,7 +272,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value
@@ -287,7 +287,7 @@ namespace IL.HookEvents.Terraria
                                 "Invoke",
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Int32) },
+                                new Type[] { typeof(global::System.Int32) },
                                 null
                             ),
                         value
@@ -298,7 +298,7 @@ namespace IL.HookEvents.Terraria
                                 "Invoke",
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Int32) },
+                                new Type[] { typeof(global::System.Int32) },
                                 null
                             ),
                         value
@@ -313,7 +313,7 @@ namespace IL.HookEvents.Terraria
                                 "BeginInvoke",
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(object) },
+                                new Type[] { typeof(global::System.Int32), typeof(AsyncCallback), typeof(object) },
                                 null
                             ),
                         value
@@ -324,7 +324,7 @@ namespace IL.HookEvents.Terraria
                                 "BeginInvoke",
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(object) },
+                                new Type[] { typeof(global::System.Int32), typeof(AsyncCallback), typeof(object) },
                                 null
                             ),
                         value
@@ -394,7 +394,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value
@@ -404,7 +404,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value
@@ -526,7 +526,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value
@@ -536,7 +536,7 @@ namespace IL.HookEvents.Terraria
                             .GetConstructor(
                                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                                 null,
-                                new Type[] { typeof(System.Object), typeof(IntPtr) },
+                                new Type[] { typeof(global::System.Object), typeof(IntPtr) },
                                 null
                             ),
                         value

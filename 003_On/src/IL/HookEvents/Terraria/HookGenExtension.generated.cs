@@ -38,9 +38,9 @@ namespace IL.HookEvents.Terraria
                     // BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a
                     // state object. Its type list is therefore the int from Invoke plus those two,
                     // and adding a parameter to Invoke shifts this list too.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                     // Same lookup as the add accessor; keep its type list in step with that one.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                 }
 
                 /// <summary>Generated event handler. Registers IL edits on the hooked method.</summary>
@@ -49,10 +49,10 @@ namespace IL.HookEvents.Terraria
                     // EndInvoke takes only the IAsyncResult because Invoke's int parameter is
                     // neither ref nor out. A ref or out parameter on Invoke would add to this
                     // list.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                     // Must resolve the same EndInvoke as the add accessor for the removal to match
                     // the registration.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadBackgroundEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                 }
 
             }
@@ -107,19 +107,19 @@ namespace IL.HookEvents.Terraria
                     // Each accessor pairs the target member with the hook delegate type named
                     // after that same member, hook_BeginInvoke for BeginInvoke. Copying an
                     // accessor to a new member means changing both together.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                     // Keep this type list identical to the add accessor's.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                 }
 
                 /// <summary>Generated event handler. Registers IL edits on the hooked method.</summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
                     // Same shape as the other EndInvoke hooks: one IAsyncResult parameter.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                     // Must mirror the add accessor so the manipulator added there is the one
                     // removed.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadItemEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                 }
 
             }
@@ -167,18 +167,18 @@ namespace IL.HookEvents.Terraria
                 {
                     // Invoke's int followed by AsyncCallback and object, as for the other
                     // delegates.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                     // Keep identical to the add accessor's list.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                 }
 
                 /// <summary>Generated event handler. Registers IL edits on the hooked method.</summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke lookup with only the IAsyncResult parameter.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                     // Must resolve the same EndInvoke as the add accessor.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                 }
 
             }
@@ -223,18 +223,18 @@ namespace IL.HookEvents.Terraria
                 public static event ILContext.Manipulator BeginInvoke
                 {
                     // Invoke's parameters plus AsyncCallback and state object.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                     // Keep identical to the add accessor's list.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                 }
 
                 /// <summary>Generated event handler. Registers IL edits on the hooked method.</summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
                     // Only the IAsyncResult, since Invoke has no ref or out parameters.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                     // Must resolve the same EndInvoke as the add accessor.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                 }
 
             }
@@ -278,18 +278,18 @@ namespace IL.HookEvents.Terraria
                 public static event ILContext.Manipulator BeginInvoke
                 {
                     // Invoke's int, then AsyncCallback and object.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                     // Keep in step with the add accessor's list.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(System.AsyncCallback), typeof(object), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(global::System.AsyncCallback), typeof(object), ], null), value);
                 }
 
                 /// <summary>Generated event handler. Registers IL edits on the hooked method.</summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke takes only the IAsyncResult here.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                     // Must resolve the same EndInvoke as the add accessor.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult), ], null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.LoadGoreEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult), ], null), value);
                 }
 
             }

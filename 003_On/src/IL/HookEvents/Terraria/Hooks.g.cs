@@ -11,14 +11,14 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
@@ -27,13 +27,13 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }
@@ -85,14 +85,14 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
@@ -101,13 +101,13 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }
@@ -159,14 +159,14 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
@@ -175,13 +175,13 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateOwlCageFramesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }
@@ -233,14 +233,14 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
@@ -249,13 +249,13 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }
@@ -316,7 +316,7 @@ public static partial class Main {
                         typeof(int[]),
                         typeof(int[]),
                         typeof(int),
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
@@ -326,7 +326,7 @@ public static partial class Main {
                         typeof(int[]),
                         typeof(int[]),
                         typeof(int),
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
@@ -335,13 +335,13 @@ public static partial class Main {
                 add {
                     HookEndpointManager.Modify<On.HookEvents.Terraria.Main.UpdateOwlCageFrameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateOwlCageFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
                 remove {
                     HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.UpdateOwlCageFrameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateOwlCageFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult)
+                        typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }

@@ -29,7 +29,7 @@ namespace IL.HookEvents.Terraria
                 // with the dispatcher's declaration. The hook_ type argument names the same
                 // dispatcher as the string, and the two must be renamed together.
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_onlyShimmerOceanWorldsGeneration>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_onlyShimmerOceanWorldsGeneration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_onlyShimmerOceanWorldsGenerationEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_onlyShimmerOceanWorldsGeneration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_onlyShimmerOceanWorldsGenerationEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
@@ -39,7 +39,7 @@ namespace IL.HookEvents.Terraria
                 // add accessor above. If only one of the two accessors is edited, removing a
                 // manipulator no longer addresses the method it was added to.
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_onlyShimmerOceanWorldsGeneration>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_onlyShimmerOceanWorldsGeneration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_onlyShimmerOceanWorldsGenerationEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_onlyShimmerOceanWorldsGeneration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_onlyShimmerOceanWorldsGenerationEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -52,13 +52,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_masterMode>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_masterMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_masterMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_masterMode>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_masterMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_masterMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -67,13 +67,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_expertMode>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_expertMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_expertMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_expertMode>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_expertMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_expertMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -82,13 +82,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_Difficulty>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Difficulty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_DifficultyEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Difficulty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_DifficultyEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_Difficulty>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Difficulty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_DifficultyEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Difficulty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_DifficultyEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -102,13 +102,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeGetColorForCurrentDifficulty>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForCurrentDifficulty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate), typeof(bool) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForCurrentDifficulty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate), typeof(bool) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_InvokeGetColorForCurrentDifficulty>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForCurrentDifficulty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate), typeof(bool) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForCurrentDifficulty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate), typeof(bool) }, null),
                   value);
             }
         }    
@@ -122,13 +122,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeGetColorForDifficulty>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForDifficulty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate), typeof(float) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForDifficulty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate), typeof(float) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_InvokeGetColorForDifficulty>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForDifficulty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate), typeof(float) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetColorForDifficulty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate), typeof(float) }, null),
                   value);
             }
         }    
@@ -137,13 +137,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeCanPlayCreditsRoll>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeCanPlayCreditsRoll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeCanPlayCreditsRoll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_InvokeCanPlayCreditsRoll>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeCanPlayCreditsRoll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeCanPlayCreditsRoll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -152,13 +152,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_Achievements>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Achievements", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementsEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Achievements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementsEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_Achievements>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Achievements", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementsEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Achievements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementsEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -167,13 +167,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_AchievementAdvisor>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_AchievementAdvisor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_AchievementAdvisor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_AchievementAdvisor>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_AchievementAdvisor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_AchievementAdvisor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -182,13 +182,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_UnpausedUpdateSeed>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnpausedUpdateSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnpausedUpdateSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_UnpausedUpdateSeed>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnpausedUpdateSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnpausedUpdateSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -202,13 +202,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeset_UnpausedUpdateSeed>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeset_UnpausedUpdateSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate), typeof(ulong) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeset_UnpausedUpdateSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate), typeof(ulong) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeset_UnpausedUpdateSeed>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeset_UnpausedUpdateSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate), typeof(ulong) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeset_UnpausedUpdateSeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate), typeof(ulong) }, null),
                   value);
             }
         }    
@@ -221,13 +221,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_screenShader>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_screenShader", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_screenShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_screenShader>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_screenShader", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_screenShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -236,13 +236,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_pixelShader>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_pixelShader", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_pixelShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_pixelShader>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_pixelShader", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_pixelShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -251,13 +251,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_tileShader>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_tileShader", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_tileShaderEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_tileShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_tileShaderEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_tileShader>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_tileShader", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_tileShaderEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_tileShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_tileShaderEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -271,13 +271,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeSetCameraLerp>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetCameraLerp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate), typeof(float), typeof(int) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetCameraLerp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate), typeof(float), typeof(int) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_InvokeSetCameraLerp>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetCameraLerp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate), typeof(float), typeof(int) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetCameraLerp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate), typeof(float), typeof(int) }, null),
                   value);
             }
         }    
@@ -286,13 +286,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_Transform>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Transform", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Transform", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_Transform>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Transform", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_Transform", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -306,13 +306,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_MouseScreen>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseScreen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseScreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_MouseScreen>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseScreen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseScreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -321,13 +321,13 @@ namespace IL.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_MouseWorld>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_MouseWorld>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_MouseWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    
@@ -346,13 +346,13 @@ namespace IL.HookEvents.Terraria
                 // same Microsoft.Xna.Framework types that the dispatcher declares, otherwise the
                 // lookup finds nothing.
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeReverseGravitySupport_Vector2_Single>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Vector2_Single", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Vector2_SingleEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Vector2), typeof(float) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Vector2_Single", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Vector2_SingleEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_InvokeReverseGravitySupport_Vector2_Single>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Vector2_Single", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Vector2_SingleEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Vector2), typeof(float) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Vector2_Single", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Vector2_SingleEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null),
                   value);
             }
         }    
@@ -363,13 +363,13 @@ namespace IL.HookEvents.Terraria
                 // The Point and int follow the delegate in declared order. The suffix Point_Int32
                 // must stay paired with exactly this type list.
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeReverseGravitySupport_Point_Int32>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Point_Int32", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Point_Int32EventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Point), typeof(int) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Point_Int32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Point_Int32EventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(int) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_InvokeReverseGravitySupport_Point_Int32>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Point_Int32", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Point_Int32EventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Point), typeof(int) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Point_Int32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_Point_Int32EventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(int) }, null),
                   value);
             }
         }    
@@ -380,13 +380,13 @@ namespace IL.HookEvents.Terraria
                 // The Rectangle is the only argument after the delegate, so this type list has
                 // three entries.
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeReverseGravitySupport_Rectangle>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Rectangle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_RectangleEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Rectangle) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Rectangle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_RectangleEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_InvokeReverseGravitySupport_Rectangle>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Rectangle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_RectangleEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Rectangle) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeReverseGravitySupport_Rectangle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ReverseGravitySupport_RectangleEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null),
                   value);
             }
         }    
@@ -398,13 +398,13 @@ namespace IL.HookEvents.Terraria
                 // getters. Its add and remove lookups must stay identical for a removed
                 // manipulator to be found.
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_ActiveNetDiagnosticsUI>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_ActiveNetDiagnosticsUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_ActiveNetDiagnosticsUIEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_ActiveNetDiagnosticsUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_ActiveNetDiagnosticsUIEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.hook_Invokeget_ActiveNetDiagnosticsUI>(
-                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_ActiveNetDiagnosticsUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_ActiveNetDiagnosticsUIEventArgs.OriginalMethodDelegate) }, null),
+                  typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_ActiveNetDiagnosticsUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_ActiveNetDiagnosticsUIEventArgs.OriginalMethodDelegate) }, null),
                   value);
             }
         }    

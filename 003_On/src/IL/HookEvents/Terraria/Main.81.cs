@@ -71,13 +71,13 @@ namespace IL.HookEvents.Terraria
                         // must change with it, because GetMethod returns null when nothing matches
                         // exactly.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -90,13 +90,13 @@ namespace IL.HookEvents.Terraria
                         // and the state object, in that order. The array must list them in the
                         // same order or the lookup fails.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -109,13 +109,13 @@ namespace IL.HookEvents.Terraria
                         // Invoke accepts, as long as Invoke has no ref or out parameters, which
                         // would be added before the IAsyncResult.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -179,13 +179,13 @@ namespace IL.HookEvents.Terraria
                         // while leaving out static members. Every lookup in this file uses the
                         // same flags, and add and remove must keep agreeing on them.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -197,13 +197,13 @@ namespace IL.HookEvents.Terraria
                         // The parameter array is the string from Invoke followed by the callback
                         // and the state object, mirroring the seed-selection BeginInvoke.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -215,13 +215,13 @@ namespace IL.HookEvents.Terraria
                         // EndInvoke again takes only the IAsyncResult, since this Invoke has no
                         // ref or out parameters.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -276,13 +276,13 @@ namespace IL.HookEvents.Terraria
                         // therefore matched on (Int32, AsyncCallback, Object), and all three must
                         // change together if that parameter changes.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null),
+                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null),
+                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -294,13 +294,13 @@ namespace IL.HookEvents.Terraria
                         // The Int32 comes first, matching Invoke, and the callback and state
                         // object follow it.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -310,13 +310,13 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -390,13 +390,13 @@ namespace IL.HookEvents.Terraria
                         // state object. If Invoke gains a parameter, it has to be inserted before
                         // these two.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -408,13 +408,13 @@ namespace IL.HookEvents.Terraria
                         // EndInvoke keeps the single IAsyncResult parameter here too, independent
                         // of Invoke having no parameters.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }
@@ -486,13 +486,13 @@ namespace IL.HookEvents.Terraria
                     {
                         // BeginInvoke therefore carries only the callback and the state object.
                         HookEndpointManager.Modify<On.HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(System.Object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(global::System.Object) }, null),
                             (ILContext.Manipulator)value);
                     }
                 }

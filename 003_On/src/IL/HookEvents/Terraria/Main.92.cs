@@ -37,11 +37,11 @@ namespace IL.HookEvents.Terraria
 						// declared here rather than to the patched types. EndInvoke on any
 						// delegate type takes only the IAsyncResult that BeginInvoke returned, so
 						// one parameter type is enough to pick it out.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
 						// The type argument is the On hook delegate declared for this same member.
 						// The value is an ILContext.Manipulator, which receives the method body to
 						// rewrite rather than wrapping the call.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 					// The remove accessor resolves the method again instead of sharing a cached
 					// MethodBase. Its lookup must stay character-for-character the same as in add,
@@ -51,10 +51,10 @@ namespace IL.HookEvents.Terraria
 						// nameof makes a renamed member fail at compile time. The parameter type
 						// array gets no such check: if it drifts from the declaration, GetMethod
 						// returns null instead of throwing.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
 						// The hook type argument must match the one used in add, so that removal
 						// addresses the same endpoint the subscription was registered under.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 				}
 
@@ -78,15 +78,15 @@ namespace IL.HookEvents.Terraria
 					// An empty type array selects only the parameterless constructor. The Instance
 					// flag keeps the static type initializer out of the match, and NonPublic lets
 					// it be found even if it is not public.
-					var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.hook_ctor>(method, value);
 				}
 				// Uses the same constructor lookup as add. Changing the flags or the type array in
 				// only one accessor leaves removal aimed at another member or at null.
 				remove
 				{
-					var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.hook_ctor>(method, value);
 				}
 			}
 
@@ -107,13 +107,13 @@ namespace IL.HookEvents.Terraria
 						// Every delegate type's constructor takes the target object and a native
 						// pointer to the bound method. That makes (object, IntPtr) the same for
 						// each OriginalMethodDelegate in this file, whatever its Invoke signature.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 				}
 
@@ -128,14 +128,14 @@ namespace IL.HookEvents.Terraria
 						// The types (bool, float, int, float) are the delegate's Invoke signature
 						// in declaration order. A different order or type finds no match and
 						// yields null.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 					// The Invoke type list here must be kept in step with the one in add.
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 				}
 
@@ -151,15 +151,15 @@ namespace IL.HookEvents.Terraria
 						// BeginInvoke takes Invoke's parameters in the same order, followed by
 						// AsyncCallback and object. Here that is 4 + 2 = 6 types. If Invoke's
 						// signature changes, this array has to change with it in both accessors.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 					remove
 					{
 						// Must repeat the six-type list from add exactly, including the trailing
 						// AsyncCallback and object.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 				}
 
@@ -173,13 +173,13 @@ namespace IL.HookEvents.Terraria
 						// EndInvoke is chosen by its single IAsyncResult parameter. This holds
 						// whatever the delegate's Invoke parameters are, so the lookup needs no
 						// change when they do.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 				}
 
@@ -201,13 +201,13 @@ namespace IL.HookEvents.Terraria
 				add
 				{
 					// The empty type array means only a constructor with no parameters can match.
-					var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.hook_ctor>(method, value);
 				}
 				remove
 				{
-					var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.hook_ctor>(method, value);
 				}
 			}
 
@@ -227,13 +227,13 @@ namespace IL.HookEvents.Terraria
 					{
 						// The (object, IntPtr) pair is the fixed delegate constructor shape, not
 						// anything specific to this delegate.
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 				}
 
@@ -249,13 +249,13 @@ namespace IL.HookEvents.Terraria
 						// The empty array matches only a parameterless Invoke. If parameters are
 						// ever added to the delegate, this lookup returns null until the array is
 						// updated in both accessors.
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 				}
 
@@ -270,14 +270,14 @@ namespace IL.HookEvents.Terraria
 					{
 						// With no Invoke parameters, BeginInvoke reduces to (AsyncCallback,
 						// object): 0 + 2 types.
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 					// The remove lookup must stay identical to the BeginInvoke lookup in add.
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 				}
 
@@ -290,13 +290,13 @@ namespace IL.HookEvents.Terraria
 					{
 						// Same single IAsyncResult parameter as every other EndInvoke in this
 						// file.
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 				}
 
@@ -318,13 +318,13 @@ namespace IL.HookEvents.Terraria
 				add
 				{
 					// Only a parameterless instance constructor matches this empty type array.
-					var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.hook_ctor>(method, value);
 				}
 				remove
 				{
-					var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.hook_ctor>(method, value);
 				}
 			}
 
@@ -342,13 +342,13 @@ namespace IL.HookEvents.Terraria
 					{
 						// This is the standard delegate constructor signature, with the target
 						// object first and the method pointer second.
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 				}
 
@@ -363,13 +363,13 @@ namespace IL.HookEvents.Terraria
 					{
 						// The empty type array must match the delegate's declaration. Any added
 						// parameter needs the same change here and in remove.
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 				}
 
@@ -383,13 +383,13 @@ namespace IL.HookEvents.Terraria
 					add
 					{
 						// 0 Invoke parameters + AsyncCallback + object = 2 types.
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 				}
 
@@ -402,13 +402,13 @@ namespace IL.HookEvents.Terraria
 					{
 						// EndInvoke is selected the same way as in the other delegates, by its
 						// IAsyncResult parameter.
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 				}
 
@@ -431,13 +431,13 @@ namespace IL.HookEvents.Terraria
 				{
 					// The Instance flag excludes the static initializer. The empty array excludes
 					// any overload that takes parameters.
-					var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.hook_ctor>(method, value);
 				}
 				remove
 				{
-					var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.hook_ctor>(method, value);
 				}
 			}
 
@@ -456,13 +456,13 @@ namespace IL.HookEvents.Terraria
 					{
 						// The (object, IntPtr) delegate constructor shape is unchanged by the
 						// Cloud parameter that Invoke takes.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 				}
 
@@ -477,14 +477,14 @@ namespace IL.HookEvents.Terraria
 						// Invoke is (float, Cloud, int, float) in that order. Cloud is written
 						// with global:: because a bare Terraria here would resolve to
 						// IL.HookEvents.Terraria.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 					// Must carry the same four types, Cloud in second place, as the lookup in add.
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.Invoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_Invoke>(method, value);
 					}
 				}
 
@@ -498,15 +498,15 @@ namespace IL.HookEvents.Terraria
 					{
 						// Invoke's four types followed by AsyncCallback and object give 4 + 2 = 6.
 						// Swapping the Cloud position breaks the match just as in Invoke.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 					// The six-type list has to mirror add exactly for removal to reach the same
 					// method.
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.BeginInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(method, value);
 					}
 				}
 
@@ -519,13 +519,13 @@ namespace IL.HookEvents.Terraria
 					{
 						// EndInvoke takes only IAsyncResult, so the Cloud type does not appear in
 						// this lookup.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 					remove
 					{
-						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.EndInvoke), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate.hook_EndInvoke>(method, value);
 					}
 				}
 
@@ -547,15 +547,15 @@ namespace IL.HookEvents.Terraria
 				{
 					// The empty type array together with Instance picks the parameterless instance
 					// constructor and never the static initializer.
-					var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.hook_ctor>(method, value);
 				}
 				remove
 				{
 					// Same constructor lookup as add, so Unmodify addresses the member that Modify
 					// received.
-					var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.hook_ctor>(method, value);
+					var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.hook_ctor>(method, value);
 				}
 			}
 
@@ -574,15 +574,15 @@ namespace IL.HookEvents.Terraria
 					{
 						// Delegate constructors always take (object, IntPtr), so this matches
 						// regardless of the delegate's Invoke signature.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 					remove
 					{
 						// Keep the type array identical to add, or removal is aimed at a null or
 						// different constructor.
-						var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
+						var method = typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate.hook_ctor>(method, value);
 					}
 				}
 

@@ -227,16 +227,16 @@ namespace IL.HookEvents.Terraria
 				{
 					// The parameter type must be the GameTime from Microsoft.Xna.Framework itself.
 					// A type with the same name from another assembly would not match.
-					add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
-					remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
+					add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
+					remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
 				}
 
 				public static event ILContext.Manipulator BeginInvoke
 				{
 					// This follows the BeginInvoke rule: GameTime first, then the callback and the
 					// state object.
-					add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
-					remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
+					add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
+					remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
 				}
 			
 				public static event ILContext.Manipulator EndInvoke

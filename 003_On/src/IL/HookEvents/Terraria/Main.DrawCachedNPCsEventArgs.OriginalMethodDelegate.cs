@@ -20,13 +20,13 @@ public static partial class Main
             public static event ILContext.Manipulator BeginInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(global::System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
                     value
                 );
                 // Removal repeats the add lookup exactly, so Unmodify receives the same method and
                 // the same manipulator that Modify registered.
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(global::System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
                     value
                 );
             }

@@ -40,11 +40,11 @@ public static partial class Main
             public static event ILContext.Manipulator ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(IntPtr) }, null),
                     value
                 );
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(IntPtr) }, null),
                     value
                 );
             }
@@ -55,11 +55,11 @@ public static partial class Main
             public static event ILContext.Manipulator Invoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(System.Boolean) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(global::System.Boolean) }, null),
                     value
                 );
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(System.Boolean) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(global::System.Boolean) }, null),
                     value
                 );
             }
@@ -70,11 +70,11 @@ public static partial class Main
             public static event ILContext.Manipulator BeginInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(global::System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
                     value
                 );
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
+                    typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<int>), typeof(global::System.Boolean), typeof(AsyncCallback), typeof(object) }, null),
                     value
                 );
             }

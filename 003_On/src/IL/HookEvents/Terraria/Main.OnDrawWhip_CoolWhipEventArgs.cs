@@ -36,10 +36,10 @@ namespace IL.HookEvents.Terraria
 				/// </summary>
 				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
-						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
 					}
 					remove {
-						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
 					}
 				}
 			}

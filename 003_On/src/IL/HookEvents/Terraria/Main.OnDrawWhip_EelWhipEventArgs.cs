@@ -46,10 +46,10 @@ namespace IL.HookEvents.Terraria
 				/// </summary>
 				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
-						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
 					}
 					remove {
-						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
 					}
 				}
 				/// <summary>
@@ -58,12 +58,12 @@ namespace IL.HookEvents.Terraria
 				/// </summary>
 				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
-						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
+						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 					}
 					// Detaching needs the exact delegate instance that was added. An equivalent
 					// new lambda will not match.
 					remove {
-						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
+						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 					}
 				}
 				/// <summary>
@@ -72,10 +72,10 @@ namespace IL.HookEvents.Terraria
 				/// </summary>
 				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
-						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
 					}
 					remove {
-						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
 					}
 				}
 				/// <summary>
@@ -84,10 +84,10 @@ namespace IL.HookEvents.Terraria
 				/// </summary>
 				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
-						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 					}
 					remove {
-						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+						HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 					}
 				}
 			}

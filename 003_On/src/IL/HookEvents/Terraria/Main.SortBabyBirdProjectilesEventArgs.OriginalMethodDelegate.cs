@@ -38,11 +38,11 @@ public static partial class Main
             public static event ILContext.Manipulator ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(
-                    typeof(global::HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null),
+                    typeof(global::HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(IntPtr) }, null),
                     value
                 );
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(
-                    typeof(global::HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null),
+                    typeof(global::HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(IntPtr) }, null),
                     value
                 );
             }

@@ -26,8 +26,8 @@ namespace IL.HookEvents.Terraria
                 /// </summary>
                 public static event ILContext.Manipulator ctor
                 {
-                    add => HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
-                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+                    add => HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
+                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
                 }
 
                 /// <summary>
@@ -37,16 +37,16 @@ namespace IL.HookEvents.Terraria
                 /// </summary>
                 public static event ILContext.Manipulator Invoke
                 {
-                    add => HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object), typeof(System.EventArgs)}, null), value);
-                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object), typeof(System.EventArgs)}, null), value);
+                    add => HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object), typeof(global::System.EventArgs)}, null), value);
+                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object), typeof(global::System.EventArgs)}, null), value);
                 }
 
                 public static event ILContext.Manipulator BeginInvoke
                 {
                     // BeginInvoke takes the same sender and EventArgs first, then AsyncCallback
                     // and a state object. The first two entries must stay in step with Invoke's.
-                    add => HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object), typeof(System.EventArgs), typeof(AsyncCallback), typeof(object)}, null), value);
-                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object), typeof(System.EventArgs), typeof(AsyncCallback), typeof(object)}, null), value);
+                    add => HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object), typeof(global::System.EventArgs), typeof(AsyncCallback), typeof(object)}, null), value);
+                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object), typeof(global::System.EventArgs), typeof(AsyncCallback), typeof(object)}, null), value);
                 }
 
                 public static event ILContext.Manipulator EndInvoke

@@ -35,8 +35,8 @@ public static partial class Main
             {
                 // Invoke takes one Microsoft.Xna.Framework.GameTime. No global:: is needed because
                 // no enclosing namespace is named Microsoft.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
             }
 
             public static event ILContext.Manipulator BeginInvoke
@@ -44,8 +44,8 @@ public static partial class Main
                 // One Invoke parameter plus callback and state gives three: GameTime,
                 // AsyncCallback, object. Keep the order, since the lookup matches position by
                 // position.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSplashEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), typeof(AsyncCallback), typeof(object) }, null), value);
             }
 
             public static event ILContext.Manipulator EndInvoke

@@ -25,11 +25,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_LocalPlayer
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_LocalPlayer",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -37,7 +37,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             // remove repeats the name, flags and parameter list used in add. If the two ever
@@ -50,11 +50,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_LocalPlayer
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_LocalPlayer",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -62,7 +62,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -79,11 +79,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_LocalPlayerCreativeTracker
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_LocalPlayerCreativeTracker",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -93,7 +93,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -101,11 +101,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_LocalPlayerCreativeTracker
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_LocalPlayerCreativeTracker",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -115,7 +115,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -131,11 +131,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_npcShop
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_npcShop",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -143,7 +143,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -151,11 +151,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_npcShop
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_npcShop",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -163,7 +163,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -180,11 +180,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeset_npcShop
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeset_npcShop",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -193,7 +193,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -201,11 +201,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeset_npcShop
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeset_npcShop",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -214,7 +214,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -231,23 +231,23 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeSetGraphicsProfile
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeSetGraphicsProfile",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
                             typeof(
                                 global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate
                             ),
-                            typeof(Microsoft.Xna.Framework.Graphics.GraphicsProfile),
+                            typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile),
                             typeof(bool),
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -255,23 +255,23 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeSetGraphicsProfile
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeSetGraphicsProfile",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
                             typeof(
                                 global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate
                             ),
-                            typeof(Microsoft.Xna.Framework.Graphics.GraphicsProfile),
+                            typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile),
                             typeof(bool),
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -288,11 +288,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeSetGraphicsProfileInternal
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeSetGraphicsProfileInternal",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -302,7 +302,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -310,11 +310,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeSetGraphicsProfileInternal
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeSetGraphicsProfileInternal",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -324,7 +324,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -341,11 +341,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeTrySupporting8K
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeTrySupporting8K",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -353,7 +353,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -361,11 +361,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeTrySupporting8K
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeTrySupporting8K",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -373,7 +373,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -390,11 +390,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeAnglerQuestSwap
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeAnglerQuestSwap",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -402,7 +402,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -410,11 +410,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeAnglerQuestSwap
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeAnglerQuestSwap",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -422,7 +422,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -439,11 +439,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_InPipCrafting
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_InPipCrafting",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -451,7 +451,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -459,11 +459,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_InPipCrafting
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_InPipCrafting",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -471,7 +471,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -487,11 +487,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_InPipBanner
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_InPipBanner",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -499,7 +499,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -507,11 +507,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_InPipBanner
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_InPipBanner",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -519,7 +519,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -535,11 +535,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_playerPathName
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_playerPathName",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -547,7 +547,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -555,11 +555,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_playerPathName
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_playerPathName",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -567,7 +567,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -583,11 +583,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_worldPathName
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_worldPathName",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -595,7 +595,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -603,11 +603,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_worldPathName
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_worldPathName",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -615,7 +615,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -631,11 +631,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_HoveringAnInteractable
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_HoveringAnInteractable",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -645,7 +645,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -653,11 +653,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_HoveringAnInteractable
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_HoveringAnInteractable",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -667,7 +667,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -684,11 +684,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_SmartCursorWanted
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_SmartCursorWanted",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -698,7 +698,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -706,11 +706,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_SmartCursorWanted
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_SmartCursorWanted",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -720,7 +720,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -736,11 +736,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_SmartCursorIsUsed
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_SmartCursorIsUsed",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -750,7 +750,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -758,11 +758,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_SmartCursorIsUsed
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_SmartCursorIsUsed",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -772,7 +772,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -788,11 +788,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_HasSmartInteractTarget
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_HasSmartInteractTarget",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -802,7 +802,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -810,11 +810,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_Invokeget_HasSmartInteractTarget
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "Invokeget_HasSmartInteractTarget",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -824,7 +824,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -844,11 +844,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeUpdateParticleSystems_World
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeUpdateParticleSystems_World",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(global::Terraria.Main),
@@ -858,7 +858,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -866,11 +866,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeUpdateParticleSystems_World
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeUpdateParticleSystems_World",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(global::Terraria.Main),
@@ -880,7 +880,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -897,11 +897,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeUpdateParticleSystems_UI
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeUpdateParticleSystems_UI",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(global::Terraria.Main),
@@ -911,7 +911,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -919,11 +919,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeUpdateParticleSystems_UI
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeUpdateParticleSystems_UI",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(global::Terraria.Main),
@@ -933,7 +933,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -950,11 +950,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeTrySetPreparationState
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeTrySetPreparationState",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -965,7 +965,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -973,11 +973,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeTrySetPreparationState
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeTrySetPreparationState",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -988,7 +988,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -1004,11 +1004,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeUpdateWorldPreparationState
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeUpdateWorldPreparationState",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -1018,7 +1018,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -1026,11 +1026,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeUpdateWorldPreparationState
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeUpdateWorldPreparationState",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -1040,7 +1040,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -1056,11 +1056,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeInSmartCursorHighlightArea
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeInSmartCursorHighlightArea",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -1073,7 +1073,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove
@@ -1081,11 +1081,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeInSmartCursorHighlightArea
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeInSmartCursorHighlightArea",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -1098,7 +1098,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }
@@ -1115,11 +1115,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeLoadWorlds
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeLoadWorlds",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -1127,7 +1127,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             // This mirrors add for InvokeLoadWorlds. The lookup is rebuilt rather than reused, so
@@ -1137,11 +1137,11 @@ namespace IL.HookEvents.Terraria
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<
                     global::On.HookEvents.Terraria.Main.hook_InvokeLoadWorlds
                 >(
-                    (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main).GetMethod(
                         name: "InvokeLoadWorlds",
-                        bindingAttr: System.Reflection.BindingFlags.Static
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Public,
+                        bindingAttr: global::System.Reflection.BindingFlags.Static
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Public,
                         binder: null,
                         types: [
                             typeof(object),
@@ -1149,7 +1149,7 @@ namespace IL.HookEvents.Terraria
                         ],
                         modifiers: null
                     ),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }

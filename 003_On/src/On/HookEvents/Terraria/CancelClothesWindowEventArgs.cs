@@ -32,8 +32,8 @@ namespace On.HookEvents.Terraria
                     public static event global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_ctor ctor
                     {
                         // GetConstructor uses no name; the two-type list alone must match.
-                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
-                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                     }
 
                     /// <summary>
@@ -44,10 +44,10 @@ namespace On.HookEvents.Terraria
                     {
                         // With no bool in the list, the lookup would look for a zero-parameter
                         // Invoke instead.
-                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
                         // Must match the add lookup, including the bool, so the same method is
                         // detached.
-                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
                     }
 
                     /// <summary>
@@ -57,9 +57,9 @@ namespace On.HookEvents.Terraria
                     {
                         // That gives three types in order: bool from Invoke, then AsyncCallback,
                         // then object.
-                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                         // The same three types in the same order as the add accessor.
-                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
 
 
@@ -74,8 +74,8 @@ namespace On.HookEvents.Terraria
             {
                 // The empty type array selects the parameterless constructor. NonPublic covers a
                 // constructor that is not public.
-                add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-                remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
         }

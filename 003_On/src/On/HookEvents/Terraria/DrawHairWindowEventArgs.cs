@@ -52,10 +52,10 @@ namespace On.HookEvents.Terraria
                         // GetConstructor takes no name, so the exact signature (object, IntPtr)
                         // alone identifies the constructor. Changing either type makes the lookup
                         // miss it.
-                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                         // Uses the same flags and type list as the add accessor, so removal
                         // resolves the same constructor the handler was attached to.
-                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                     }
 
                     /// <summary>
@@ -74,17 +74,17 @@ namespace On.HookEvents.Terraria
                     {
                         // An empty type array means Invoke has zero parameters. Public and
                         // NonPublic are both given so the lookup does not depend on access level.
-                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                         // Must match the add accessor's lookup exactly so that the same method is
                         // detached.
-                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     }
                     public static event global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                     {
                         // Two types in this order, AsyncCallback then object, select the
                         // BeginInvoke overload.
-                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
-                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -92,8 +92,8 @@ namespace On.HookEvents.Terraria
                     {
                         // The lone IAsyncResult type identifies EndInvoke; add and remove must
                         // keep the same list.
-                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
-                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
 
 
@@ -125,9 +125,9 @@ namespace On.HookEvents.Terraria
             {
                 // The empty type array picks the parameterless constructor. NonPublic lets it be
                 // found even when that constructor is not public.
-                add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 // Mirrors the add lookup so the handler is removed from the same constructor.
-                remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
         }

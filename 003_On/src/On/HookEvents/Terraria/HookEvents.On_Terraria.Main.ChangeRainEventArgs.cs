@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria
                 /// Invoke's parameter order.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, System.Nullable<float> strengthOverride, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, global::System.Nullable<float> strengthOverride, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// void because Invoke returns void; pair it with the IAsyncResult from
                 /// BeginInvoke.
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
                 /// and a value overrides it.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, System.Nullable<float> strengthOverride);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, global::System.Nullable<float> strengthOverride);
                 /// <summary>
                 /// Delegate constructor shape: target object, then method pointer.
                 /// </summary>
@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
                 /// intended.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, System.Nullable<float> strengthOverride, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, global::System.Nullable<float> strengthOverride, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// Without orig, the original code does not end the async call.
                 /// </summary>
@@ -53,7 +53,7 @@ namespace On.HookEvents.Terraria
                 /// skip orig to leave the rain unchanged.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, System.Nullable<float> strengthOverride);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate self, global::System.Boolean instant, global::System.Nullable<float> strengthOverride);
                 /// <summary>
                 /// Intercepts delegate construction; the arguments passed to orig decide the
                 /// target.

@@ -56,7 +56,7 @@ namespace On.HookEvents.Terraria
                         {
         typeof(int),
         typeof(byte),
-        typeof(System.AsyncCallback),
+        typeof(global::System.AsyncCallback),
         typeof(object)
                         }, null), value);
                     }
@@ -70,7 +70,7 @@ namespace On.HookEvents.Terraria
                         {
         typeof(int),
         typeof(byte),
-        typeof(System.AsyncCallback),
+        typeof(global::System.AsyncCallback),
         typeof(object)
                         }, null), value);
                     }
@@ -85,7 +85,7 @@ namespace On.HookEvents.Terraria
                         // hook_EndInvoke's shape.
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetItemNameColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(System.IAsyncResult)
+        typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -93,7 +93,7 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetItemNameColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(System.IAsyncResult)
+        typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
@@ -120,14 +120,14 @@ namespace On.HookEvents.Terraria
                 {
                     // An empty type array picks the parameterless constructor. Instance together
                     // with NonPublic lets the lookup match it even when it is not public.
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                     {
                     }, null), value);
                 }
 
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                     {
                     }, null), value);
                 }
@@ -182,7 +182,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
         typeof(object),
-        typeof(System.IntPtr)
+        typeof(global::System.IntPtr)
                         }, null), value);
                     }
 
@@ -191,7 +191,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
         typeof(object),
-        typeof(System.IntPtr)
+        typeof(global::System.IntPtr)
                         }, null), value);
                     }
                 }
@@ -246,7 +246,7 @@ namespace On.HookEvents.Terraria
         typeof(int).MakeByRefType(),
         typeof(string[]),
         typeof(global::Microsoft.Xna.Framework.Color[]),
-        typeof(System.AsyncCallback),
+        typeof(global::System.AsyncCallback),
         typeof(object)
                         }, null), value);
                     }
@@ -261,7 +261,7 @@ namespace On.HookEvents.Terraria
         typeof(int).MakeByRefType(),
         typeof(string[]),
         typeof(global::Microsoft.Xna.Framework.Color[]),
-        typeof(System.AsyncCallback),
+        typeof(global::System.AsyncCallback),
         typeof(object)
                         }, null), value);
                     }
@@ -275,7 +275,7 @@ namespace On.HookEvents.Terraria
                         // whose declared parameter list is exactly that one type.
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(System.IAsyncResult)
+        typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -283,7 +283,7 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(System.IAsyncResult)
+        typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
@@ -300,14 +300,14 @@ namespace On.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                     {
                     }, null), value);
                 }
 
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                     {
                     }, null), value);
                 }
@@ -349,7 +349,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
         typeof(object),
-        typeof(System.IntPtr)
+        typeof(global::System.IntPtr)
                         }, null), value);
                     }
 
@@ -358,7 +358,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
         typeof(object),
-        typeof(System.IntPtr)
+        typeof(global::System.IntPtr)
                         }, null), value);
                     }
                 }
@@ -404,7 +404,7 @@ namespace On.HookEvents.Terraria
         typeof(int).MakeByRefType(),
         typeof(int).MakeByRefType(),
         typeof(global::Microsoft.Xna.Framework.Vector2),
-        typeof(System.AsyncCallback),
+        typeof(global::System.AsyncCallback),
         typeof(object)
                         }, null), value);
                     }
@@ -417,7 +417,7 @@ namespace On.HookEvents.Terraria
         typeof(int).MakeByRefType(),
         typeof(int).MakeByRefType(),
         typeof(global::Microsoft.Xna.Framework.Vector2),
-        typeof(System.AsyncCallback),
+        typeof(global::System.AsyncCallback),
         typeof(object)
                         }, null), value);
                     }
@@ -429,7 +429,7 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(System.IAsyncResult)
+        typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -437,7 +437,7 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(System.IAsyncResult)
+        typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
@@ -452,14 +452,14 @@ namespace On.HookEvents.Terraria
                 {
                     // The empty array selects the parameterless constructor of DrawFPSEventArgs,
                     // the same as for the tooltip event-args types.
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawFPSEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawFPSEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                     {
                     }, null), value);
                 }
 
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawFPSEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawFPSEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
                     {
                     }, null), value);
                 }

@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria
         // The parameter types must match the target's, in order, starting with object and then the
         // matching OriginalMethodDelegate. If no method matches, GetMethod returns null, and that
         // null is what gets passed to HookEndpointManager.
-        HookEndpointManager.Add<Main.hook_Invokeget_DefaultSamplerState>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_DefaultSamplerState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_DefaultSamplerState>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_DefaultSamplerState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate)
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria
         // Removal repeats the same lookup as add, with the same name and the same types. If one
         // list is edited without the other, remove resolves a different method or none, and the
         // handler stays attached to the method chosen by add.
-        HookEndpointManager.Remove<Main.hook_Invokeget_DefaultSamplerState>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_DefaultSamplerState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_DefaultSamplerState>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_DefaultSamplerState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate)
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
         // Inside this namespace the bare name Main binds to this class. The target type is
         // therefore written with global:: so that it reaches HookEvents.Terraria.Main and not this
         // class.
-        HookEndpointManager.Add<Main.hook_Invokeget_worldID>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_worldID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_worldID>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_worldID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate)
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_worldID>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_worldID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_worldID>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_worldID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate)
@@ -76,7 +76,7 @@ namespace On.HookEvents.Terraria
     {
       add
       {
-        HookEndpointManager.Add<Main.hook_Invokeget_isThereAWorldSurface>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_isThereAWorldSurface", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_isThereAWorldSurface>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_isThereAWorldSurface", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_isThereAWorldSurfaceEventArgs.OriginalMethodDelegate)
@@ -84,7 +84,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_isThereAWorldSurface>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_isThereAWorldSurface", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_isThereAWorldSurface>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_isThereAWorldSurface", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_isThereAWorldSurfaceEventArgs.OriginalMethodDelegate)
@@ -96,7 +96,7 @@ namespace On.HookEvents.Terraria
     {
       add
       {
-        HookEndpointManager.Add<Main.hook_Invokeget_UnderworldLayer>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnderworldLayer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_UnderworldLayer>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnderworldLayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_UnderworldLayerEventArgs.OriginalMethodDelegate)
@@ -104,7 +104,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_UnderworldLayer>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnderworldLayer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_UnderworldLayer>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_UnderworldLayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_UnderworldLayerEventArgs.OriginalMethodDelegate)
@@ -118,7 +118,7 @@ namespace On.HookEvents.Terraria
       {
         // GetMoonPhase has no get_ in its name, unlike the neighbouring accessor-style targets.
         // The string must keep that form exactly.
-        HookEndpointManager.Add<Main.hook_InvokeGetMoonPhase>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeGetMoonPhase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_InvokeGetMoonPhase>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeGetMoonPhase", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate)
@@ -126,7 +126,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_InvokeGetMoonPhase>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeGetMoonPhase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_InvokeGetMoonPhase>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeGetMoonPhase", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate)
@@ -138,7 +138,7 @@ namespace On.HookEvents.Terraria
     {
       add
       {
-        HookEndpointManager.Add<Main.hook_Invokeget_HorizonPhase>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_HorizonPhase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_HorizonPhase>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_HorizonPhase", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate)
@@ -146,7 +146,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_HorizonPhase>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_HorizonPhase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_HorizonPhase>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_HorizonPhase", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate)
@@ -158,7 +158,7 @@ namespace On.HookEvents.Terraria
     {
       add
       {
-        HookEndpointManager.Add<Main.hook_Invokeget_PlayerSceneMetrics>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_PlayerSceneMetrics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_PlayerSceneMetrics>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_PlayerSceneMetrics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate)
@@ -166,7 +166,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_PlayerSceneMetrics>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_PlayerSceneMetrics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_PlayerSceneMetrics>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_PlayerSceneMetrics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate)
@@ -182,7 +182,7 @@ namespace On.HookEvents.Terraria
     {
       add
       {
-        HookEndpointManager.Add<Main.hook_Invokeget_SceneMetrics>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_SceneMetrics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_SceneMetrics>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_SceneMetrics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate)
@@ -190,7 +190,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_SceneMetrics>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_SceneMetrics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_SceneMetrics>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_SceneMetrics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate)
@@ -202,7 +202,7 @@ namespace On.HookEvents.Terraria
     {
       add
       {
-        HookEndpointManager.Add<Main.hook_Invokeget_WindForVisuals>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_WindForVisuals", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_WindForVisuals>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_WindForVisuals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate)
@@ -210,7 +210,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_WindForVisuals>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_WindForVisuals", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_WindForVisuals>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_WindForVisuals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate)
@@ -224,7 +224,7 @@ namespace On.HookEvents.Terraria
       {
         // SwapRandom is the only target here that takes a string after the delegate. The third
         // entry must stay typeof(string) for the lookup to find it.
-        HookEndpointManager.Add<Main.hook_InvokeSwapRandom>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSwapRandom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
+        HookEndpointManager.Add<Main.hook_InvokeSwapRandom>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSwapRandom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.SwapRandomEventArgs.OriginalMethodDelegate),
@@ -235,7 +235,7 @@ namespace On.HookEvents.Terraria
       {
         // The string entry must remain here as in add. Without it, remove would look for a
         // two-parameter method.
-        HookEndpointManager.Remove<Main.hook_InvokeSwapRandom>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSwapRandom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
+        HookEndpointManager.Remove<Main.hook_InvokeSwapRandom>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSwapRandom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.SwapRandomEventArgs.OriginalMethodDelegate),
@@ -250,7 +250,7 @@ namespace On.HookEvents.Terraria
       {
         // ResetInventoryState takes no game arguments, so the list holds only object and its
         // OriginalMethodDelegate.
-        HookEndpointManager.Add<Main.hook_InvokeResetInventoryState>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeResetInventoryState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_InvokeResetInventoryState>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeResetInventoryState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.ResetInventoryStateEventArgs.OriginalMethodDelegate)
@@ -258,7 +258,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_InvokeResetInventoryState>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeResetInventoryState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_InvokeResetInventoryState>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeResetInventoryState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.ResetInventoryStateEventArgs.OriginalMethodDelegate)
@@ -273,7 +273,7 @@ namespace On.HookEvents.Terraria
         // The two DoStatefulTickSound events are told apart only by their parameter types: two
         // bools here, two ints in the next event. Each lookup must keep its own types, or both
         // events would resolve the same method.
-        HookEndpointManager.Add<Main.hook_InvokeDoStatefulTickSound_BooleanByRef_Boolean>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_BooleanByRef_Boolean", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Add<Main.hook_InvokeDoStatefulTickSound_BooleanByRef_Boolean>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_BooleanByRef_Boolean", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate),
@@ -285,7 +285,7 @@ namespace On.HookEvents.Terraria
       {
         // Keep these two bool entries identical to the ones in add above, for the same reason the
         // lists must match everywhere.
-        HookEndpointManager.Remove<Main.hook_InvokeDoStatefulTickSound_BooleanByRef_Boolean>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_BooleanByRef_Boolean", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Remove<Main.hook_InvokeDoStatefulTickSound_BooleanByRef_Boolean>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_BooleanByRef_Boolean", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate),
@@ -301,7 +301,7 @@ namespace On.HookEvents.Terraria
       {
         // This is the int counterpart of the bool overload above. If its types were changed to
         // bool, the lookup would land on that other method.
-        HookEndpointManager.Add<Main.hook_InvokeDoStatefulTickSound_Int32ByRef_Int32>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_Int32ByRef_Int32", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Add<Main.hook_InvokeDoStatefulTickSound_Int32ByRef_Int32>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_Int32ByRef_Int32", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate),
@@ -311,7 +311,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_InvokeDoStatefulTickSound_Int32ByRef_Int32>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_Int32ByRef_Int32", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Remove<Main.hook_InvokeDoStatefulTickSound_Int32ByRef_Int32>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDoStatefulTickSound_Int32ByRef_Int32", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate),
@@ -327,7 +327,7 @@ namespace On.HookEvents.Terraria
       {
         // DrawPlayerItemPos matches a float and then an int, in that order. If the two are
         // swapped, a different signature is requested.
-        HookEndpointManager.Add<Main.hook_InvokeDrawPlayerItemPos>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerItemPos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Add<Main.hook_InvokeDrawPlayerItemPos>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerItemPos", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.DrawPlayerItemPosEventArgs.OriginalMethodDelegate),
@@ -338,7 +338,7 @@ namespace On.HookEvents.Terraria
       remove
       {
         // The float and int entries must stay in the same order as in add.
-        HookEndpointManager.Remove<Main.hook_InvokeDrawPlayerItemPos>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerItemPos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Remove<Main.hook_InvokeDrawPlayerItemPos>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerItemPos", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.DrawPlayerItemPosEventArgs.OriginalMethodDelegate),
@@ -354,7 +354,7 @@ namespace On.HookEvents.Terraria
       {
         // SetupTileMerge also takes no arguments beyond object and the delegate. Adding entries
         // here would request a different signature.
-        HookEndpointManager.Add<Main.hook_InvokeSetupTileMerge>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSetupTileMerge", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_InvokeSetupTileMerge>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSetupTileMerge", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.SetupTileMergeEventArgs.OriginalMethodDelegate)
@@ -362,7 +362,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_InvokeSetupTileMerge>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSetupTileMerge", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_InvokeSetupTileMerge>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeSetupTileMerge", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.SetupTileMergeEventArgs.OriginalMethodDelegate)
@@ -377,7 +377,7 @@ namespace On.HookEvents.Terraria
         // RegisterItemAnimation matches an int followed by
         // global::Terraria.DataStructures.DrawAnimation. Both extra entries, and their order, are
         // part of the lookup key.
-        HookEndpointManager.Add<Main.hook_InvokeRegisterItemAnimation>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeRegisterItemAnimation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Add<Main.hook_InvokeRegisterItemAnimation>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeRegisterItemAnimation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.RegisterItemAnimationEventArgs.OriginalMethodDelegate),
@@ -388,7 +388,7 @@ namespace On.HookEvents.Terraria
       remove
       {
         // The int and DrawAnimation entries must stay in the same order as in add.
-        HookEndpointManager.Remove<Main.hook_InvokeRegisterItemAnimation>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeRegisterItemAnimation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
+        HookEndpointManager.Remove<Main.hook_InvokeRegisterItemAnimation>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeRegisterItemAnimation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.RegisterItemAnimationEventArgs.OriginalMethodDelegate),
@@ -404,7 +404,7 @@ namespace On.HookEvents.Terraria
       {
         // InitializeItemAnimations takes no extra arguments, unlike RegisterItemAnimation above.
         // The two lookups are not interchangeable.
-        HookEndpointManager.Add<Main.hook_InvokeInitializeItemAnimations>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeInitializeItemAnimations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_InvokeInitializeItemAnimations>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeInitializeItemAnimations", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs.OriginalMethodDelegate)
@@ -412,7 +412,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_InvokeInitializeItemAnimations>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeInitializeItemAnimations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_InvokeInitializeItemAnimations>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeInitializeItemAnimations", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs.OriginalMethodDelegate)
@@ -427,7 +427,7 @@ namespace On.HookEvents.Terraria
         // The delegate type given here is the one nested in get_ChatLineWidthLimitEventArgs. Using
         // another event's OriginalMethodDelegate would request a signature this target does not
         // have.
-        HookEndpointManager.Add<Main.hook_Invokeget_ChatLineWidthLimit>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_ChatLineWidthLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_ChatLineWidthLimit>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_ChatLineWidthLimit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_ChatLineWidthLimitEventArgs.OriginalMethodDelegate)
@@ -435,7 +435,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_ChatLineWidthLimit>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_ChatLineWidthLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_ChatLineWidthLimit>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_ChatLineWidthLimit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_ChatLineWidthLimitEventArgs.OriginalMethodDelegate)
@@ -450,7 +450,7 @@ namespace On.HookEvents.Terraria
         // PipPage is nested in global::Terraria.Main. That is a third type named Main, separate
         // from this class and from the one that holds the Invoke methods, so its full
         // qualification is required.
-        HookEndpointManager.Add<Main.hook_InvokeTryChangePipsPage>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeTryChangePipsPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
+        HookEndpointManager.Add<Main.hook_InvokeTryChangePipsPage>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeTryChangePipsPage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.TryChangePipsPageEventArgs.OriginalMethodDelegate),
@@ -461,7 +461,7 @@ namespace On.HookEvents.Terraria
       {
         // The PipPage entry must stay in the third position here, as in add, so both accessors
         // resolve the same method.
-        HookEndpointManager.Remove<Main.hook_InvokeTryChangePipsPage>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeTryChangePipsPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
+        HookEndpointManager.Remove<Main.hook_InvokeTryChangePipsPage>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("InvokeTryChangePipsPage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.TryChangePipsPageEventArgs.OriginalMethodDelegate),
@@ -477,7 +477,7 @@ namespace On.HookEvents.Terraria
         // Each event's second entry names its own EventArgs type's OriginalMethodDelegate. These
         // nested delegate types differ from one another even where the target takes no other
         // arguments.
-        HookEndpointManager.Add<Main.hook_Invokeget_LocalPlayer>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_LocalPlayer>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate)
@@ -485,7 +485,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_LocalPlayer>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_LocalPlayer>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate)
@@ -499,7 +499,7 @@ namespace On.HookEvents.Terraria
       {
         // This name extends Invokeget_LocalPlayer, but whole-name matching keeps the two targets
         // separate. A handler on one does not see calls to the other.
-        HookEndpointManager.Add<Main.hook_Invokeget_LocalPlayerCreativeTracker>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayerCreativeTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_LocalPlayerCreativeTracker>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayerCreativeTracker", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_LocalPlayerCreativeTrackerEventArgs.OriginalMethodDelegate)
@@ -507,7 +507,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_LocalPlayerCreativeTracker>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayerCreativeTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_LocalPlayerCreativeTracker>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_LocalPlayerCreativeTracker", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_LocalPlayerCreativeTrackerEventArgs.OriginalMethodDelegate)
@@ -521,7 +521,7 @@ namespace On.HookEvents.Terraria
       {
         // This hooks only the read side of npcShop. Writes go through Invokeset_npcShop below and
         // need their own handler.
-        HookEndpointManager.Add<Main.hook_Invokeget_npcShop>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_npcShop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<Main.hook_Invokeget_npcShop>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_npcShop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate)
@@ -529,7 +529,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeget_npcShop>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_npcShop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<Main.hook_Invokeget_npcShop>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeget_npcShop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate)
@@ -544,7 +544,7 @@ namespace On.HookEvents.Terraria
         // The setter takes one int beyond object and the delegate, while the getter above takes
         // none. Getter and setter resolve different methods, so a handler on one is not called for
         // the other.
-        HookEndpointManager.Add<Main.hook_Invokeset_npcShop>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeset_npcShop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
+        HookEndpointManager.Add<Main.hook_Invokeset_npcShop>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeset_npcShop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.set_npcShopEventArgs.OriginalMethodDelegate),
@@ -553,7 +553,7 @@ namespace On.HookEvents.Terraria
       }
       remove
       {
-        HookEndpointManager.Remove<Main.hook_Invokeset_npcShop>((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeset_npcShop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
+        HookEndpointManager.Remove<Main.hook_Invokeset_npcShop>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Main).GetMethod("Invokeset_npcShop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, (Binder) null, new Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Main.set_npcShopEventArgs.OriginalMethodDelegate),

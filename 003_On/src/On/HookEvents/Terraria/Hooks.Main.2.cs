@@ -25,14 +25,14 @@ namespace On.HookEvents.Terraria
 						// the target signature changes, GetMethod returns null, and reading
 						// MethodHandle throws NullReferenceException when a mod subscribes, not
 						// when the assembly loads.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(bool), typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(bool), typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
 					}
 					remove
 					{
 						// This repeats the lookup in add, and the two must stay identical so that
 						// Remove addresses the same method. Unsubscribe with the same delegate
 						// that was subscribed.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(bool), typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(bool), typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
 					}
 				}
 				/// <summary>
@@ -45,11 +45,11 @@ namespace On.HookEvents.Terraria
 						// Calling GetMethodFromHandle with only the method handle works because
 						// the declaring types here are not generic. For a method declared on a
 						// generic type, this overload throws ArgumentException.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
 					}
 				}
 				/// <summary>
@@ -117,11 +117,11 @@ namespace On.HookEvents.Terraria
 				{
 					// NonPublic is included so a private or internal constructor is still found.
 					// Static is absent, so a static constructor is never matched.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null).MethodHandle), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null).MethodHandle), value);
 				}
 			}
 			public static partial class OriginalMethodDelegate
@@ -132,11 +132,11 @@ namespace On.HookEvents.Terraria
 					{
 						// The (object, IntPtr) array selects the delegate constructor, not a
 						// user-declared one.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -145,22 +145,22 @@ namespace On.HookEvents.Terraria
 					{
 						// BeginInvoke here has three parameters: Invoke's single Projectile
 						// argument, then AsyncCallback and object.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -169,11 +169,11 @@ namespace On.HookEvents.Terraria
 					{
 						// Invoke is matched by name plus its one Projectile parameter. A second
 						// overload with different parameters would not be picked up.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
 					}
 				}
 				/// <summary>
@@ -213,11 +213,11 @@ namespace On.HookEvents.Terraria
 				{
 					// Matches only the parameterless instance constructor of
 					// DrawProj_NightsEdgeEventArgs, public or not.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null).MethodHandle), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null).MethodHandle), value);
 				}
 			}
 			public static partial class OriginalMethodDelegate
@@ -227,11 +227,11 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						// The delegate constructor again: object target, IntPtr method pointer.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -240,22 +240,22 @@ namespace On.HookEvents.Terraria
 					{
 						// Three parameters: Projectile, then AsyncCallback and object. Any change
 						// to Invoke's parameters changes this array too.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -264,11 +264,11 @@ namespace On.HookEvents.Terraria
 					{
 						// Single Projectile parameter, identical in shape to the LightsBane Invoke
 						// lookup.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile) }, null).MethodHandle), value);
 					}
 				}
 				/// <summary>
@@ -306,11 +306,11 @@ namespace On.HookEvents.Terraria
 				{
 					// An empty Type array plus Instance binding: neither a constructor with
 					// parameters nor a static constructor can match.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null).MethodHandle), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null).MethodHandle), value);
 				}
 			}
 			public static partial class OriginalMethodDelegate
@@ -325,11 +325,11 @@ namespace On.HookEvents.Terraria
 					{
 						// Keep this array identical to the one in remove below, so that both
 						// resolve the same constructor.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null).MethodHandle), value);
 					}
 				}
 			}

@@ -71,7 +71,7 @@ namespace On.HookEvents.Terraria
                 /// pointer, hence (object, IntPtr); hooking it runs whenever a delegate of this
                 /// type is created.
                 /// </summary>
-                public static event hook_ctor ctor { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); }
+                public static event hook_ctor ctor { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); }
                 /// <summary>
                 /// The flags include NonPublic and Instance but not Static, so only instance
                 /// members are searched; a static member of the same name and signature is never
@@ -120,7 +120,7 @@ namespace On.HookEvents.Terraria
                 /// Fires on creation of each clrInputEventArgs.OriginalMethodDelegate instance, not
                 /// on creation of the args object.
                 /// </summary>
-                public static event hook_ctor ctor { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.clrInputEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.clrInputEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); }
+                public static event hook_ctor ctor { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.clrInputEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.clrInputEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); }
                 /// <summary>
                 /// Invoke takes no arguments and returns void, so a hook can only run code around
                 /// the call or suppress it.
@@ -154,7 +154,7 @@ namespace On.HookEvents.Terraria
                 /// Fires when a GetInputTextEventArgs.OriginalMethodDelegate is constructed, before
                 /// it is ever invoked.
                 /// </summary>
-                public static event hook_ctor ctor { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); }
+                public static event hook_ctor ctor { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); }
                 /// <summary>
                 /// The (string, bool) array selects the two-argument Invoke; an empty array here
                 /// would not match, unlike the parameterless Invoke on the other args types.

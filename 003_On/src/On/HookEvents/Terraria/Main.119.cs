@@ -29,7 +29,7 @@ namespace On.HookEvents.Terraria
                // The handler receives orig before self. Calling orig(self) continues toward the
                // original constructor, while returning without calling it skips that constructor
                // for the instance being built.
-               MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
+               global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
             }
             remove
             {
@@ -37,7 +37,7 @@ namespace On.HookEvents.Terraria
                // constructor Add hooked. The handler passed to -= must be the same delegate that
                // was passed to +=.
                var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null);
-               MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
+               global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
             }
          }
          /// <summary>
@@ -60,12 +60,12 @@ namespace On.HookEvents.Terraria
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(bool), typeof(string), ], null);
                   // A hook_Invoke handler returns the string that callers of Invoke receive, so a
                   // handler that does not call orig has to produce that string itself.
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(bool), typeof(string), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(d, value);
                }
             }
             /// <summary>
@@ -80,12 +80,12 @@ namespace On.HookEvents.Terraria
                   // object, so the list is Invoke's (bool, string) plus two more: four types in
                   // all.
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(bool), typeof(string), typeof(global::System.AsyncCallback), typeof(object), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(bool), typeof(string), typeof(global::System.AsyncCallback), typeof(object), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(d, value);
                }
             }
             /// <summary>
@@ -100,12 +100,12 @@ namespace On.HookEvents.Terraria
                   // which is why hook_EndInvoke returns string here while the mouse-text variants
                   // return void.
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(d, value);
                }
             }
 
@@ -121,12 +121,12 @@ namespace On.HookEvents.Terraria
                   // the target and the method pointer, so this lookup must list exactly those two
                   // types in that order to find it.
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(object), typeof(nint), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(object), typeof(nint), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
                }
             }
          }
@@ -151,12 +151,12 @@ namespace On.HookEvents.Terraria
                // Instance with an empty type array finds only the parameterless instance
                // constructor, never a static one.
                var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null);
-               MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
+               global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
             }
             remove
             {
                var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null);
-               MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
+               global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
             }
          }
          
@@ -189,12 +189,12 @@ namespace On.HookEvents.Terraria
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(string), typeof(bool), ], null);
                   // Invoke returns void for this delegate, so a handler that skips orig suppresses
                   // the call without having to supply a value.
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(string), typeof(bool), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(d, value);
                }
             }
             /// <summary>
@@ -207,12 +207,12 @@ namespace On.HookEvents.Terraria
                   // Five types: the three Invoke parameters, then the AsyncCallback and state
                   // object that BeginInvoke appends.
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(d, value);
                }
             }
             public static event hook_EndInvoke EndInvoke
@@ -222,12 +222,12 @@ namespace On.HookEvents.Terraria
                   // Invoke is void here, so EndInvoke returns nothing and hook_EndInvoke is
                   // declared void to match.
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(d, value);
                }
             }
             
@@ -285,12 +285,12 @@ namespace On.HookEvents.Terraria
                   // The handler gets object and method as arguments and may pass different values
                   // on to orig.
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(object), typeof(nint), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(object), typeof(nint), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
                }
             }
             
@@ -326,12 +326,12 @@ namespace On.HookEvents.Terraria
                // The lookup in remove below must stay identical to this one, or Remove names a
                // different constructor than Add hooked.
                var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null);
-               MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
+               global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
             }
             remove
             {
                var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null);
-               MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
+               global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
             }
          }
          
@@ -349,12 +349,12 @@ namespace On.HookEvents.Terraria
                   // itemRarity, diff, buffTooltip and noOverride in hook_Invoke and the type
                   // suffix of the class name.
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(int), typeof(byte), typeof(string), typeof(bool), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(int), typeof(byte), typeof(string), typeof(bool), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(d, value);
                }
             }
             /// <summary>
@@ -367,12 +367,12 @@ namespace On.HookEvents.Terraria
                {
                   // Seven types: the five Invoke parameters, then AsyncCallback and object.
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(int), typeof(byte), typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(string), typeof(int), typeof(byte), typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(d, value);
                }
             }
             public static event hook_EndInvoke EndInvoke
@@ -382,12 +382,12 @@ namespace On.HookEvents.Terraria
                   // The trailing comma is allowed in a collection expression and still leaves a
                   // one-element list holding only IAsyncResult.
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(d, value);
                }
             }
             
@@ -442,12 +442,12 @@ namespace On.HookEvents.Terraria
                add
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(object), typeof(nint), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(d, value);
                }
                remove
                {
                   var d = typeof(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [ typeof(object), typeof(nint), ], null);
-                  MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
                }
             }
             

@@ -106,13 +106,13 @@ namespace On.HookEvents.Terraria
 				{
 					// An empty Type array matches only the parameterless constructor. NonPublic is
 					// included so the lookup also succeeds when that constructor is not public.
-					HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+					HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 				}
 				remove
 				{
 					// Remove resolves the same constructor as add. Unsubscribing needs the same
 					// handler instance that was subscribed, or nothing is removed.
-					HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+					HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 				}
 			}
 
@@ -125,11 +125,11 @@ namespace On.HookEvents.Terraria
 						// The (object, nint) pair is the shape of every delegate constructor: the
 						// target instance, which is null for a static method, and a native pointer
 						// to the method to call.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
 
@@ -138,11 +138,11 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						// Invoke has no parameters, so the empty array is its whole signature.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 					}
 				}
 
@@ -152,11 +152,11 @@ namespace On.HookEvents.Terraria
 					{
 						// Only AsyncCallback and object appear here, because Invoke contributes no
 						// arguments before them.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
 
@@ -166,11 +166,11 @@ namespace On.HookEvents.Terraria
 					{
 						// EndInvoke takes a single IAsyncResult whatever Invoke's parameters are,
 						// so this array is the same for every event type in this file.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
 
@@ -249,11 +249,11 @@ namespace On.HookEvents.Terraria
 			{
 				add
 				{
-					HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+					HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+					HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 				}
 			}
 
@@ -263,11 +263,11 @@ namespace On.HookEvents.Terraria
 				{
 					add
 					{
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
 
@@ -279,11 +279,11 @@ namespace On.HookEvents.Terraria
 						// string, string, int, byte, five ints, then bool. If one type or its
 						// position differs, GetMethod finds no match and the hook has nothing to
 						// attach to.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
 					}
 				}
 
@@ -294,14 +294,14 @@ namespace On.HookEvents.Terraria
 						// BeginInvoke takes the same ten parameters as Invoke followed by
 						// AsyncCallback and object, so this array is the Invoke array with those
 						// two appended.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 					remove
 					{
 						// Remove repeats the lookup from add with the same type array. Both arrays
 						// have to be changed together, or removal looks for a different method
 						// than the one hooked.
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(int), typeof(byte), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
 
@@ -309,11 +309,11 @@ namespace On.HookEvents.Terraria
 				{
 					add
 					{
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
 
@@ -326,11 +326,11 @@ namespace On.HookEvents.Terraria
 			{
 				add
 				{
-					HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+					HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
+					HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
 				}
 			}
 
@@ -340,11 +340,11 @@ namespace On.HookEvents.Terraria
 				{
 					add
 					{
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
 
@@ -354,11 +354,11 @@ namespace On.HookEvents.Terraria
 					{
 						// Invoke here takes one MouseTextCache argument, and its type must match
 						// exactly for the lookup to find the method.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Main.MouseTextCache) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Main.MouseTextCache) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Main.MouseTextCache) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Main.MouseTextCache) }, null), value);
 					}
 				}
 
@@ -368,11 +368,11 @@ namespace On.HookEvents.Terraria
 					{
 						// The MouseTextCache argument comes first, then AsyncCallback and object,
 						// as in the other BeginInvoke lookups.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Main.MouseTextCache), typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Main.MouseTextCache), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Main.MouseTextCache), typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Main.MouseTextCache), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
 			}

@@ -126,7 +126,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(object),
                 typeof(global::System.IntPtr)
@@ -143,7 +143,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(object),
                 typeof(global::System.IntPtr)
@@ -159,7 +159,7 @@ namespace On.HookEvents.Terraria
         [global::System.ComponentModel.EditorBrowsable(
           global::System.ComponentModel.EditorBrowsableState.Never)
         ]
-        public delegate Microsoft.Xna.Framework.Color orig_Invoke(
+        public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
           int playerStringColor,
           global::Microsoft.Xna.Framework.Color stringColor);
@@ -171,7 +171,7 @@ namespace On.HookEvents.Terraria
         [global::System.ComponentModel.EditorBrowsable(
           global::System.ComponentModel.EditorBrowsableState.Never)
         ]
-        public delegate Microsoft.Xna.Framework.Color hook_Invoke(
+        public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(
           orig_Invoke orig,
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
           int playerStringColor,
@@ -191,7 +191,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(int),
                 typeof(global::Microsoft.Xna.Framework.Color)
@@ -209,7 +209,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(int),
                 typeof(global::Microsoft.Xna.Framework.Color)
@@ -260,7 +260,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(int),
                 typeof(global::Microsoft.Xna.Framework.Color),
@@ -280,7 +280,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(int),
                 typeof(global::Microsoft.Xna.Framework.Color),
@@ -298,7 +298,7 @@ namespace On.HookEvents.Terraria
         [global::System.ComponentModel.EditorBrowsable(
           global::System.ComponentModel.EditorBrowsableState.Never)
         ]
-        public delegate Microsoft.Xna.Framework.Color orig_EndInvoke(
+        public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
           global::System.IAsyncResult result);
 
@@ -308,7 +308,7 @@ namespace On.HookEvents.Terraria
         [global::System.ComponentModel.EditorBrowsable(
           global::System.ComponentModel.EditorBrowsableState.Never)
         ]
-        public delegate Microsoft.Xna.Framework.Color hook_EndInvoke(
+        public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(
           orig_EndInvoke orig,
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
           global::System.IAsyncResult result);
@@ -327,7 +327,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(IAsyncResult)
               },
@@ -344,7 +344,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(IAsyncResult)
               },
@@ -443,7 +443,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(object),
                 typeof(global::System.IntPtr)
@@ -460,7 +460,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(object),
                 typeof(global::System.IntPtr)
@@ -483,13 +483,13 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile),
                 typeof(global::Terraria.Player),
                 typeof(float).MakeByRefType(),
                 typeof(float).MakeByRefType(),
-                typeof(Microsoft.Xna.Framework.Vector2)
+                typeof(global::Microsoft.Xna.Framework.Vector2)
               },
               null)), value);
           }
@@ -504,13 +504,13 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile),
                 typeof(global::Terraria.Player),
                 typeof(float).MakeByRefType(),
                 typeof(float).MakeByRefType(),
-                typeof(Microsoft.Xna.Framework.Vector2)
+                typeof(global::Microsoft.Xna.Framework.Vector2)
               },
               null)), value);
           }
@@ -530,13 +530,13 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile),
                 typeof(global::Terraria.Player),
                 typeof(float).MakeByRefType(),
                 typeof(float).MakeByRefType(),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::System.AsyncCallback),
                 typeof(object)
               },
@@ -553,13 +553,13 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile),
                 typeof(global::Terraria.Player),
                 typeof(float).MakeByRefType(),
                 typeof(float).MakeByRefType(),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::System.AsyncCallback),
                 typeof(object)
               },
@@ -580,7 +580,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(IAsyncResult)
               },
@@ -597,7 +597,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(IAsyncResult)
               },
@@ -676,7 +676,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(object),
                 typeof(global::System.IntPtr)
@@ -693,7 +693,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(object),
                 typeof(global::System.IntPtr)
@@ -715,7 +715,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile)
               },
@@ -732,7 +732,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile)
               },
@@ -753,7 +753,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile),
                 typeof(global::System.AsyncCallback),
@@ -772,7 +772,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(global::Terraria.Projectile),
                 typeof(global::System.AsyncCallback),
@@ -796,7 +796,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(IAsyncResult)
               },
@@ -813,7 +813,7 @@ namespace On.HookEvents.Terraria
               global::System.Reflection.BindingFlags.NonPublic |
               global::System.Reflection.BindingFlags.Public,
               null,
-              new System.Type[]
+              new global::System.Type[]
               {
                 typeof(IAsyncResult)
               },

@@ -63,14 +63,14 @@ public static partial class Main
                     // HookEvents.Terraria.Main binds to On.HookEvents.Terraria.Main, which is this
                     // holder class and not the hooked type. Without the prefix, typeof would point
                     // at the wrong class and the lookup would not find the delegate's constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(object), typeof(nint) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
                     // Removal is matched by the handler. Pass the same delegate instance that was
                     // given to +=. This accessor must resolve exactly the same MethodBase as the
                     // add accessor, so the flags and parameter types in both must change together.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(object), typeof(nint) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -85,11 +85,11 @@ public static partial class Main
                     // An empty Type array is a filter meaning "no parameters", not "any
                     // parameters". It selects Invoke only while the hooked delegate takes no
                     // arguments.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -106,11 +106,11 @@ public static partial class Main
                     // delegate has no arguments. If the delegate gains parameters, this array,
                     // orig_BeginInvoke and hook_BeginInvoke all need the new types in front, or
                     // the lookup finds nothing.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -125,11 +125,11 @@ public static partial class Main
                     // EndInvoke takes only the IAsyncResult because the hooked delegate returns
                     // void and has no ref or out parameters. Either of those would add to this
                     // signature and to its return type.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.IAsyncResult) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.IAsyncResult) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
         }
@@ -145,11 +145,11 @@ public static partial class Main
             {
                 // new System.Type[0] selects the parameterless constructor only. A constructor
                 // with parameters on the hooked type is not matched by this lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawDustEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawDustEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawDustEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }
@@ -202,11 +202,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(object), typeof(nint) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(object), typeof(nint) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -214,11 +214,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -226,11 +226,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -238,11 +238,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.IAsyncResult) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.IAsyncResult) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
         }
@@ -255,11 +255,11 @@ public static partial class Main
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.HelpTextEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.HelpTextEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.HelpTextEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }
@@ -298,11 +298,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(object), typeof(nint) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(object), typeof(nint) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -310,11 +310,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -322,11 +322,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -334,11 +334,11 @@ public static partial class Main
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.IAsyncResult) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[] { typeof(System.IAsyncResult) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
         }
@@ -351,11 +351,11 @@ public static partial class Main
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.GUIChatDrawInnerEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.GUIChatDrawInnerEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }
@@ -373,11 +373,11 @@ public static partial class Main
                 // The lookup here uses the same flags and empty parameter filter as the removal
                 // below. The two must stay identical, or -= will not find the detour that +=
                 // installed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawNPCChatBottomRightItemEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawNPCChatBottomRightItemEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.Main.DrawNPCChatBottomRightItemEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawNPCChatBottomRightItemEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawNPCChatBottomRightItemEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawNPCChatBottomRightItemEventArgs).GetConstructor((System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.Main.DrawNPCChatBottomRightItemEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawNPCChatBottomRightItemEventArgs).GetConstructor((global::System.Reflection.BindingFlags)(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }

@@ -50,13 +50,13 @@ namespace On.HookEvents.Terraria
                     {
                         HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 /// <summary>
@@ -72,13 +72,13 @@ namespace On.HookEvents.Terraria
                         // asynchronous start.
                         HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                            null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                            null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event hook_EndInvoke EndInvoke
@@ -89,13 +89,13 @@ namespace On.HookEvents.Terraria
                         // why that single type is listed.
                         HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+                            null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+                            null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
                 /// <summary>
@@ -209,13 +209,13 @@ namespace On.HookEvents.Terraria
                         // addressed.
                         HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 public static event hook_BeginInvoke BeginInvoke
@@ -224,13 +224,13 @@ namespace On.HookEvents.Terraria
                     {
                         HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                            null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                            null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event hook_EndInvoke EndInvoke
@@ -239,13 +239,13 @@ namespace On.HookEvents.Terraria
                     {
                         HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+                            null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+                            null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
                 public static event hook_Invoke Invoke
@@ -317,13 +317,13 @@ namespace On.HookEvents.Terraria
                         // constructor; any other list yields null.
                         HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 public static event hook_BeginInvoke BeginInvoke
@@ -332,13 +332,13 @@ namespace On.HookEvents.Terraria
                     {
                         HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                            null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                            null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event hook_EndInvoke EndInvoke
@@ -347,13 +347,13 @@ namespace On.HookEvents.Terraria
                     {
                         HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+                            null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
                         HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                            null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
+                            null, new Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
                 /// <summary>

@@ -76,7 +76,7 @@ namespace On.HookEvents.Terraria
                         // the method is called on.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.AsyncCallback),
+                            typeof(global::System.AsyncCallback),
                             typeof(object)
                         }, null), value);
                     }
@@ -85,7 +85,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.AsyncCallback),
+                            typeof(global::System.AsyncCallback),
                             typeof(object)
                         }, null), value);
                     }
@@ -103,7 +103,7 @@ namespace On.HookEvents.Terraria
                         // type plays no part in the GetMethod match.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult)
+                            typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -111,7 +111,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult)
+                            typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
@@ -222,7 +222,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.AsyncCallback),
+                            typeof(global::System.AsyncCallback),
                             typeof(object)
                         }, null), value);
                     }
@@ -231,7 +231,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.AsyncCallback),
+                            typeof(global::System.AsyncCallback),
                             typeof(object)
                         }, null), value);
                     }
@@ -243,7 +243,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult)
+                            typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -251,7 +251,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult)
+                            typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
@@ -269,7 +269,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object),
-                            typeof(System.IntPtr)
+                            typeof(global::System.IntPtr)
                         }, null), value);
                     }
 
@@ -278,7 +278,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object),
-                            typeof(System.IntPtr)
+                            typeof(global::System.IntPtr)
                         }, null), value);
                     }
                 }
@@ -392,7 +392,7 @@ namespace On.HookEvents.Terraria
                         {
                             typeof(string),
                             typeof(string),
-                            typeof(System.AsyncCallback),
+                            typeof(global::System.AsyncCallback),
                             typeof(object)
                         }, null), value);
                     }
@@ -403,7 +403,7 @@ namespace On.HookEvents.Terraria
                         {
                             typeof(string),
                             typeof(string),
-                            typeof(System.AsyncCallback),
+                            typeof(global::System.AsyncCallback),
                             typeof(object)
                         }, null), value);
                     }
@@ -415,7 +415,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult)
+                            typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -423,7 +423,7 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult)
+                            typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
@@ -439,7 +439,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object),
-                            typeof(System.IntPtr)
+                            typeof(global::System.IntPtr)
                         }, null), value);
                     }
 
@@ -448,7 +448,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object),
-                            typeof(System.IntPtr)
+                            typeof(global::System.IntPtr)
                         }, null), value);
                     }
                 }
@@ -488,7 +488,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object),
-                            typeof(System.IntPtr)
+                            typeof(global::System.IntPtr)
                         }, null), value);
                     }
 
@@ -497,7 +497,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object),
-                            typeof(System.IntPtr)
+                            typeof(global::System.IntPtr)
                         }, null), value);
                     }
                 }

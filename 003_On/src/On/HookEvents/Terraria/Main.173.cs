@@ -32,7 +32,7 @@ namespace On.HookEvents.Terraria
                         // ones.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int) }, null), value);
                     }
                     remove
                     {
@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
                         // was given to +=, since a different delegate is not matched.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int) }, null), value);
                     }
                 }
                 /// <summary>
@@ -57,13 +57,13 @@ namespace On.HookEvents.Terraria
                         // entries, so both parts move together.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
                     }
                 }
                 public static event global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -75,13 +75,13 @@ namespace On.HookEvents.Terraria
                         // finding it.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
                 /// <summary>
@@ -154,14 +154,14 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                         global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                         global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
             
@@ -193,14 +193,14 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object),typeof(nint) }, null), value);
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object),typeof(nint) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object),typeof(nint) }, null), value);
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object),typeof(nint) }, null), value);
                     }
                 }
                 /// <summary>
@@ -216,13 +216,13 @@ namespace On.HookEvents.Terraria
                         // and the class name suffix spells the same types in order.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int),typeof(bool) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int),typeof(bool) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int),typeof(bool) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int),typeof(bool) }, null), value);
                     }
                 }
                 public static event global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -234,13 +234,13 @@ namespace On.HookEvents.Terraria
                         // well.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int),typeof(bool),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int),typeof(bool),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int),typeof(int),typeof(bool),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int),typeof(int),typeof(bool),typeof(global::System.AsyncCallback),typeof(object) }, null), value);
                     }
                 }
                 public static event global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -249,13 +249,13 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.WallLightAt_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -303,14 +303,14 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                         global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                         global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
             
@@ -338,14 +338,14 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object),typeof(nint) }, null), value);
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object),typeof(nint) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object),typeof(nint) }, null), value);
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object),typeof(nint) }, null), value);
                     }
                 }
                 public static event global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -356,13 +356,13 @@ namespace On.HookEvents.Terraria
                         // overload taking arguments would not be chosen here.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     }
                 }
                 public static event global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -373,13 +373,13 @@ namespace On.HookEvents.Terraria
                         // the callback and the state object.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.AsyncCallback),typeof(object) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.AsyncCallback),typeof(object) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.AsyncCallback),typeof(object) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.AsyncCallback),typeof(object) }, null), value);
                     }
                 }
                 public static event global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -388,13 +388,13 @@ namespace On.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -442,14 +442,14 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                         global::On.HookEvents.Terraria.Main.RenderBackgroundEventArgs.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                         global::On.HookEvents.Terraria.Main.RenderBackgroundEventArgs.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
             
@@ -465,14 +465,14 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object),typeof(nint) }, null), value);
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object),typeof(nint) }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object),typeof(nint) }, null), value);
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object),typeof(nint) }, null), value);
                     }
                 }
                 public static event global::On.HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -483,13 +483,13 @@ namespace On.HookEvents.Terraria
                         // if the signature gains parameters, or the hook attaches to nothing.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<
                             global::On.HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                                typeof(global::HookEvents.Terraria.Main.RenderBackgroundEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     }
                 }
             }

@@ -51,14 +51,14 @@ namespace On.HookEvents.Terraria
                     // apart, removal targets a different member than the one the handler was added
                     // to.
                     remove =>
-                        HookEndpointManager.Remove<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                     // The Type array picks the overload. GetMethod returns only a method whose
                     // parameters match it exactly, and returns null when none does. An empty array
                     // selects the parameterless Invoke, which fits orig_Invoke taking nothing but
                     // self. The handler is passed as a plain Delegate, and the generic argument
                     // names its hook type.
                     add =>
-                        HookEndpointManager.Add<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                 }
                 /// <summary>
                 /// Each accessor repeats the reflection lookup on every add and remove. Nothing is
@@ -70,26 +70,26 @@ namespace On.HookEvents.Terraria
                     // order. These must stay in step with the callback and @object parameters of
                     // orig_BeginInvoke and hook_BeginInvoke.
                     remove =>
-                        HookEndpointManager.Remove<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                 }
                 public static event hook_EndInvoke EndInvoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.IAsyncResult) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), (Delegate)(object)value);
                     // EndInvoke takes only the IAsyncResult, so the Type array holds that single
                     // parameter. It must match orig_EndInvoke's result parameter.
                     add =>
-                        HookEndpointManager.Add<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.IAsyncResult) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), (Delegate)(object)value);
                 }
             }
             /// <summary>
@@ -137,9 +137,9 @@ namespace On.HookEvents.Terraria
                     // method pointer, and the (object, nint) array selects it. orig_ctor and
                     // hook_ctor above carry the same two values after self, in the same order.
                     remove =>
-                        HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
                 }
                 /// <summary>
                 /// Invoke hooks run on every synchronous call of the delegate. A handler that never
@@ -148,9 +148,9 @@ namespace On.HookEvents.Terraria
                 public static event hook_Invoke Invoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                 }
                 /// <summary>
                 /// hook_BeginInvoke must return an IAsyncResult. A handler that skips orig has to
@@ -159,24 +159,24 @@ namespace On.HookEvents.Terraria
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                 }
                 public static event hook_EndInvoke EndInvoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.IAsyncResult) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.IAsyncResult) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), (Delegate)(object)value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -192,9 +192,9 @@ namespace On.HookEvents.Terraria
                 // An empty Type array selects the parameterless instance constructor of the
                 // event-argument type. That is why orig_ctor here takes only self.
                 remove =>
-                    HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                    HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                 add =>
-                    HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                    HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderBlacksEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
             }
         }
         /// <summary>
@@ -230,38 +230,38 @@ namespace On.HookEvents.Terraria
                 public static event hook_ctor ctor
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
                 }
                 public static event hook_Invoke Invoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                 }
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                 }
                 public static event hook_EndInvoke EndInvoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.IAsyncResult) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.IAsyncResult) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), (Delegate)(object)value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -275,9 +275,9 @@ namespace On.HookEvents.Terraria
             public static event hook_ctor ctor
             {
                 remove =>
-                    HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                    HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                 add =>
-                    HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                    HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RenderWallsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
             }
         }
         public static partial class ReleaseTargetsEventArgs
@@ -292,9 +292,9 @@ namespace On.HookEvents.Terraria
                 public static event hook_ctor ctor
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (Delegate)(object)value);
                 }
                 /// <summary>
                 /// An empty Type array again selects the parameterless Invoke of this delegate
@@ -303,9 +303,9 @@ namespace On.HookEvents.Terraria
                 public static event hook_Invoke Invoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                        HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                 }
                 /// <summary>
                 /// The (AsyncCallback, object) array must stay in the same order as the BeginInvoke
@@ -314,15 +314,15 @@ namespace On.HookEvents.Terraria
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     remove =>
-                        HookEndpointManager.Remove<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                     add =>
-                        HookEndpointManager.Add<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                        HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), (Delegate)(object)value);
                 }
@@ -334,9 +334,9 @@ namespace On.HookEvents.Terraria
             public static event hook_ctor ctor
             {
                 remove =>
-                    HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                    HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
                 add =>
-                    HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+                    HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ReleaseTargetsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
             }
         }
     }

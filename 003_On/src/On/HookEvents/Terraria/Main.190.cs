@@ -268,10 +268,10 @@ namespace On.HookEvents.Terraria
                     // that instance as self ahead of oldPosition, lerp and lerpSpeedupDelay. A
                     // handler that does not call orig stops the original body from running for
                     // that call.
-                    add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int)}, null), value);
+                    add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int)}, null), value);
                     // Must list Vector2, float, int in the same order as in add, or the removal
                     // misses the method.
-                    remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int)}, null), value);
                 }
 
                 /// <summary>
@@ -283,10 +283,10 @@ namespace On.HookEvents.Terraria
                     // AsyncCallback and object. Here that turns (Vector2, float, int) into five
                     // types. If Invoke gains, loses or reorders a parameter, this array and the
                     // one for Invoke must change together, or the lookup matches no method.
-                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
+                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
                     // Must list the same five types as in add, including the trailing
                     // AsyncCallback and object.
-                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
                 }
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate::EndInvoke

@@ -235,20 +235,20 @@ namespace On.HookEvents.Terraria{
 					// Invoke, the same pair that orig_Invoke and hook_Invoke carry after self. If
 					// that signature changes and this array does not, GetMethod returns null and
 					// there is no method for the hook to bind to.
-					add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(System.Int32), typeof(System.Boolean)
+					add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(global::System.Int32), typeof(global::System.Boolean)
 					 }, null), value);
 					// Keep this array identical to the one in add. Removal has to resolve the very
 					// same method the hook was attached to, or the hook stays in place.
-					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(System.Int32), typeof(System.Boolean)
+					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(global::System.Int32), typeof(global::System.Boolean)
 					 }, null), value);
 				}
 				public static event hook_BeginInvoke BeginInvoke {
 					// BeginInvoke takes the Invoke parameters first and then the AsyncCallback and
 					// state object, so the order here is Int32, Boolean, AsyncCallback, object.
 					// Reordering the list finds no method.
-					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(System.Int32), typeof(System.Boolean), typeof(AsyncCallback), typeof(object)
+					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(global::System.Int32), typeof(global::System.Boolean), typeof(AsyncCallback), typeof(object)
 					 }, null), value);
-					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(System.Int32), typeof(System.Boolean), typeof(AsyncCallback), typeof(object)
+					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(global::System.Int32), typeof(global::System.Boolean), typeof(AsyncCallback), typeof(object)
 					 }, null), value);
 				}
 				public static event hook_EndInvoke EndInvoke {

@@ -76,18 +76,18 @@ public static partial class Main
                     // method pointer. Object and IntPtr here match the @object and method
                     // parameters of orig_ctor and hook_ctor.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetConstructor(
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Object),
-                            typeof(System.IntPtr),
+                            typeof(global::System.Object),
+                            typeof(global::System.IntPtr),
                         },
                         modifiers: null
                     );
                     // This attaches value as a hook on the resolved constructor. The original body
                     // runs only if the handler calls orig.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
                 }
                 // This runs on every -= and shares no state with add. The flags and type list must
                 // be kept identical by hand so both accessors resolve the same constructor.
@@ -96,17 +96,17 @@ public static partial class Main
                     // This uses the same Object and IntPtr pair as add, so detaching reaches the
                     // constructor the handler was attached to.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetConstructor(
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Object),
-                            typeof(System.IntPtr),
+                            typeof(global::System.Object),
+                            typeof(global::System.IntPtr),
                         },
                         modifiers: null
                     );
                     // To detach, pass the same handler instance that was added.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
                 }
             }
 
@@ -124,16 +124,16 @@ public static partial class Main
                     // value passes back through hook_Invoke to the caller.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "Invoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
                         },
                         modifiers: null
                     );
                     // This attaches value to Invoke. hook_Invoke receives orig and self and
                     // returns the Boolean that the caller sees.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(method, value);
                 }
                 // Each -= repeats the lookup. It must resolve the same Invoke as add for the
                 // handler to be detached from it.
@@ -143,15 +143,15 @@ public static partial class Main
                     // parameterless Invoke whose Boolean result the hook may replace.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "Invoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
                         },
                         modifiers: null
                     );
                     // The same handler instance passed to += must be passed here.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(method, value);
                 }
             }
 
@@ -167,18 +167,18 @@ public static partial class Main
                     // parameters of its own to put in front of them.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "BeginInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.AsyncCallback),
-                            typeof(System.Object),
+                            typeof(global::System.AsyncCallback),
+                            typeof(global::System.Object),
                         },
                         modifiers: null
                     );
                     // This attaches value to BeginInvoke. The hook must return the IAsyncResult,
                     // usually the one from orig, that is later passed to EndInvoke.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(method, value);
                 }
                 // Each -= repeats the BeginInvoke lookup with the same types.
                 remove
@@ -187,17 +187,17 @@ public static partial class Main
                     // order.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "BeginInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.AsyncCallback),
-                            typeof(System.Object),
+                            typeof(global::System.AsyncCallback),
+                            typeof(global::System.Object),
                         },
                         modifiers: null
                     );
                     // This detaches the handler that was attached through add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
                 }
             }
 
@@ -214,17 +214,17 @@ public static partial class Main
                     // unlike the void EndInvoke of the rain start and stop delegates.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "EndInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult),
+                            typeof(global::System.IAsyncResult),
                         },
                         modifiers: null
                     );
                     // This attaches value to EndInvoke. hook_EndInvoke gets the IAsyncResult and
                     // returns the Boolean result.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(method, value);
                 }
                 // Each -= repeats the EndInvoke lookup.
                 remove
@@ -233,16 +233,16 @@ public static partial class Main
                     // the Boolean-returning EndInvoke.
                     var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "EndInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult),
+                            typeof(global::System.IAsyncResult),
                         },
                         modifiers: null
                     );
                     // This detaches the EndInvoke handler added above.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
                 }
             }
 
@@ -289,16 +289,16 @@ public static partial class Main
                 // empty type array selects exactly that overload, matching orig_ctor, which
                 // carries only self.
                 var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs).GetConstructor(
-                    bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     binder: null,
-                    types: new System.Type[]
+                    types: new global::System.Type[]
                     {
                     },
                     modifiers: null
                 );
                 // This attaches value to the constructor. hook_ctor gets orig and the instance
                 // being built.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
             }
             // Each -= resolves the same parameterless constructor.
             remove
@@ -306,15 +306,15 @@ public static partial class Main
                 // This uses the same empty type array as add, so both accessors resolve the
                 // parameterless constructor.
                 var method = typeof(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs).GetConstructor(
-                    bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     binder: null,
-                    types: new System.Type[]
+                    types: new global::System.Type[]
                     {
                     },
                     modifiers: null
                 );
                 // This detaches the constructor handler; pass the instance that was added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
             }
         }
 
@@ -347,34 +347,34 @@ public static partial class Main
                     // This finds the delegate constructor taking a target object and a method
                     // pointer, matching orig_ctor's @object and method.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetConstructor(
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Object),
-                            typeof(System.IntPtr),
+                            typeof(global::System.Object),
+                            typeof(global::System.IntPtr),
                         },
                         modifiers: null
                     );
                     // This attaches value to the delegate constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
                 }
                 // Each -= repeats the delegate constructor lookup.
                 remove
                 {
                     // This is the same Object and IntPtr pair as in add.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetConstructor(
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Object),
-                            typeof(System.IntPtr),
+                            typeof(global::System.Object),
+                            typeof(global::System.IntPtr),
                         },
                         modifiers: null
                     );
                     // This detaches the handler added through add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
                 }
             }
 
@@ -390,17 +390,17 @@ public static partial class Main
                     // exactly that signature.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "Invoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
+                            typeof(global::System.Boolean),
                         },
                         modifiers: null
                     );
                     // This attaches value to Invoke. hook_Invoke passes instant through to orig or
                     // changes it.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(method, value);
                 }
                 // Each -= repeats the Invoke lookup.
                 remove
@@ -409,16 +409,16 @@ public static partial class Main
                     // Invoke.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "Invoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
+                            typeof(global::System.Boolean),
                         },
                         modifiers: null
                     );
                     // This detaches the Invoke handler added above.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(method, value);
                 }
             }
 
@@ -435,18 +435,18 @@ public static partial class Main
                     // parameter followed by the two asynchronous ones, as in orig_BeginInvoke.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "BeginInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
-                            typeof(System.AsyncCallback),
-                            typeof(System.Object),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.AsyncCallback),
+                            typeof(global::System.Object),
                         },
                         modifiers: null
                     );
                     // This attaches value to BeginInvoke.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(method, value);
                 }
                 // Each -= repeats the BeginInvoke lookup.
                 remove
@@ -454,18 +454,18 @@ public static partial class Main
                     // These are the same three types, in the same order, as the add accessor.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "BeginInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
-                            typeof(System.AsyncCallback),
-                            typeof(System.Object),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.AsyncCallback),
+                            typeof(global::System.Object),
                         },
                         modifiers: null
                     );
                     // This detaches the BeginInvoke handler.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
                 }
             }
 
@@ -481,16 +481,16 @@ public static partial class Main
                     // because this Invoke returns void.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "EndInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult),
+                            typeof(global::System.IAsyncResult),
                         },
                         modifiers: null
                     );
                     // This attaches value to EndInvoke.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(method, value);
                 }
                 // Each -= repeats the EndInvoke lookup.
                 remove
@@ -498,16 +498,16 @@ public static partial class Main
                     // This matches the add accessor's single IAsyncResult entry.
                     var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "EndInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult),
+                            typeof(global::System.IAsyncResult),
                         },
                         modifiers: null
                     );
                     // This detaches the EndInvoke handler.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
                 }
             }
         }
@@ -522,30 +522,30 @@ public static partial class Main
             {
                 // This finds the parameterless instance constructor; orig_ctor here has only self.
                 var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs).GetConstructor(
-                    bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     binder: null,
-                    types: new System.Type[]
+                    types: new global::System.Type[]
                     {
                     },
                     modifiers: null
                 );
                 // This attaches value to the constructor; the original body runs only if orig is
                 // called.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
             }
             remove
             {
                 // This is the same empty type array as in add.
                 var method = typeof(global::HookEvents.Terraria.Main.StopRainEventArgs).GetConstructor(
-                    bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     binder: null,
-                    types: new System.Type[]
+                    types: new global::System.Type[]
                     {
                     },
                     modifiers: null
                 );
                 // This detaches the constructor handler added above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
             }
         }
     }
@@ -571,33 +571,33 @@ public static partial class Main
                     // This finds the delegate constructor taking a target object and a method
                     // pointer, matching @object and method in orig_ctor.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetConstructor(
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Object),
-                            typeof(System.IntPtr),
+                            typeof(global::System.Object),
+                            typeof(global::System.IntPtr),
                         },
                         modifiers: null
                     );
                     // This attaches value to the delegate constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
                 }
                 remove
                 {
                     // This is the same Object and IntPtr pair as in add.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetConstructor(
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Object),
-                            typeof(System.IntPtr),
+                            typeof(global::System.Object),
+                            typeof(global::System.IntPtr),
                         },
                         modifiers: null
                     );
                     // This detaches the delegate constructor handler.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
                 }
             }
 
@@ -615,19 +615,19 @@ public static partial class Main
                     // guaranteeCoinRain in orig_Invoke.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "Invoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
-                            typeof(System.Nullable<System.Single>),
-                            typeof(System.Boolean),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.Nullable<global::System.Single>),
+                            typeof(global::System.Boolean),
                         },
                         modifiers: null
                     );
                     // This attaches value to Invoke. hook_Invoke may pass instant,
                     // strengthOverride and guaranteeCoinRain to orig as given or changed.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(method, value);
                 }
                 remove
                 {
@@ -637,18 +637,18 @@ public static partial class Main
                     // type check.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "Invoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
-                            typeof(System.Nullable<System.Single>),
-                            typeof(System.Boolean),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.Nullable<global::System.Single>),
+                            typeof(global::System.Boolean),
                         },
                         modifiers: null
                     );
                     // This detaches the Invoke handler.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(method, value);
                 }
             }
 
@@ -665,20 +665,20 @@ public static partial class Main
                     // entry, including the Nullable<Single>, makes the lookup miss.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "BeginInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
-                            typeof(System.Nullable<System.Single>),
-                            typeof(System.Boolean),
-                            typeof(System.AsyncCallback),
-                            typeof(System.Object),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.Nullable<global::System.Single>),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.AsyncCallback),
+                            typeof(global::System.Object),
                         },
                         modifiers: null
                     );
                     // This attaches value to BeginInvoke.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(method, value);
                 }
                 remove
                 {
@@ -687,20 +687,20 @@ public static partial class Main
                     // attaching did.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "BeginInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.Boolean),
-                            typeof(System.Nullable<System.Single>),
-                            typeof(System.Boolean),
-                            typeof(System.AsyncCallback),
-                            typeof(System.Object),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.Nullable<global::System.Single>),
+                            typeof(global::System.Boolean),
+                            typeof(global::System.AsyncCallback),
+                            typeof(global::System.Object),
                         },
                         modifiers: null
                     );
                     // This detaches the BeginInvoke handler.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
                 }
             }
 
@@ -716,32 +716,32 @@ public static partial class Main
                     // Invoke seen in orig_Invoke.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "EndInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult),
+                            typeof(global::System.IAsyncResult),
                         },
                         modifiers: null
                     );
                     // This attaches value to EndInvoke.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(method, value);
                 }
                 remove
                 {
                     // This is the same single IAsyncResult entry as in add.
                     var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate).GetMethod(
                         name: "EndInvoke",
-                        bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                        bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         binder: null,
-                        types: new System.Type[]
+                        types: new global::System.Type[]
                         {
-                            typeof(System.IAsyncResult),
+                            typeof(global::System.IAsyncResult),
                         },
                         modifiers: null
                     );
                     // This detaches the EndInvoke handler.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
                 }
             }
         }
@@ -757,29 +757,29 @@ public static partial class Main
                 // This finds the parameterless instance constructor; hook_ctor receives orig and
                 // self only.
                 var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs).GetConstructor(
-                    bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     binder: null,
-                    types: new System.Type[]
+                    types: new global::System.Type[]
                     {
                     },
                     modifiers: null
                 );
                 // This attaches value to the constructor; hook_ctor receives orig and self.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(method, value);
             }
             remove
             {
                 // This is the same empty type array as in add.
                 var method = typeof(global::HookEvents.Terraria.Main.StartRainEventArgs).GetConstructor(
-                    bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     binder: null,
-                    types: new System.Type[]
+                    types: new global::System.Type[]
                     {
                     },
                     modifiers: null
                 );
                 // This detaches the constructor handler added above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
             }
         }
     }

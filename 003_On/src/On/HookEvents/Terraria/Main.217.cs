@@ -194,7 +194,7 @@ namespace On.HookEvents.Terraria
 
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.hslToRgb_Vector3EventArgs orig_InvokehslToRgb_Vector3(object instanceAsSender, global::HookEvents.Terraria.Main.hslToRgb_Vector3EventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector3 hslVector);
+        public delegate global::HookEvents.Terraria.Main.hslToRgb_Vector3EventArgs orig_InvokehslToRgb_Vector3(object instanceAsSender, global::HookEvents.Terraria.Main.hslToRgb_Vector3EventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector3 hslVector);
 
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -245,7 +245,7 @@ namespace On.HookEvents.Terraria
 
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.quickAlphaEventArgs orig_InvokequickAlpha(object instanceAsSender, global::HookEvents.Terraria.Main.quickAlphaEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Color oldColor, float Alpha);
+        public delegate global::HookEvents.Terraria.Main.quickAlphaEventArgs orig_InvokequickAlpha(object instanceAsSender, global::HookEvents.Terraria.Main.quickAlphaEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Color oldColor, float Alpha);
 
         /// <summary>
         /// The sender is global::Terraria.Main, and no arguments follow originalMethod. The
@@ -257,7 +257,7 @@ namespace On.HookEvents.Terraria
 
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.rgbToHslEventArgs orig_InvokergbToHsl(object instanceAsSender, global::HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Color newColor);
+        public delegate global::HookEvents.Terraria.Main.rgbToHslEventArgs orig_InvokergbToHsl(object instanceAsSender, global::HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Color newColor);
 
         /// <summary>
         /// The sender is typed as global::Terraria.Main rather than object, so a handler can use
@@ -299,11 +299,11 @@ namespace On.HookEvents.Terraria
 
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs orig_Invokeshine_Color_Int32(object instanceAsSender, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Color newColor, int type);
+        public delegate global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs orig_Invokeshine_Color_Int32(object instanceAsSender, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Color newColor, int type);
 
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.shine_Vector3ByRef_Int32EventArgs orig_Invokeshine_Vector3ByRef_Int32(object instanceAsSender, global::HookEvents.Terraria.Main.shine_Vector3ByRef_Int32EventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector3 newColor, int type);
+        public delegate global::HookEvents.Terraria.Main.shine_Vector3ByRef_Int32EventArgs orig_Invokeshine_Vector3ByRef_Int32(object instanceAsSender, global::HookEvents.Terraria.Main.shine_Vector3ByRef_Int32EventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector3 newColor, int type);
 
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -20,13 +20,13 @@ namespace On.HookEvents.Terraria
 					// Looks up the parameterless instance constructor across both visibilities.
 					// Adding parameters to that constructor means listing their types in this
 					// array, or the lookup fails.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 				}
 				remove
 				{
 					// The same lookup has to run on removal so it reaches the constructor the
 					// handler was attached to. Pass the delegate instance that was added.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 				}
 			}
 			/// <summary>
@@ -41,11 +41,11 @@ namespace On.HookEvents.Terraria
 					{
 						// Delegate constructors take (object target, nint method pointer). This
 						// array must match that pair exactly for the lookup to succeed.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -54,11 +54,11 @@ namespace On.HookEvents.Terraria
 					{
 						// Invoke has no parameters here, so it is resolved with an empty type
 						// array.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -67,11 +67,11 @@ namespace On.HookEvents.Terraria
 					{
 						// BeginInvoke's only parameters are the AsyncCallback and the caller's
 						// state object, because Invoke takes none of its own.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
 				public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -80,11 +80,11 @@ namespace On.HookEvents.Terraria
 					{
 						// EndInvoke is looked up by its single IAsyncResult parameter, the value
 						// returned from BeginInvoke.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
 				}
 			}

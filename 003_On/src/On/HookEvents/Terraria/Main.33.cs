@@ -50,7 +50,7 @@ public static partial class Main
             /// only; they stay public and fully usable when named directly.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,System.Windows.Forms.Form form,AsyncCallback callback,object @object);
+            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,global::System.Windows.Forms.Form form,AsyncCallback callback,object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,IAsyncResult result);
             /// <summary>
@@ -58,11 +58,11 @@ public static partial class Main
             /// Dropping it makes this delegate incompatible with the method being detoured.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,System.Windows.Forms.Form form);
+            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,global::System.Windows.Forms.Form form);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,System.Windows.Forms.Form form,AsyncCallback callback,object @object);
+            public delegate IAsyncResult hook_BeginInvoke(Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,global::System.Windows.Forms.Form form,AsyncCallback callback,object @object);
             /// <summary>
             /// The result passed here is the IAsyncResult returned from the matching BeginInvoke. A
             /// hook that swaps it out, or calls orig with an unrelated one, breaks the pairing the
@@ -76,7 +76,7 @@ public static partial class Main
             /// not match the target signature, and the detour would fail to bind.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,System.Windows.Forms.Form form);
+            public delegate void hook_Invoke(Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,global::System.Windows.Forms.Form form);
             /// <summary>
             /// Hooking the delegate constructor intercepts every creation of this delegate type. If
             /// a hook skips orig, the instance is left without a target and method, and invoking it
@@ -205,15 +205,15 @@ public static partial class Main
             /// without checking it.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e,AsyncCallback callback,object @object);
+            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e,AsyncCallback callback,object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e);
+            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e,AsyncCallback callback,object @object);
+            public delegate IAsyncResult hook_BeginInvoke(Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e,AsyncCallback callback,object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,IAsyncResult result);
             /// <summary>
@@ -222,7 +222,7 @@ public static partial class Main
             /// original handler sees.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e);
+            public delegate void hook_Invoke(Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object sender,global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.orig_ctor orig,global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
         }

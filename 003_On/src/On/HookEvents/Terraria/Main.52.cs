@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
         /// handlers normally use the event args, not these signatures.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CanPauseGameEventArgs orig_InvokeCanPauseGame(
+        public delegate global::HookEvents.Terraria.Main.CanPauseGameEventArgs orig_InvokeCanPauseGame(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria
         /// cancel state travels back to the caller inside that object.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CanPlayCreditsRollEventArgs orig_InvokeCanPlayCreditsRoll(
+        public delegate global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs orig_InvokeCanPlayCreditsRoll(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -57,7 +57,7 @@ namespace On.HookEvents.Terraria
         /// ignoreDelay. Swapping the two would give a delegate that no longer binds to the target.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CanStartInvasionEventArgs orig_InvokeCanStartInvasion(
+        public delegate global::HookEvents.Terraria.Main.CanStartInvasionEventArgs orig_InvokeCanStartInvasion(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 type,
@@ -67,7 +67,7 @@ namespace On.HookEvents.Terraria
         /// should pass the same value it received.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CancelClothesWindowEventArgs orig_InvokeCancelClothesWindow(
+        public delegate global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs orig_InvokeCancelClothesWindow(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean quiet);
@@ -75,12 +75,12 @@ namespace On.HookEvents.Terraria
         /// This has the same shape as the clothes window hook: sender, original, then quiet.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CancelHairWindowEventArgs orig_InvokeCancelHairWindow(
+        public delegate global::HookEvents.Terraria.Main.CancelHairWindowEventArgs orig_InvokeCancelHairWindow(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean quiet);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CanceledGivingServerPasswordEventArgs orig_InvokeCanceledGivingServerPassword(
+        public delegate global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs orig_InvokeCanceledGivingServerPassword(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -88,13 +88,13 @@ namespace On.HookEvents.Terraria
         /// before it reads .Value, or it will throw on null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ChangeRainEventArgs orig_InvokeChangeRain(
+        public delegate global::HookEvents.Terraria.Main.ChangeRainEventArgs orig_InvokeChangeRain(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean instant,
             global::System.Nullable<global::System.Single> strengthOverride);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CheckBossIndexesEventArgs orig_InvokeCheckBossIndexes(
+        public delegate global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs orig_InvokeCheckBossIndexes(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -103,50 +103,50 @@ namespace On.HookEvents.Terraria
         /// fails.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CheckBunnyEventArgs orig_InvokeCheckBunny(
+        public delegate global::HookEvents.Terraria.Main.CheckBunnyEventArgs orig_InvokeCheckBunny(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CheckForMoonEventsScoreDisplayEventArgs orig_InvokeCheckForMoonEventsScoreDisplay(
+        public delegate global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs orig_InvokeCheckForMoonEventsScoreDisplay(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CheckForMoonEventsStartingTemporarySeasonsEventArgs orig_InvokeCheckForMoonEventsStartingTemporarySeasons(
+        public delegate global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs orig_InvokeCheckForMoonEventsStartingTemporarySeasons(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CheckInvasionProgressDisplayEventArgs orig_InvokeCheckInvasionProgressDisplay(
+        public delegate global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs orig_InvokeCheckInvasionProgressDisplay(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClampScreenPositionToWorldEventArgs orig_InvokeClampScreenPositionToWorld(
+        public delegate global::HookEvents.Terraria.Main.ClampScreenPositionToWorldEventArgs orig_InvokeClampScreenPositionToWorld(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ClampScreenPositionToWorldEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// The sender is typed as Main, as with the other instance-bound hooks here.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClearCachedTileDrawsEventArgs orig_InvokeClearCachedTileDraws(
+        public delegate global::HookEvents.Terraria.Main.ClearCachedTileDrawsEventArgs orig_InvokeClearCachedTileDraws(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.ClearCachedTileDrawsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClearHoverItemEventArgs orig_InvokeClearHoverItem(
+        public delegate global::HookEvents.Terraria.Main.ClearHoverItemEventArgs orig_InvokeClearHoverItem(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClearPendingPlayerSelectCallbacksEventArgs orig_InvokeClearPendingPlayerSelectCallbacks(
+        public delegate global::HookEvents.Terraria.Main.ClearPendingPlayerSelectCallbacksEventArgs orig_InvokeClearPendingPlayerSelectCallbacks(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ClearPendingPlayerSelectCallbacksEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClearSmartInteractEventArgs orig_InvokeClearSmartInteract(
+        public delegate global::HookEvents.Terraria.Main.ClearSmartInteractEventArgs orig_InvokeClearSmartInteract(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ClearSmartInteractEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClearVisualPostProcessEffectsEventArgs orig_InvokeClearVisualPostProcessEffects(
+        public delegate global::HookEvents.Terraria.Main.ClearVisualPostProcessEffectsEventArgs orig_InvokeClearVisualPostProcessEffects(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ClearVisualPostProcessEffectsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClearWorldSeedFlagsEventArgs orig_InvokeClearWorldSeedFlags(
+        public delegate global::HookEvents.Terraria.Main.ClearWorldSeedFlagsEventArgs orig_InvokeClearWorldSeedFlags(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ClearWorldSeedFlagsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -154,16 +154,16 @@ namespace On.HookEvents.Terraria
         /// originalMethod skips all of the original setup.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClientInitializeEventArgs orig_InvokeClientInitialize(
+        public delegate global::HookEvents.Terraria.Main.ClientInitializeEventArgs orig_InvokeClientInitialize(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CloseNPCChatOrSignEventArgs orig_InvokeCloseNPCChatOrSign(
+        public delegate global::HookEvents.Terraria.Main.CloseNPCChatOrSignEventArgs orig_InvokeCloseNPCChatOrSign(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CloseNPCChatOrSignEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean quiet);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ClosePlayerChatEventArgs orig_InvokeClosePlayerChat(
+        public delegate global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs orig_InvokeClosePlayerChat(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -171,7 +171,7 @@ namespace On.HookEvents.Terraria
         /// original.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CollectDisplayResolutionsFromAdapterEventArgs orig_InvokeCollectDisplayResolutionsFromAdapter(
+        public delegate global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs orig_InvokeCollectDisplayResolutionsFromAdapter(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate originalMethod,
             global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter adapter);
@@ -180,13 +180,13 @@ namespace On.HookEvents.Terraria
         /// would still compile, because both are Single.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ComputeScAdjEventArgs orig_InvokeComputeScAdj(
+        public delegate global::HookEvents.Terraria.Main.ComputeScAdjEventArgs orig_InvokeComputeScAdj(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Single screenY,
             global::System.Single screenHeight);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ConsumeAllMainThreadActionsEventArgs orig_InvokeConsumeAllMainThreadActions(
+        public delegate global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs orig_InvokeConsumeAllMainThreadActions(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -194,7 +194,7 @@ namespace On.HookEvents.Terraria
         /// strings, so passing them in the wrong order compiles without error.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ContentFileUpdatedEventArgs orig_InvokeContentFileUpdated(
+        public delegate global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs orig_InvokeContentFileUpdated(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs.OriginalMethodDelegate originalMethod,
             global::ReLogic.Content.Sources.IContentSource contentSource,
@@ -205,7 +205,7 @@ namespace On.HookEvents.Terraria
         /// that changes one direction should be checked against the other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ConvertFromSafeArgumentEventArgs orig_InvokeConvertFromSafeArgument(
+        public delegate global::HookEvents.Terraria.Main.ConvertFromSafeArgumentEventArgs orig_InvokeConvertFromSafeArgument(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ConvertFromSafeArgumentEventArgs.OriginalMethodDelegate originalMethod,
             global::System.String arg);
@@ -214,14 +214,14 @@ namespace On.HookEvents.Terraria
         /// only by their position.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ConvertPaintIdToTileShaderIndexEventArgs orig_InvokeConvertPaintIdToTileShaderIndex(
+        public delegate global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs orig_InvokeConvertPaintIdToTileShaderIndex(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 paintIndexOnTile,
             global::System.Boolean isUsedForPaintingGrass,
             global::System.Boolean useWallShaderHacks);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ConvertToSafeArgumentEventArgs orig_InvokeConvertToSafeArgument(
+        public delegate global::HookEvents.Terraria.Main.ConvertToSafeArgumentEventArgs orig_InvokeConvertToSafeArgument(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.ConvertToSafeArgumentEventArgs.OriginalMethodDelegate originalMethod,
             global::System.String arg);
@@ -230,23 +230,23 @@ namespace On.HookEvents.Terraria
         /// same Item reference that the original would use.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CraftItem_GrantItemEventArgs orig_InvokeCraftItem_GrantItem(
+        public delegate global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs orig_InvokeCraftItem_GrantItem(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Recipe recipe,
             global::Terraria.Item result,
             global::System.Boolean quickCraft);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CreateGoToMenuEventEventArgs orig_InvokeCreateGoToMenuEvent(
+        public delegate global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs orig_InvokeCreateGoToMenuEvent(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 menu);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CursorColorEventArgs orig_InvokeCursorColor(
+        public delegate global::HookEvents.Terraria.Main.CursorColorEventArgs orig_InvokeCursorColor(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CursorColorEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CursorHasSpaceToCraftRecipeEventArgs orig_InvokeCursorHasSpaceToCraftRecipe(
+        public delegate global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs orig_InvokeCursorHasSpaceToCraftRecipe(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Recipe currentRecipe);
@@ -255,28 +255,28 @@ namespace On.HookEvents.Terraria
         /// both can apply a change twice if the outer method calls the inner one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CycleClothingStyleEventArgs orig_InvokeCycleClothingStyle(
+        public delegate global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs orig_InvokeCycleClothingStyle(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Player plr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CycleClothingStyle_InnerEventArgs orig_InvokeCycleClothingStyle_Inner(
+        public delegate global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs orig_InvokeCycleClothingStyle_Inner(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Player plr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CycleFrameSkipModeEventArgs orig_InvokeCycleFrameSkipMode(
+        public delegate global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs orig_InvokeCycleFrameSkipMode(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CycleNPCPortraitModeEventArgs orig_InvokeCycleNPCPortraitMode(
+        public delegate global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs orig_InvokeCycleNPCPortraitMode(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// offset is an Int32 taken next to plr, and its sign is passed on without change.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CycleVoiceStyleEventArgs orig_InvokeCycleVoiceStyle(
+        public delegate global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs orig_InvokeCycleVoiceStyle(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Player plr,
@@ -285,7 +285,7 @@ namespace On.HookEvents.Terraria
         /// Both dmg and luck are Single, so the compiler cannot catch them being swapped.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DamageVarEventArgs orig_InvokeDamageVar(
+        public delegate global::HookEvents.Terraria.Main.DamageVarEventArgs orig_InvokeDamageVar(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DamageVarEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Single dmg,
@@ -295,7 +295,7 @@ namespace On.HookEvents.Terraria
         /// forwarded in that order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DebugCameraPanEventArgs orig_InvokeDebugCameraPan(
+        public delegate global::HookEvents.Terraria.Main.DebugCameraPanEventArgs orig_InvokeDebugCameraPan(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DebugCameraPanEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean left,
@@ -303,7 +303,7 @@ namespace On.HookEvents.Terraria
             global::System.Boolean up,
             global::System.Boolean down);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Debug_PrettifyMapEventArgs orig_InvokeDebug_PrettifyMap(
+        public delegate global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs orig_InvokeDebug_PrettifyMap(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -311,27 +311,27 @@ namespace On.HookEvents.Terraria
         /// originalMethod replaces the whole server path.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DedServEventArgs orig_InvokeDedServ(
+        public delegate global::HookEvents.Terraria.Main.DedServEventArgs orig_InvokeDedServ(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DedServ_SeedFlagsMenuEventArgs orig_InvokeDedServ_SeedFlagsMenu(
+        public delegate global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs orig_InvokeDedServ_SeedFlagsMenu(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DisplayAndGetFakeItemEventArgs orig_InvokeDisplayAndGetFakeItem(
+        public delegate global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs orig_InvokeDisplayAndGetFakeItem(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Enums.ItemRarityColor color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDebugFunctionsEventArgs orig_InvokeDoDebugFunctions(
+        public delegate global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs orig_InvokeDoDebugFunctions(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// Draw hooks that take a Main sender receive the XNA GameTime for the current frame.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDrawEventArgs orig_InvokeDoDraw(
+        public delegate global::HookEvents.Terraria.Main.DoDrawEventArgs orig_InvokeDoDraw(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate originalMethod,
             global::Microsoft.Xna.Framework.GameTime gameTime);
@@ -340,19 +340,19 @@ namespace On.HookEvents.Terraria
         /// originalMethod in one of them removes only that stage.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_DrawNPCsBehindTilesEventArgs orig_InvokeDoDraw_DrawNPCsBehindTiles(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs orig_InvokeDoDraw_DrawNPCsBehindTiles(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_DrawNPCsOverTilesEventArgs orig_InvokeDoDraw_DrawNPCsOverTiles(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs orig_InvokeDoDraw_DrawNPCsOverTiles(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_Tiles_NonSolidEventArgs orig_InvokeDoDraw_Tiles_NonSolid(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs orig_InvokeDoDraw_Tiles_NonSolid(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_Tiles_SolidEventArgs orig_InvokeDoDraw_Tiles_Solid(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs orig_InvokeDoDraw_Tiles_Solid(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -360,27 +360,27 @@ namespace On.HookEvents.Terraria
         /// typed here.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_UpdateCameraPositionEventArgs orig_InvokeDoDraw_UpdateCameraPosition(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_UpdateCameraPositionEventArgs orig_InvokeDoDraw_UpdateCameraPosition(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_UpdateCameraPositionEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_WallsAndBlacksEventArgs orig_InvokeDoDraw_WallsAndBlacks(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_WallsAndBlacksEventArgs orig_InvokeDoDraw_WallsAndBlacks(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_WallsAndBlacksEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_WallsTilesNPCsEventArgs orig_InvokeDoDraw_WallsTilesNPCs(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs orig_InvokeDoDraw_WallsTilesNPCs(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoDraw_WaterfallsEventArgs orig_InvokeDoDraw_Waterfalls(
+        public delegate global::HookEvents.Terraria.Main.DoDraw_WaterfallsEventArgs orig_InvokeDoDraw_Waterfalls(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoDraw_WaterfallsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoNPCPortraitHopEventArgs orig_InvokeDoNPCPortraitHop(
+        public delegate global::HookEvents.Terraria.Main.DoNPCPortraitHopEventArgs orig_InvokeDoNPCPortraitHop(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoNPCPortraitHopEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoScrollingInInventoryEventArgs orig_InvokeDoScrollingInInventory(
+        public delegate global::HookEvents.Terraria.Main.DoScrollingInInventoryEventArgs orig_InvokeDoScrollingInInventory(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoScrollingInInventoryEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -389,7 +389,7 @@ namespace On.HookEvents.Terraria
         /// matches its own overload.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoStatefulTickSound_BooleanByRef_BooleanEventArgs orig_InvokeDoStatefulTickSound_BooleanByRef_Boolean(
+        public delegate global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs orig_InvokeDoStatefulTickSound_BooleanByRef_Boolean(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean flag,
@@ -399,7 +399,7 @@ namespace On.HookEvents.Terraria
         /// version.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoStatefulTickSound_Int32ByRef_Int32EventArgs orig_InvokeDoStatefulTickSound_Int32ByRef_Int32(
+        public delegate global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs orig_InvokeDoStatefulTickSound_Int32ByRef_Int32(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 flag,
@@ -409,12 +409,12 @@ namespace On.HookEvents.Terraria
         /// below cover smaller steps of it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdateEventArgs orig_InvokeDoUpdate(
+        public delegate global::HookEvents.Terraria.Main.DoUpdateEventArgs orig_InvokeDoUpdate(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdateEventArgs.OriginalMethodDelegate originalMethod,
             global::Microsoft.Xna.Framework.GameTime gameTime);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdateInWorldEventArgs orig_InvokeDoUpdateInWorld(
+        public delegate global::HookEvents.Terraria.Main.DoUpdateInWorldEventArgs orig_InvokeDoUpdateInWorld(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdateInWorldEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -422,15 +422,15 @@ namespace On.HookEvents.Terraria
         /// update if the outer method calls the inner one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdateInWorld_InnerEventArgs orig_InvokeDoUpdateInWorld_Inner(
+        public delegate global::HookEvents.Terraria.Main.DoUpdateInWorld_InnerEventArgs orig_InvokeDoUpdateInWorld_Inner(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdateInWorld_InnerEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AltEnter_ToggleFullscreenEventArgs orig_InvokeDoUpdate_AltEnter_ToggleFullscreen(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs orig_InvokeDoUpdate_AltEnter_ToggleFullscreen(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateBackgroundsEventArgs orig_InvokeDoUpdate_AnimateBackgrounds(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs orig_InvokeDoUpdate_AnimateBackgrounds(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -438,13 +438,13 @@ namespace On.HookEvents.Terraria
         /// original sees, because no copy is made by the delegate.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateBackgrounds_UpdateForestEventArgs orig_InvokeDoUpdate_AnimateBackgrounds_UpdateForest(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs orig_InvokeDoUpdate_AnimateBackgrounds_UpdateForest(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 bgIndex,
             global::System.Int32[] bgSet);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateCursorColorsEventArgs orig_InvokeDoUpdate_AnimateCursorColors(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateCursorColorsEventArgs orig_InvokeDoUpdate_AnimateCursorColors(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateCursorColorsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -452,31 +452,31 @@ namespace On.HookEvents.Terraria
         /// sender. The rest take Object.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateDiscoRGBEventArgs orig_InvokeDoUpdate_AnimateDiscoRGB(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateDiscoRGBEventArgs orig_InvokeDoUpdate_AnimateDiscoRGB(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateDiscoRGBEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateItemIconsEventArgs orig_InvokeDoUpdate_AnimateItemIcons(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs orig_InvokeDoUpdate_AnimateItemIcons(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateTileGlowsEventArgs orig_InvokeDoUpdate_AnimateTileGlows(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateTileGlowsEventArgs orig_InvokeDoUpdate_AnimateTileGlows(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateTileGlowsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateVisualPlayerAuraEventArgs orig_InvokeDoUpdate_AnimateVisualPlayerAura(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs orig_InvokeDoUpdate_AnimateVisualPlayerAura(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateWallsEventArgs orig_InvokeDoUpdate_AnimateWalls(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateWallsEventArgs orig_InvokeDoUpdate_AnimateWalls(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateWallsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AnimateWaterfallsEventArgs orig_InvokeDoUpdate_AnimateWaterfalls(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs orig_InvokeDoUpdate_AnimateWaterfalls(
             global::Terraria.Main instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_AutoSaveEventArgs orig_InvokeDoUpdate_AutoSave(
+        public delegate global::HookEvents.Terraria.Main.DoUpdate_AutoSaveEventArgs orig_InvokeDoUpdate_AutoSave(
             global::System.Object instanceAsSender,
             global::HookEvents.Terraria.Main.DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate originalMethod);
     }

@@ -330,11 +330,11 @@ namespace On.HookEvents.Terraria
                 // The parameter order is bool, Item[], Item[], int. The two Item[] entries are
                 // adjacent, so swapping them doesn't change the lookup, but moving the bool or the
                 // int does.
-                HookEndpointManager.Add<hook_InvokeTrySyncingItemArray>(typeof(HookMain).GetMethod("InvokeTrySyncingItemArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(HookMain.TrySyncingItemArrayEventArgs.OriginalMethodDelegate), typeof(bool), typeof(Item[]), typeof(Item[]), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_InvokeTrySyncingItemArray>(typeof(HookMain).GetMethod("InvokeTrySyncingItemArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(HookMain.TrySyncingItemArrayEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Terraria.Item[]), typeof(global::Terraria.Item[]), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeTrySyncingItemArray>(typeof(HookMain).GetMethod("InvokeTrySyncingItemArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(HookMain.TrySyncingItemArrayEventArgs.OriginalMethodDelegate), typeof(bool), typeof(Item[]), typeof(Item[]), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeTrySyncingItemArray>(typeof(HookMain).GetMethod("InvokeTrySyncingItemArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(HookMain.TrySyncingItemArrayEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Terraria.Item[]), typeof(global::Terraria.Item[]), typeof(int) }, null), value);
             }
         }
     }

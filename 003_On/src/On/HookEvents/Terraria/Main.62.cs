@@ -17,11 +17,11 @@ public static partial class Main
         // not public. It must be static. The lookup runs again on every add and remove, and
         // nothing is cached. If no method matches the name and types, GetMethod returns null, and
         // that null is what gets passed on.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_TrueNightsEdge>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TrueNightsEdge", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_TrueNightsEdge>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TrueNightsEdge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
         // Remove repeats the add lookup entry for entry. Removal is keyed on the method found here
         // and on the handler passed in. The type list must therefore stay identical to the one in
         // add, and callers must pass the same delegate instance they subscribed with.
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_TrueNightsEdge>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TrueNightsEdge", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_TrueNightsEdge>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TrueNightsEdge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     /// <summary>
@@ -30,8 +30,8 @@ public static partial class Main
     /// </summary>
     public static event hook_InvokeDrawProj_TerraBlade2 InvokeDrawProj_TerraBlade2
     {
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_TerraBlade2>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_TerraBlade2>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_TerraBlade2>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_TerraBlade2>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     /// <summary>
@@ -40,8 +40,8 @@ public static partial class Main
     /// </summary>
     public static event hook_InvokeDrawProj_TerraBlade2Shot InvokeDrawProj_TerraBlade2Shot
     {
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_TerraBlade2Shot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2Shot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_TerraBlade2Shot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2Shot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_TerraBlade2Shot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2Shot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_TerraBlade2Shot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_TerraBlade2Shot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     /// <summary>
@@ -53,14 +53,14 @@ public static partial class Main
         // This target's third parameter is an int where its neighbours take a Projectile. A
         // handler for this event receives an int, and the lookup must keep typeof(int) in that
         // slot.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate), typeof(int) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate), typeof(int) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate), typeof(int) }, null), value);
     }
 
     public static event hook_InvokeDrawContinuousTrail InvokeDrawContinuousTrail
     {
-        add => HookEndpointManager.Add<hook_InvokeDrawContinuousTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawContinuousTrail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawContinuousTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawContinuousTrail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawContinuousTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawContinuousTrail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawContinuousTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawContinuousTrail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     public static event hook_InvokeDrawTrail InvokeDrawTrail
@@ -68,7 +68,7 @@ public static partial class Main
         // The first entry here is object, not Terraria.Main. Copying the list from an event that
         // starts with Terraria.Main would change what is searched for. The array length of 5 has
         // to equal the number of entries, or the file does not compile.
-        add => HookEndpointManager.Add<hook_InvokeDrawTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawTrail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[5]
+        add => HookEndpointManager.Add<hook_InvokeDrawTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawTrail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[5]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate),
@@ -79,7 +79,7 @@ public static partial class Main
         // Same five types in the same order as in add. Vector2 comes before Color, and because the
         // lookup checks each position separately, swapping them would describe a different
         // signature.
-        remove => HookEndpointManager.Remove<hook_InvokeDrawTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawTrail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[5]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawTrail>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawTrail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[5]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate),
@@ -95,7 +95,7 @@ public static partial class Main
         // OriginalMethodDelegate nested in the matching EventArgs class, then the drawing
         // arguments. Here the drawing arguments are a Projectile followed by a Player, four
         // entries in all.
-        add => HookEndpointManager.Add<hook_InvokeDrawProjDirect>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProjDirect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        add => HookEndpointManager.Add<hook_InvokeDrawProjDirect>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProjDirect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(global::Terraria.Main),
             typeof(global::HookEvents.Terraria.Main.DrawProjDirectEventArgs.OriginalMethodDelegate),
@@ -104,7 +104,7 @@ public static partial class Main
         }, null), value);
         // Changing one accessor's list without the other lets the event attach to one method and
         // try to detach from another.
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProjDirect>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProjDirect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProjDirect>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProjDirect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(global::Terraria.Main),
             typeof(global::HookEvents.Terraria.Main.DrawProjDirectEventArgs.OriginalMethodDelegate),
@@ -118,8 +118,8 @@ public static partial class Main
         // Like the trail events, this target starts with object rather than Terraria.Main. The
         // delegate type comes from DrawProj_FlamethrowerEventArgs and not from the Foxsparks
         // variant below, which has its own nested delegate type.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_Flamethrower>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(object), typeof(global::HookEvents.Terraria.Main.DrawProj_FlamethrowerEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_Flamethrower>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(object), typeof(global::HookEvents.Terraria.Main.DrawProj_FlamethrowerEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_Flamethrower>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(object), typeof(global::HookEvents.Terraria.Main.DrawProj_FlamethrowerEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_Flamethrower>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(object), typeof(global::HookEvents.Terraria.Main.DrawProj_FlamethrowerEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     public static event hook_InvokeDrawProj_Flamethrower_Foxsparks InvokeDrawProj_Flamethrower_Foxsparks
@@ -127,14 +127,14 @@ public static partial class Main
         // The Foxsparks variant adds a Player after the Projectile: 2 + 2 = 4 entries. Its
         // OriginalMethodDelegate belongs to its own EventArgs class, so using the plain
         // Flamethrower delegate type here would not match.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_Flamethrower_Foxsparks>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower_Foxsparks", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_Flamethrower_Foxsparks>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower_Foxsparks", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_Flamethrower_FoxsparksEventArgs.OriginalMethodDelegate),
             typeof(global::Terraria.Projectile),
             typeof(global::Terraria.Player)
         }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_Flamethrower_Foxsparks>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower_Foxsparks", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_Flamethrower_Foxsparks>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Flamethrower_Foxsparks", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_Flamethrower_FoxsparksEventArgs.OriginalMethodDelegate),
@@ -148,7 +148,7 @@ public static partial class Main
         // Six entries: object, delegate, Projectile, Player, Color, SpriteEffects. SpriteEffects
         // is the XNA graphics enum and must be given by its full name to avoid meeting a
         // same-named type in scope.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_Spear>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Spear", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[6]
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_Spear>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Spear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[6]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate),
@@ -157,7 +157,7 @@ public static partial class Main
             typeof(global::Microsoft.Xna.Framework.Color),
             typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects)
         }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_Spear>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Spear", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[6]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_Spear>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_Spear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[6]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate),
@@ -174,7 +174,7 @@ public static partial class Main
         // adjacent Colors and the six adjacent floats cannot be told apart by type, so only their
         // count and position take part in the match. Adding, dropping or moving one of them
         // changes which overload, if any, is found.
-        add => HookEndpointManager.Add<hook_InvokeDrawPrettyStarSparkle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPrettyStarSparkle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[15]
+        add => HookEndpointManager.Add<hook_InvokeDrawPrettyStarSparkle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPrettyStarSparkle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[15]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawPrettyStarSparkleEventArgs.OriginalMethodDelegate),
@@ -194,7 +194,7 @@ public static partial class Main
         }, null), value);
         // The same 15 types in the same order as in add, with the array size also 15. Both lists
         // and both counts must change together.
-        remove => HookEndpointManager.Remove<hook_InvokeDrawPrettyStarSparkle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPrettyStarSparkle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[15]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawPrettyStarSparkle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPrettyStarSparkle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[15]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawPrettyStarSparkleEventArgs.OriginalMethodDelegate),
@@ -218,7 +218,7 @@ public static partial class Main
     {
         // FlailChains takes a Player between the Projectile and the Vector2. The _Old event below
         // is a different method without the Player.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_FlailChains>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[5]
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_FlailChains>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[5]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_FlailChainsEventArgs.OriginalMethodDelegate),
@@ -226,7 +226,7 @@ public static partial class Main
             typeof(global::Terraria.Player),
             typeof(global::Microsoft.Xna.Framework.Vector2)
         }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FlailChains>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[5]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FlailChains>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[5]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_FlailChainsEventArgs.OriginalMethodDelegate),
@@ -240,14 +240,14 @@ public static partial class Main
     {
         // The name is matched in full, so FlailChains_Old never resolves to FlailChains or the
         // reverse. Its list is one entry shorter because it has no Player.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_FlailChains_Old>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains_Old", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_FlailChains_Old>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains_Old", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_FlailChains_OldEventArgs.OriginalMethodDelegate),
             typeof(global::Terraria.Projectile),
             typeof(global::Microsoft.Xna.Framework.Vector2)
         }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FlailChains_Old>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains_Old", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FlailChains_Old>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FlailChains_Old", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_FlailChains_OldEventArgs.OriginalMethodDelegate),
@@ -260,14 +260,14 @@ public static partial class Main
     {
         // This target takes an int and a Color, with no Projectile or Player. Like the other
         // object-first targets, its leading entry is object.
-        add => HookEndpointManager.Add<hook_InvokeTryApplyingPlayerStringColor>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeTryApplyingPlayerStringColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        add => HookEndpointManager.Add<hook_InvokeTryApplyingPlayerStringColor>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeTryApplyingPlayerStringColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate),
             typeof(int),
             typeof(global::Microsoft.Xna.Framework.Color)
         }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeTryApplyingPlayerStringColor>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeTryApplyingPlayerStringColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        remove => HookEndpointManager.Remove<hook_InvokeTryApplyingPlayerStringColor>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeTryApplyingPlayerStringColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate),
@@ -280,7 +280,7 @@ public static partial class Main
     {
         // Seven entries. The two floats sit side by side and are matched only by position, so
         // their order relative to Player and Vector2 is what the lookup relies on.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_FishingLine>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FishingLine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[7]
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_FishingLine>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FishingLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[7]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate),
@@ -290,7 +290,7 @@ public static partial class Main
             typeof(float),
             typeof(global::Microsoft.Xna.Framework.Vector2)
         }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FishingLine>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FishingLine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[7]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FishingLine>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FishingLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[7]
         {
             typeof(object),
             typeof(global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate),
@@ -307,26 +307,26 @@ public static partial class Main
         // This is a three-entry form shared by several events: Terraria.Main, the event's own
         // OriginalMethodDelegate, and a Projectile. Only the delegate type and the name string
         // differ between them.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_StardustGuardianPunching>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_StardustGuardianPunching", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_StardustGuardianPunching>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_StardustGuardianPunching", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_StardustGuardianPunching>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_StardustGuardianPunching", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_StardustGuardianPunching>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_StardustGuardianPunching", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     public static event hook_InvokeDrawProj_PiercingStarlight InvokeDrawProj_PiercingStarlight
     {
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_PiercingStarlight>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_PiercingStarlight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_PiercingStarlightEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_PiercingStarlight>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_PiercingStarlight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_PiercingStarlightEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_PiercingStarlight>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_PiercingStarlight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_PiercingStarlightEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_PiercingStarlight>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_PiercingStarlight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_PiercingStarlightEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     public static event hook_InvokeDrawProj_FairyQueenLance InvokeDrawProj_FairyQueenLance
     {
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_FairyQueenLance>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenLance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenLanceEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FairyQueenLance>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenLance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenLanceEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_FairyQueenLance>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenLance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenLanceEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FairyQueenLance>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenLance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenLanceEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     public static event hook_InvokeDrawProj_FairyQueenRangedItemShot InvokeDrawProj_FairyQueenRangedItemShot
     {
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_FairyQueenRangedItemShot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenRangedItemShot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FairyQueenRangedItemShot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenRangedItemShot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_FairyQueenRangedItemShot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenRangedItemShot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_FairyQueenRangedItemShot>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_FairyQueenRangedItemShot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Projectile) }, null), value);
     }
 
     public static event hook_InvokeDrawProj_EmpressBlade InvokeDrawProj_EmpressBlade
@@ -334,14 +334,14 @@ public static partial class Main
         // EmpressBlade is a Terraria.Main-first target with a trailing float after the Projectile.
         // Dropping that float would point this event at a three-parameter method of the same name,
         // if one exists.
-        add => HookEndpointManager.Add<hook_InvokeDrawProj_EmpressBlade>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_EmpressBlade", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        add => HookEndpointManager.Add<hook_InvokeDrawProj_EmpressBlade>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_EmpressBlade", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(global::Terraria.Main),
             typeof(global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate),
             typeof(global::Terraria.Projectile),
             typeof(float)
         }, null), value);
-        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_EmpressBlade>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_EmpressBlade", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        remove => HookEndpointManager.Remove<hook_InvokeDrawProj_EmpressBlade>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawProj_EmpressBlade", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
             typeof(global::Terraria.Main),
             typeof(global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate),

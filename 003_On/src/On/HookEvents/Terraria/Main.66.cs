@@ -19,7 +19,7 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_22_DresserWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_22_DresserWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_22_DresserWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_22_DresserWindow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             // Remove has to resolve the same method that add resolved. Keep the name, binding
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
 #pragma warning disable CS8630
                 // Pass the same delegate that was given to add. A new lambda with the same body is
                 // a different delegate and is not equal to the one registered.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_22_DresserWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_22_DresserWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_22_DresserWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_22_DresserWindow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -43,13 +43,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_21_HairWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_21_HairWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_21_HairWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_21_HairWindow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_21_HairWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_21_HairWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_21_HairWindow>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_21_HairWindow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -64,13 +64,13 @@ namespace On.HookEvents.Terraria
 #pragma warning disable CS8630
                 // The same Object-then-delegate pair must appear in the remove accessor below, or
                 // removal looks up another method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_20_MultiplayerPlayerNames>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_20_MultiplayerPlayerNames", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_20_MultiplayerPlayerNames>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_20_MultiplayerPlayerNames", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_20_MultiplayerPlayerNames>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_20_MultiplayerPlayerNames", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_20_MultiplayerPlayerNames>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_20_MultiplayerPlayerNames", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -83,13 +83,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_19_SignTileBubble>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_19_SignTileBubble", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_19_SignTileBubble>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_19_SignTileBubble", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_19_SignTileBubble>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_19_SignTileBubble", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_19_SignTileBubble>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_19_SignTileBubble", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -102,13 +102,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_17_DiagnoseNet>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_17_DiagnoseNet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_17_DiagnoseNet>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_17_DiagnoseNet", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_17_DiagnoseNet>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_17_DiagnoseNet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_17_DiagnoseNet>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_17_DiagnoseNet", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -121,13 +121,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_16_MapOrMinimap>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_16_MapOrMinimap", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_16_MapOrMinimap>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_16_MapOrMinimap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_16_MapOrMinimap>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_16_MapOrMinimap", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_16_MapOrMinimap>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_16_MapOrMinimap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -143,13 +143,13 @@ namespace On.HookEvents.Terraria
 #pragma warning disable CS8630
                 // The method name keeps the lowercase get_ exactly. GetMethod matches names
                 // case-sensitively with these flags, so Invokeget_ must stay as written.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invokeget_RecommendedEquipmentAreaPushUp>(typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_RecommendedEquipmentAreaPushUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invokeget_RecommendedEquipmentAreaPushUp>(typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_RecommendedEquipmentAreaPushUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invokeget_RecommendedEquipmentAreaPushUp>(typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_RecommendedEquipmentAreaPushUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invokeget_RecommendedEquipmentAreaPushUp>(typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_RecommendedEquipmentAreaPushUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -163,13 +163,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_15_InvasionProgressBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_15_InvasionProgressBars", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_15_InvasionProgressBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_15_InvasionProgressBars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_15_InvasionProgressBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_15_InvasionProgressBars", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_15_InvasionProgressBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_15_InvasionProgressBars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -181,13 +181,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_14_EntityHealthBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_14_EntityHealthBars", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_14_EntityHealthBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_14_EntityHealthBars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_14_EntityHealthBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_14_EntityHealthBars", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_14_EntityHealthBars>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_14_EntityHealthBars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -199,13 +199,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_13_AchievementCompletePopups>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_13_AchievementCompletePopups", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_13_AchievementCompletePopupsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_13_AchievementCompletePopups>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_13_AchievementCompletePopups", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_13_AchievementCompletePopupsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_13_AchievementCompletePopups>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_13_AchievementCompletePopups", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_13_AchievementCompletePopupsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_13_AchievementCompletePopups>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_13_AchievementCompletePopups", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_13_AchievementCompletePopupsEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -218,13 +218,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_12_IngameFancyUI>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_12_IngameFancyUI", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_12_IngameFancyUIEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_12_IngameFancyUI>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_12_IngameFancyUI", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_12_IngameFancyUIEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_12_IngameFancyUI>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_12_IngameFancyUI", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_12_IngameFancyUIEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_12_IngameFancyUI>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_12_IngameFancyUI", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_12_IngameFancyUIEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -236,13 +236,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_11_IngameOptionsMenu>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_11_IngameOptionsMenu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_11_IngameOptionsMenuEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_11_IngameOptionsMenu>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_11_IngameOptionsMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_11_IngameOptionsMenuEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_11_IngameOptionsMenu>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_11_IngameOptionsMenu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_11_IngameOptionsMenuEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_11_IngameOptionsMenu>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_11_IngameOptionsMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_11_IngameOptionsMenuEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -257,13 +257,13 @@ namespace On.HookEvents.Terraria
 #pragma warning disable CS8630
                 // Object-first entry. The name contains F11 as written; keep the string exactly as
                 // the invoker is named.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_8_CheckF11UIHideToggle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_8_CheckF11UIHideToggle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_8_CheckF11UIHideToggle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_8_CheckF11UIHideToggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_8_CheckF11UIHideToggle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_8_CheckF11UIHideToggle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_8_CheckF11UIHideToggle>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_8_CheckF11UIHideToggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -275,13 +275,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_10_CheckCaptureManager>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_10_CheckCaptureManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_10_CheckCaptureManager>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_10_CheckCaptureManager", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_10_CheckCaptureManager>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_10_CheckCaptureManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_10_CheckCaptureManager>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_10_CheckCaptureManager", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -294,13 +294,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_9_WireSelection>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_9_WireSelection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_9_WireSelection>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_9_WireSelection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_9_WireSelection>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_9_WireSelection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_9_WireSelection>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_9_WireSelection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -313,13 +313,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_0_InterfaceLogic1>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_0_InterfaceLogic1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_0_InterfaceLogic1>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_0_InterfaceLogic1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_0_InterfaceLogic1>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_0_InterfaceLogic1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_0_InterfaceLogic1>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_0_InterfaceLogic1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -336,7 +336,7 @@ namespace On.HookEvents.Terraria
 #pragma warning disable CS8630
                 // Five entries in the types array. If the invoker gains or loses a parameter, this
                 // list and the one in remove must change together.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_Healthbar_Worm>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_Healthbar_Worm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(int), typeof(float) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_Healthbar_Worm>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_Healthbar_Worm", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(int), typeof(float) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             // Remove repeats the full five-type list. A shorter list would not resolve the same
@@ -344,7 +344,7 @@ namespace On.HookEvents.Terraria
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_Healthbar_Worm>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_Healthbar_Worm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(int), typeof(float) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_Healthbar_Worm>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_Healthbar_Worm", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(int), typeof(float) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -357,13 +357,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_7_TownNPCHouseBanners>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_7_TownNPCHouseBanners", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_7_TownNPCHouseBanners>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_7_TownNPCHouseBanners", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_7_TownNPCHouseBanners>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_7_TownNPCHouseBanners", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_7_TownNPCHouseBanners>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_7_TownNPCHouseBanners", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -376,13 +376,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_6_TileGridOption>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_6_TileGridOption", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_6_TileGridOption>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_6_TileGridOption", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_6_TileGridOption>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_6_TileGridOption", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_6_TileGridOption>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_6_TileGridOption", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -394,13 +394,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_5_GamepadLockOn>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_5_GamepadLockOn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_5_GamepadLockOn>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_5_GamepadLockOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_5_GamepadLockOn>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_5_GamepadLockOn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_5_GamepadLockOn>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_5_GamepadLockOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }
@@ -413,13 +413,13 @@ namespace On.HookEvents.Terraria
             add
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_4_Ruler>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_4_Ruler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeDrawInterface_4_Ruler>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_4_Ruler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
             remove
             {
 #pragma warning disable CS8630
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_4_Ruler>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_4_Ruler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, types: new System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeDrawInterface_4_Ruler>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawInterface_4_Ruler", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate) }, binder: null, modifiers: null), value);
 #pragma warning restore CS8630
             }
         }

@@ -38,11 +38,11 @@ public static partial class Main {
             public static event hook_EndInvoke EndInvoke {
                 // The explicit parameter type array selects the EndInvoke taking a single
                 // IAsyncResult. If nothing matches, GetMethod returns null rather than throwing.
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 // Remove repeats Add's lookup with the same flags and parameter types, so both
                 // resolve the same method. Keep the two argument lists identical when editing, and
                 // unsubscribe with the same delegate instance that was added.
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }
@@ -81,15 +81,15 @@ public static partial class Main {
             public static event hook_BeginInvoke BeginInvoke {
                 // BeginInvoke is matched by the AsyncCallback and object pair that follows the
                 // Invoke parameters, and Invoke has none here.
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
             /// <summary>
             /// Hooks EndInvoke, matched by its single IAsyncResult parameter.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }
@@ -125,15 +125,15 @@ public static partial class Main {
             /// Matched by the AsyncCallback and object parameters, since Invoke here takes none.
             /// </summary>
             public static event hook_BeginInvoke BeginInvoke {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
             /// <summary>
             /// Hooks EndInvoke, matched by its single IAsyncResult parameter.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }
@@ -166,16 +166,16 @@ public static partial class Main {
             /// Matched by the AsyncCallback and object parameters, since Invoke here takes none.
             /// </summary>
             public static event hook_BeginInvoke BeginInvoke {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
             /// <summary>
             /// Matched by the single IAsyncResult parameter, and the result type follows Invoke's
             /// string.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }

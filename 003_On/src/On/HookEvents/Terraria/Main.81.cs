@@ -148,7 +148,7 @@ public static partial class Main
                         "BeginInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(ulong), typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(ulong), typeof(global::System.AsyncCallback), typeof(object)],
                         null
                     ),
                     value
@@ -158,7 +158,7 @@ public static partial class Main
                         "BeginInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(ulong), typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(ulong), typeof(global::System.AsyncCallback), typeof(object)],
                         null
                     ),
                     value
@@ -173,7 +173,7 @@ public static partial class Main
                         "EndInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.IAsyncResult)],
+                        [typeof(global::System.IAsyncResult)],
                         null
                     ),
                     value
@@ -183,7 +183,7 @@ public static partial class Main
                         "EndInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.IAsyncResult)],
+                        [typeof(global::System.IAsyncResult)],
                         null
                     ),
                     value
@@ -293,7 +293,7 @@ public static partial class Main
                         "BeginInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(global::System.AsyncCallback), typeof(object)],
                         null
                     ),
                     value
@@ -303,7 +303,7 @@ public static partial class Main
                         "BeginInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(global::System.AsyncCallback), typeof(object)],
                         null
                     ),
                     value
@@ -318,7 +318,7 @@ public static partial class Main
                         "EndInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.IAsyncResult)],
+                        [typeof(global::System.IAsyncResult)],
                         null
                     ),
                     value
@@ -328,7 +328,7 @@ public static partial class Main
                         "EndInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.IAsyncResult)],
+                        [typeof(global::System.IAsyncResult)],
                         null
                     ),
                     value
@@ -431,7 +431,7 @@ public static partial class Main
                         "BeginInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(global::System.AsyncCallback), typeof(object)],
                         null
                     ),
                     value
@@ -441,7 +441,7 @@ public static partial class Main
                         "BeginInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(global::System.AsyncCallback), typeof(object)],
                         null
                     ),
                     value
@@ -456,7 +456,7 @@ public static partial class Main
                         "EndInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.IAsyncResult)],
+                        [typeof(global::System.IAsyncResult)],
                         null
                     ),
                     value
@@ -466,7 +466,7 @@ public static partial class Main
                         "EndInvoke",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
-                        [typeof(System.IAsyncResult)],
+                        [typeof(global::System.IAsyncResult)],
                         null
                     ),
                     value

@@ -89,12 +89,12 @@ namespace On.HookEvents.Terraria
                 // nested hook class and not to the event-args type. The empty Type array selects
                 // only the parameterless constructor. The Public, NonPublic and Instance flags let
                 // the lookup find that constructor whatever its accessibility.
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.SetupTileMergeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.SetupTileMergeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 // Remove repeats the exact lookup that Add performs, so both resolve to the same
                 // constructor. Unsubscribing only matches when -= receives the same delegate
                 // instance that was given to +=, so keep a reference to the handler rather than
                 // writing a fresh lambda for removal.
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.SetupTileMergeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.SetupTileMergeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
             /// <summary>
@@ -159,8 +159,8 @@ namespace On.HookEvents.Terraria
                 // The reflection lookup is repeated on every add and remove rather than cached.
                 // The cost is paid per subscription and does not touch the hooked calls
                 // themselves.
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.RegisterItemAnimationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.RegisterItemAnimationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.RegisterItemAnimationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.RegisterItemAnimationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
             public static class OriginalMethodDelegate {
@@ -223,8 +223,8 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
             public static partial class OriginalMethodDelegate {

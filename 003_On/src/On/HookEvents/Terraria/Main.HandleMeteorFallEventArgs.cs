@@ -71,13 +71,13 @@ public static partial class Main
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate).GetMethod(
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 			}
         }

@@ -22,7 +22,7 @@ public static partial class Main
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 				// The remove lookup must match the add lookup exactly, and it must be given the
 				// same delegate instance. Otherwise the hook registered by add is not detached.
@@ -30,7 +30,7 @@ public static partial class Main
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 			}
 
@@ -42,13 +42,13 @@ public static partial class Main
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.IAsyncResult) },
+					new Type[] { typeof(global::System.IAsyncResult) },
 					null), value);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate).GetMethod(
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.IAsyncResult) },
+					new Type[] { typeof(global::System.IAsyncResult) },
 					null), value);
 			}
         }

@@ -81,13 +81,13 @@ public static partial class Main
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(bool).MakeByRefType(), typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate).GetMethod(
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(bool).MakeByRefType(), typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 			}
 
@@ -97,13 +97,13 @@ public static partial class Main
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.IAsyncResult) },
+					new Type[] { typeof(global::System.IAsyncResult) },
 					null), value);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate).GetMethod(
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.IAsyncResult) },
+					new Type[] { typeof(global::System.IAsyncResult) },
 					null), value);
 			}
         }

@@ -80,14 +80,14 @@ public static partial class Main
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(bool).MakeByRefType(), typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 				// The remove lookup keeps exactly the same Type[] as add.
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate).GetMethod(
 					"BeginInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(bool).MakeByRefType(), typeof(System.AsyncCallback), typeof(object) },
+					new Type[] { typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) },
 					null), value);
 			}
 
@@ -97,13 +97,13 @@ public static partial class Main
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.IAsyncResult) },
+					new Type[] { typeof(global::System.IAsyncResult) },
 					null), value);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate).GetMethod(
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(System.IAsyncResult) },
+					new Type[] { typeof(global::System.IAsyncResult) },
 					null), value);
 			}
         }

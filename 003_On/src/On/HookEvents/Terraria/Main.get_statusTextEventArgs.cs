@@ -15,9 +15,9 @@ namespace On.HookEvents.Terraria
 			/// resolve the same one for removal to take effect.
 			/// </summary>
 			public static event hook_ctor ctor{
-				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_statusTextEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_statusTextEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 
-				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_statusTextEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_statusTextEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 
 			}
 			#pragma warning restore CS0618

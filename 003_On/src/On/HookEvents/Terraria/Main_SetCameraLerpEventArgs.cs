@@ -36,10 +36,10 @@ namespace On.HookEvents.Terraria
                     // target and the method pointer. typeof(System.IntPtr) matches the nint
                     // parameter of orig_ctor because nint and IntPtr are one type. This fires on
                     // every construction of an OriginalMethodDelegate, whichever method it wraps.
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(System.IntPtr)], null), value); }
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value); }
                     // The argument list must stay identical to the add above. A mismatch resolves
                     // to null or another constructor, and the registered hook is never taken off.
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(System.IntPtr)], null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value); }
                 }
                 /// <summary>
                 /// The <see langword="delegate"/> invocation hook and <see langword="event"/> data instance.
@@ -49,10 +49,10 @@ namespace On.HookEvents.Terraria
                     // time in orig_Invoke in that order. A handler receives both and may pass
                     // altered values to orig or skip it. If it skips orig, the wrapped
                     // SetCameraLerp call does not happen through this delegate.
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(System.Int32)], null), value); }
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(global::System.Int32)], null), value); }
                     // Removal repeats the add lookup with the same two types. The delegate must be
                     // the instance that was added, not an equal-looking one.
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(System.Int32)], null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(global::System.Int32)], null), value); }
                 }
                 /// <summary>
                 /// The <see langword="delegate"/> invocation hook and <see langword="event"/> data instance for beginning.
@@ -62,9 +62,9 @@ namespace On.HookEvents.Terraria
                     // state object. The array must keep that order (Single, Int32, AsyncCallback,
                     // Object). Any reordering yields no match, since GetMethod compares parameter
                     // types by position.
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value); }
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value); }
                     // This is kept in step with the add above: same name, flags and four types.
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value); }
                 }
                 /// <summary>
                 /// The <see langword="delegate"/> invocation hook and <see langword="event"/> data instance for ending.

@@ -43,10 +43,10 @@ namespace On.HookEvents.Terraria
                 public static event Main.get_MouseScreenEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     // The delegate constructor always takes the bound target and a method pointer.
                     // typeof(System.IntPtr) covers a nint parameter since the two are one type.
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.get_MouseScreenEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(System.IntPtr)], null), value); }
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.get_MouseScreenEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value); }
                     // The argument list must stay the same as add, or the lookup lands elsewhere
                     // and the hook stays.
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.get_MouseScreenEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(System.IntPtr)], null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.get_MouseScreenEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value); }
                 }
                 /// <summary>
                 /// The <see langword="delegate"/> invocation hook and <see langword="event"/> data instance.

@@ -72,10 +72,10 @@ namespace On.HookEvents.Terraria
                     // (object, IntPtr) is the target and method pointer pair every delegate
                     // constructor takes, and IntPtr is the same type as the nint in orig_ctor. The
                     // hook runs each time such a delegate is built, before it can be invoked.
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.get_TransformEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(System.IntPtr)], null), value); }
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.get_TransformEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value); }
                     // The argument list must stay identical to the add above, or removal resolves
                     // a different constructor or none.
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.get_TransformEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(System.IntPtr)], null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.get_TransformEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value); }
                 }
                 /// <summary>
                 /// The <see langword="delegate"/> invocation hook and <see langword="event"/> data instance.

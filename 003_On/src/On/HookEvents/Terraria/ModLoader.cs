@@ -22,14 +22,14 @@ public static partial class OriginalMethodDelegate
             // parameter is added or retyped, GetMethod returns null rather than a near match.
             // Instance with both Public and NonPublic finds the member whatever its visibility,
             // but never a static one.
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
         remove
         {
             // Remove repeats the lookup from add so both resolve to the same MethodInfo. Detaching
             // is matched against the handler given to add, so keep that delegate instance and pass
             // it here.
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
     }
     public static event On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -38,22 +38,22 @@ public static partial class OriginalMethodDelegate
         {
             // On .NET Core and later, including .NET 9, calling BeginInvoke on a delegate throws
             // PlatformNotSupportedException. A handler here that calls orig gets that exception.
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
     }
     public static event On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
     }
 }
@@ -75,11 +75,11 @@ public static partial class DrawCachedProjsEventArgs
         {
             // System.Type.EmptyTypes selects only the parameterless constructor; a constructor
             // with parameters would not match.
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, System.Type.EmptyTypes, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, global::System.Type.EmptyTypes, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, System.Type.EmptyTypes, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, global::System.Type.EmptyTypes, null), value);
         }
     }
 public static partial class OriginalMethodDelegate
@@ -88,33 +88,33 @@ public static partial class OriginalMethodDelegate
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
     }
     public static event On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
     }
     public static event On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
     }
       public static event On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor ctor
@@ -123,11 +123,11 @@ public static partial class OriginalMethodDelegate
             {
                 // Add and remove must pass identical type arrays so that both find the same
                 // constructor.
-                HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
             }
         }
 }
@@ -143,11 +143,11 @@ public static class DrawSuperSpecialProjectilesEventArgs
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, System.Type.EmptyTypes, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, global::System.Type.EmptyTypes, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, System.Type.EmptyTypes, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, global::System.Type.EmptyTypes, null), value);
         }
     }
  [EditorBrowsable(EditorBrowsableState.Never)]
@@ -169,11 +169,11 @@ public static class OriginalMethodDelegate
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -184,11 +184,11 @@ public static class OriginalMethodDelegate
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -199,11 +199,11 @@ public static class OriginalMethodDelegate
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
     }
       public static event On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_ctor ctor
@@ -212,11 +212,11 @@ public static class OriginalMethodDelegate
             {
                 // The (object, IntPtr) array here must stay equal to the one in remove, or the two
                 // calls could resolve to different constructors.
-                HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                HookEndpointManager.Add<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
             }
         }
  [EditorBrowsable(EditorBrowsableState.Never)]
@@ -236,11 +236,11 @@ public static partial class SortDrawCacheWormsEventArgs
     {
         add
         {
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, System.Type.EmptyTypes, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, global::System.Type.EmptyTypes, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, System.Type.EmptyTypes, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, global::System.Type.EmptyTypes, null), value);
         }
     }
 
@@ -257,11 +257,11 @@ public static partial class SortDrawCacheWormsEventArgs
         {
             // The lookup runs again on every add and remove rather than being cached, so each call
             // pays the reflection cost.
-            HookEndpointManager.Add<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+            HookEndpointManager.Add<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+            HookEndpointManager.Remove<On.HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
         }
     }
     }

@@ -64,13 +64,13 @@ namespace On.HookEvents.Terraria
                     // constructor.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs).GetConstructor(
-                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
+                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs).GetConstructor(
-                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
+                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
             }
             /// <summary>
@@ -196,13 +196,13 @@ namespace On.HookEvents.Terraria
                     // Hooks here run for every instance created.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs).GetConstructor(
-                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
+                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs).GetConstructor(
-                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
+                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
             }
             public static partial class OriginalMethodDelegate
@@ -318,13 +318,13 @@ namespace On.HookEvents.Terraria
                     // name-colour args type.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetItemNameColorEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetItemNameColorEventArgs).GetConstructor(
-                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
+                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetItemNameColorEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetItemNameColorEventArgs).GetConstructor(
-                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
+                        global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
             }
             public static partial class OriginalMethodDelegate

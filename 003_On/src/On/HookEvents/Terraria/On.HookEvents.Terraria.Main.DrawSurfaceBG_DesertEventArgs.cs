@@ -94,11 +94,11 @@ namespace On.HookEvents.Terraria
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                    typeof(System.IAsyncResult)
+                    typeof(global::System.IAsyncResult)
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                    typeof(System.IAsyncResult)
+                    typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }
@@ -212,11 +212,11 @@ namespace On.HookEvents.Terraria
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_DesertEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                    typeof(System.IAsyncResult)
+                    typeof(global::System.IAsyncResult)
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_DesertEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                    typeof(System.IAsyncResult)
+                    typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }
@@ -285,11 +285,11 @@ namespace On.HookEvents.Terraria
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                    typeof(System.IAsyncResult)
+                    typeof(global::System.IAsyncResult)
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                    typeof(System.IAsyncResult)
+                    typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
             }

@@ -10,20 +10,20 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
 
                 public static event hook_ctor ctor {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
                 }
                 public static event hook_Invoke Invoke {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>)}, null), value);
                 }
                 public static event hook_BeginInvoke BeginInvoke {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
                 }
                 public static event hook_EndInvoke EndInvoke {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
         }
@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria {
                         typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.Object), typeof(System.IntPtr) },
+                            new[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                             null
                         ),
                         value
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria {
                         typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate).GetConstructor(
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.Object), typeof(System.IntPtr) },
+                            new[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                             null
                         ),
                         value
@@ -62,7 +62,7 @@ namespace On.HookEvents.Terraria {
                             "Invoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.Int32), typeof(System.Int32) },
+                            new[] { typeof(global::System.Int32), typeof(global::System.Int32) },
                             null
                         ),
                         value
@@ -72,7 +72,7 @@ namespace On.HookEvents.Terraria {
                             "Invoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.Int32), typeof(System.Int32) },
+                            new[] { typeof(global::System.Int32), typeof(global::System.Int32) },
                             null
                         ),
                         value
@@ -86,7 +86,7 @@ namespace On.HookEvents.Terraria {
                             "BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) },
+                            new[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                             null
                         ),
                         value
@@ -96,7 +96,7 @@ namespace On.HookEvents.Terraria {
                             "BeginInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) },
+                            new[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                             null
                         ),
                         value
@@ -110,7 +110,7 @@ namespace On.HookEvents.Terraria {
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.IAsyncResult) },
+                            new[] { typeof(global::System.IAsyncResult) },
                             null
                         ),
                         value
@@ -120,7 +120,7 @@ namespace On.HookEvents.Terraria {
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(System.IAsyncResult) },
+                            new[] { typeof(global::System.IAsyncResult) },
                             null
                         ),
                         value
@@ -156,20 +156,20 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
 
                 public static event hook_ctor ctor {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
                 }
                 public static event hook_Invoke Invoke {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>)}, null), value);
                 }
                 public static event hook_BeginInvoke BeginInvoke {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Nullable<int>), typeof(System.Nullable<float>), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Nullable<int>), typeof(global::System.Nullable<float>), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
                 }
                 public static event hook_EndInvoke EndInvoke {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
 

@@ -47,13 +47,13 @@ namespace On.HookEvents.Terraria
                         // Parameter types are matched exactly and in order. List<Vector2> must be
                         // the closed generic type, not List<> or an interface it implements.
                         HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>) }, null),
                             value);
                     }
                 }
@@ -67,13 +67,13 @@ namespace On.HookEvents.Terraria
                     add
                     {
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }

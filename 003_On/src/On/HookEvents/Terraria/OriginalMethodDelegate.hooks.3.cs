@@ -46,13 +46,13 @@ namespace On.HookEvents.Terraria
                         // The type list is order-sensitive: Projectile comes first, then
                         // List<Vector2>. Any other order or type makes GetMethod return null.
                         HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>) }, null),
                             value);
                     }
                 }
@@ -68,13 +68,13 @@ namespace On.HookEvents.Terraria
                         // All four parameter types must match the declared BeginInvoke exactly for
                         // the lookup to find it.
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<global::Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }

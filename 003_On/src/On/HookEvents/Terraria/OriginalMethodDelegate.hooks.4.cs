@@ -43,13 +43,13 @@ namespace On.HookEvents.Terraria
                         // order. A two-entry list like the other whips use finds no method, and
                         // GetMethod returns null.
                         HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_RainbowWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::Terraria.Player), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_RainbowWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::Terraria.Player), typeof(List<global::Microsoft.Xna.Framework.Vector2>) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawWhip_RainbowWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::Terraria.Player), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_RainbowWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::Terraria.Player), typeof(List<global::Microsoft.Xna.Framework.Vector2>) }, null),
                             value);
                     }
                 }

@@ -24,9 +24,9 @@ namespace On.HookEvents.Terraria
                     // The empty Type array selects the parameterless instance constructor.
                     // NonPublic is included so a non-public constructor is still found. Static is
                     // not in the flags, so a type initializer is never picked up here.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs).GetConstructor(
-                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs).GetConstructor(
+                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
                 }
 
                 remove
@@ -35,9 +35,9 @@ namespace On.HookEvents.Terraria
                     // against the constructor resolved here. If the binding flags or the parameter
                     // list drift from the add side, removal targets a different member than the
                     // one the handler was attached to.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs).GetConstructor(
-                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs).GetConstructor(
+                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
                 }
             }
 
@@ -54,11 +54,11 @@ namespace On.HookEvents.Terraria
                         // Every delegate type has a constructor taking (object, IntPtr), the
                         // target instance and the method pointer. Hooking it intercepts each
                         // creation of an OriginalMethodDelegate, not each call.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(object), typeof(IntPtr)}, null),
                                 (Delegate) value);
                     }
@@ -67,11 +67,11 @@ namespace On.HookEvents.Terraria
                     {
                         // The lookup is kept identical to the add accessor so removal resolves the
                         // same constructor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(object), typeof(IntPtr)}, null),
                                 (Delegate) value);
                     }
@@ -84,11 +84,11 @@ namespace On.HookEvents.Terraria
                         // The type list has to follow Invoke's parameters in order (Damage,
                         // Defense). GetMethod returns null when no method fits the list, so it
                         // must change whenever orig_Invoke and hook_Invoke change.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_Invoke>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(int), typeof(int)}, null),
                                 (Delegate) value);
                     }
@@ -97,11 +97,11 @@ namespace On.HookEvents.Terraria
                     {
                         // This repeats the add accessor's Invoke lookup so removal reaches the
                         // same method.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_Invoke>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(int), typeof(int)}, null),
                                 (Delegate) value);
                     }
@@ -115,12 +115,12 @@ namespace On.HookEvents.Terraria
                         // A delegate's BeginInvoke takes Invoke's parameters followed by an
                         // AsyncCallback and a state object. A change to Invoke's parameters
                         // therefore also changes this list.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
                                     "BeginInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[]
                                     {
                                         typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
@@ -131,12 +131,12 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // This must stay identical to the add accessor's BeginInvoke lookup.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
                                     "BeginInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[]
                                     {
                                         typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
@@ -152,12 +152,12 @@ namespace On.HookEvents.Terraria
                         // EndInvoke always takes just the IAsyncResult. Its return type follows
                         // Invoke: double here, void for the tile-change delegate, bool for the
                         // crash-message check.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
                                     "EndInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(IAsyncResult)}, null),
                                 (Delegate) value);
                     }
@@ -165,12 +165,12 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // This must match the add accessor's EndInvoke lookup.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
                                     "EndInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(IAsyncResult)}, null),
                                 (Delegate) value);
                     }
@@ -190,17 +190,17 @@ namespace On.HookEvents.Terraria
                 {
                     // This is the same parameterless-constructor lookup that the remove accessor
                     // repeats. Keep both in step.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs).GetConstructor(
-                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs).GetConstructor(
+                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
                 }
 
                 remove
                 {
                     // This mirrors the add accessor so the same constructor is detached.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs).GetConstructor(
-                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs).GetConstructor(
+                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
                 }
             }
 
@@ -212,22 +212,22 @@ namespace On.HookEvents.Terraria
                     {
                         // Here too the (object, IntPtr) pair is the standard delegate constructor
                         // signature.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(object), typeof(IntPtr)}, null),
                                 (Delegate) value);
                     }
 
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetConstructor(
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(object), typeof(IntPtr)}, null),
                                 (Delegate) value);
                     }
@@ -239,11 +239,11 @@ namespace On.HookEvents.Terraria
                     {
                         // The four types follow Invoke's parameters in order: x, y, count, then
                         // the TileChangeType enum from Terraria.ID.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_Invoke>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null, new Type[]
                                     {
                                         typeof(int), typeof(int), typeof(int), typeof(TileChangeType)
                                     }, null),
@@ -253,11 +253,11 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // This has to list the same four types as the add accessor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_Invoke>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null, new Type[]
                                     {
                                         typeof(int), typeof(int), typeof(int), typeof(TileChangeType)
                                     }, null),
@@ -271,11 +271,11 @@ namespace On.HookEvents.Terraria
                     {
                         // The first four types are Invoke's. AsyncCallback and object are appended
                         // by the delegate pattern.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null, new Type[]
                                     {
                                         typeof(int), typeof(int), typeof(int), typeof(TileChangeType),
                                         typeof(AsyncCallback), typeof(object)
@@ -286,11 +286,11 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // This must match the add accessor's six-type list.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null, new Type[]
                                     {
                                         typeof(int), typeof(int), typeof(int), typeof(TileChangeType),
                                         typeof(AsyncCallback), typeof(object)
@@ -305,11 +305,11 @@ namespace On.HookEvents.Terraria
                     {
                         // EndInvoke takes only the IAsyncResult. It returns void here because
                         // Invoke does.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(IAsyncResult)}, null),
                                 (Delegate) value);
                     }
@@ -317,11 +317,11 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // This is kept identical to the add accessor's lookup.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                    System.Reflection.BindingFlags.Instance, null,
+                                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                    global::System.Reflection.BindingFlags.Instance, null,
                                     new Type[] {typeof(IAsyncResult)}, null),
                                 (Delegate) value);
                     }
@@ -337,17 +337,17 @@ namespace On.HookEvents.Terraria
                 {
                     // This is the parameterless-constructor lookup for the crash-check event args.
                     // The remove accessor must repeat it unchanged.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs).GetConstructor(
-                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs).GetConstructor(
+                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
                 }
 
                 remove
                 {
                     // This mirrors the add accessor so the same constructor is detached.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs).GetConstructor(
-                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs).GetConstructor(
+                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
                 }
             }
 
@@ -359,12 +359,12 @@ namespace On.HookEvents.Terraria
                     {
                         // This is the standard (object, IntPtr) delegate constructor, hooked at
                         // each creation of the delegate.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
-                                    .GetConstructor(System.Reflection.BindingFlags.Public |
-                                                    System.Reflection.BindingFlags.NonPublic |
-                                                    System.Reflection.BindingFlags.Instance, null,
+                                    .GetConstructor(global::System.Reflection.BindingFlags.Public |
+                                                    global::System.Reflection.BindingFlags.NonPublic |
+                                                    global::System.Reflection.BindingFlags.Instance, null,
                                         new Type[] {typeof(object), typeof(IntPtr)}, null),
                                 (Delegate) value);
                     }
@@ -372,13 +372,13 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // It has to resolve the same constructor as the add accessor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
                                 hook_ctor>(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
-                                    .GetConstructor(System.Reflection.BindingFlags.Public |
-                                                    System.Reflection.BindingFlags.NonPublic |
-                                                    System.Reflection.BindingFlags.Instance, null,
+                                    .GetConstructor(global::System.Reflection.BindingFlags.Public |
+                                                    global::System.Reflection.BindingFlags.NonPublic |
+                                                    global::System.Reflection.BindingFlags.Instance, null,
                                         new Type[] {typeof(object), typeof(IntPtr)}, null),
                                 (Delegate) value);
                     }
@@ -391,26 +391,26 @@ namespace On.HookEvents.Terraria
                     {
                         // Type.EmptyTypes picks the Invoke that takes no arguments. It is
                         // equivalent to the empty arrays used for the constructors above.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_Invoke
                             >(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
                                     .GetMethod("Invoke",
-                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                        System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
+                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                        global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
                                 (Delegate) value);
                     }
 
                     remove
                     {
                         // This uses the same empty parameter list as the add accessor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
                                 hook_Invoke>(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
                                     .GetMethod("Invoke",
-                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                        System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
+                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                        global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
                                 (Delegate) value);
                     }
                 }
@@ -423,14 +423,14 @@ namespace On.HookEvents.Terraria
                     {
                         // Only AsyncCallback and state appear because Invoke itself takes no
                         // arguments.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
                                 hook_BeginInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
                                     .GetMethod(
                                         "BeginInvoke",
-                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                        System.Reflection.BindingFlags.Instance, null, new Type[]
+                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                        global::System.Reflection.BindingFlags.Instance, null, new Type[]
                                         {
                                             typeof(AsyncCallback), typeof(object)
                                         }, null),
@@ -440,12 +440,12 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // This must match the add accessor's two-type list.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
                                     .GetMethod("BeginInvoke",
-                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                        System.Reflection.BindingFlags.Instance, null, new Type[]
+                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                        global::System.Reflection.BindingFlags.Instance, null, new Type[]
                                         {
                                             typeof(AsyncCallback), typeof(object)
                                         }, null),
@@ -460,14 +460,14 @@ namespace On.HookEvents.Terraria
                     add
                     {
                         // EndInvoke returns bool here because Invoke does.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
                                 hook_EndInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
                                     .GetMethod(
                                         "EndInvoke",
-                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                        System.Reflection.BindingFlags.Instance, null,
+                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                        global::System.Reflection.BindingFlags.Instance, null,
                                         new Type[] {typeof(IAsyncResult)}, null),
                                 (Delegate) value);
                     }
@@ -475,14 +475,14 @@ namespace On.HookEvents.Terraria
                     remove
                     {
                         // This is kept identical to the add accessor's lookup.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                             .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
                                 hook_EndInvoke>(
                                 typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
                                     .GetMethod(
                                         "EndInvoke",
-                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                                        System.Reflection.BindingFlags.Instance, null,
+                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                                        global::System.Reflection.BindingFlags.Instance, null,
                                         new Type[] {typeof(IAsyncResult)}, null),
                                 (Delegate) value);
                     }

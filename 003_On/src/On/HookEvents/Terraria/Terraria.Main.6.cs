@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
 					// both Public and NonPublic finds it whatever its access level. GetConstructor
 					// returns null when no constructor matches.
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-						typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{  }),
+						typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{  }),
 						value);
 				}
 				remove
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
 					// types, as Add. Otherwise it targets a different method from the one that was
 					// hooked. Keep both accessors in step when editing either.
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-						typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{  }),
+						typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{  }),
 						value);
 				}
 			}
@@ -62,13 +62,13 @@ namespace On.HookEvents.Terraria
 						// Reflected parameter lists leave out the implicit this. So the lookup
 						// lists only (object, nint), while orig_ctor puts self in front of them.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{ typeof (object), typeof (nint) }),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{ typeof (object), typeof (nint) }),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{ typeof (object), typeof (nint) }),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{ typeof (object), typeof (nint) }),
 							value);
 					}
 				}
@@ -79,13 +79,13 @@ namespace On.HookEvents.Terraria
 						// The Type[] must list Invoke's parameter types exactly and in order. This
 						// Invoke takes none, so the array is empty.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{  }, null),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{  }, null),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null),
 							value);
 					}
 				}
@@ -97,13 +97,13 @@ namespace On.HookEvents.Terraria
 						// AsyncCallback and object. With an empty Invoke only those two remain.
 						// For UpdateEventArgs the list becomes GameTime, AsyncCallback, object.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
 							value);
 					}
 				}
@@ -114,13 +114,13 @@ namespace On.HookEvents.Terraria
 						// EndInvoke takes only the IAsyncResult, and its return type follows
 						// Invoke's, which is void here.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.IAsyncResult) }, null),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.IAsyncResult) }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
-							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.IAsyncResult) }, null),
+							typeof (global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.IAsyncResult) }, null),
 							value);
 					}
 				}
@@ -172,13 +172,13 @@ namespace On.HookEvents.Terraria
 				add
 				{
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-						typeof (global::HookEvents.Terraria.Main.UpdateEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{  }),
+						typeof (global::HookEvents.Terraria.Main.UpdateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{  }),
 						value);
 				}
 				remove
 				{
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-						typeof (global::HookEvents.Terraria.Main.UpdateEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{  }),
+						typeof (global::HookEvents.Terraria.Main.UpdateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{  }),
 						value);
 				}
 			}
@@ -202,13 +202,13 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{ typeof (object), typeof (nint) }),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{ typeof (object), typeof (nint) }),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{ typeof (object), typeof (nint) }),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{ typeof (object), typeof (nint) }),
 							value);
 					}
 				}
@@ -220,13 +220,13 @@ namespace On.HookEvents.Terraria
 						// hook_Invoke. If the types differ, GetMethod finds no method and returns
 						// null.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime) }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime) }, null),
 							value);
 					}
 				}
@@ -237,13 +237,13 @@ namespace On.HookEvents.Terraria
 						// Order matters here: GameTime first, then AsyncCallback and object.
 						// GetMethod matches parameter types by position.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime), typeof (global::System.AsyncCallback), typeof (object) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime), typeof (global::System.AsyncCallback), typeof (object) }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime), typeof (global::System.AsyncCallback), typeof (object) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::Microsoft.Xna.Framework.GameTime), typeof (global::System.AsyncCallback), typeof (object) }, null),
 							value);
 					}
 				}
@@ -252,13 +252,13 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.IAsyncResult) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.IAsyncResult) }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.IAsyncResult) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.IAsyncResult) }, null),
 							value);
 					}
 				}
@@ -276,13 +276,13 @@ namespace On.HookEvents.Terraria
 				add
 				{
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-						typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{  }),
+						typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{  }),
 						value);
 				}
 				remove
 				{
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-						typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{  }),
+						typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{  }),
 						value);
 				}
 			}
@@ -299,13 +299,13 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{ typeof (object), typeof (nint) }),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{ typeof (object), typeof (nint) }),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, new System.Type[]{ typeof (object), typeof (nint) }),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{ typeof (object), typeof (nint) }),
 							value);
 					}
 				}
@@ -314,13 +314,13 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{  }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{  }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null),
 							value);
 					}
 				}
@@ -333,13 +333,13 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.AsyncCallback), typeof (object) }, null),
 							value);
 					}
 				}
@@ -348,13 +348,13 @@ namespace On.HookEvents.Terraria
 					add
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.IAsyncResult) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.IAsyncResult) }, null),
 							value);
 					}
 					remove
 					{
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
-							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{ typeof (global::System.IAsyncResult) }, null),
+							typeof (global::HookEvents.Terraria.Main.UpdateViewZoomKeysEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof (global::System.IAsyncResult) }, null),
 							value);
 					}
 				}

@@ -75,14 +75,14 @@ namespace On.HookEvents.Terraria
                         // the list position by position, so reordering or dropping one finds a
                         // different method or none.
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Int32),  typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Int32),  typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     // Removal repeats the lookup with the same name, flags and type list. If these
                     // drift apart from the add accessor, removal targets another method and the
                     // handler stays attached.
                     remove {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Int32),  typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Int32),  typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 /// <summary>
@@ -92,11 +92,11 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -146,11 +146,11 @@ namespace On.HookEvents.Terraria
                         // Object then IntPtr, in that order, is the constructor shape every
                         // delegate type has.
                         HookEndpointManager.Add<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 /// <summary>
@@ -168,11 +168,11 @@ namespace On.HookEvents.Terraria
                         // is not caught at compile time and surfaces only when a handler is added
                         // or removed.
                         HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("Invoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Int32) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("Invoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Int32) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("Invoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Int32) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("Invoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Int32) }, null), value);
                     }
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -188,21 +188,21 @@ namespace On.HookEvents.Terraria
                         // Int32 for pushBGTopHack comes first, then the AsyncCallback and state
                         // object that every BeginInvoke appends.
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Int32),  typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Int32),  typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Int32),  typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Int32),  typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -231,11 +231,11 @@ namespace On.HookEvents.Terraria
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 public static event hook_Invoke Invoke {
@@ -255,21 +255,21 @@ namespace On.HookEvents.Terraria
                         // With no Invoke parameters, BeginInvoke takes only the callback and the
                         // state object.
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -303,11 +303,11 @@ namespace On.HookEvents.Terraria
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove {
                         HookEndpointManager.Remove<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                            typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
             }
