@@ -33,7 +33,6 @@ using Terraria.GameContent.Tile_Entities;
 using NUnit.Framework;
 using AppleAuth.Extensions;
 using Assembly = System.Reflection.Assembly;
-using HookAttribute = MonoMod.RuntimeDetour.HookGen.HookAttribute;
 using static Terraria.Projectile;
 using IL = Mono.Cecil.Cil.Instruction;
 

@@ -20,16 +20,16 @@ namespace On.HookEvents.Terraria
                     // arguments.
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                            null, System.Type.EmptyTypes, null),
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                            null, global::System.Type.EmptyTypes, null),
                         value);
                 }
                 remove
                 {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                            null, System.Type.EmptyTypes, null),
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                            null, global::System.Type.EmptyTypes, null),
                         value);
                 }
             }
@@ -47,16 +47,16 @@ namespace On.HookEvents.Terraria
                         // target instance and the method pointer.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
                             value);
                     }
                 }
@@ -73,8 +73,8 @@ namespace On.HookEvents.Terraria
                         // or reordering makes GetMethod find nothing.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
                             value);
                     }
                     remove
@@ -83,8 +83,8 @@ namespace On.HookEvents.Terraria
                         // added, or the hook stays attached.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
                             value);
                     }
                 }
@@ -101,16 +101,16 @@ namespace On.HookEvents.Terraria
                         // come after type.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(System.AsyncCallback), typeof(object) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(System.AsyncCallback), typeof(object) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }
@@ -124,16 +124,16 @@ namespace On.HookEvents.Terraria
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }

@@ -157,7 +157,7 @@ namespace On.HookEvents.Terraria
                         // constructor takes; the order must match, or no constructor is found.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate.hook_ctor
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null))), value);
                     }
                     // Must resolve the same constructor as add, with the same two-entry array.
                     remove
@@ -168,7 +168,7 @@ namespace On.HookEvents.Terraria
                                 >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate).GetConstructor(
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, 
+                                new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, 
                                 null))), 
                                 value);
                     }
@@ -188,7 +188,7 @@ namespace On.HookEvents.Terraria
                         // hook_Invoke takes four parameters for these two: orig, self, i, j.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate.hook_Invoke
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null))), value);
                     }
                     // Removal depends on finding the same Invoke as add; keep the two arrays
                     // identical.
@@ -201,7 +201,7 @@ namespace On.HookEvents.Terraria
                                 "Invoke", 
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Int32), typeof(System.Int32) }, 
+                                new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, 
                                 null))), 
                                 value);
                     }
@@ -220,7 +220,7 @@ namespace On.HookEvents.Terraria
                         // types in all; with orig and self in front, hook_BeginInvoke takes six.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate.hook_BeginInvoke
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null))), value);
                     }
                     // Mirrors add and has to list the same four types.
                     remove
@@ -232,7 +232,7 @@ namespace On.HookEvents.Terraria
                                 "BeginInvoke", 
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, 
+                                new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, 
                                 null))), 
                                 value);
                     }

@@ -20,8 +20,8 @@ namespace On.HookEvents.Terraria
                     // constructor.
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                            null, System.Type.EmptyTypes, null),
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                            null, global::System.Type.EmptyTypes, null),
                         value);
                 }
                 remove
@@ -30,8 +30,8 @@ namespace On.HookEvents.Terraria
                     // was added.
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                            null, System.Type.EmptyTypes, null),
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                            null, global::System.Type.EmptyTypes, null),
                         value);
                 }
             }
@@ -54,16 +54,16 @@ namespace On.HookEvents.Terraria
                         // ones are not.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
                             value);
                     }
                 }
@@ -80,8 +80,8 @@ namespace On.HookEvents.Terraria
                         // Invoke to detour.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int) }, null),
                             value);
                     }
                     remove
@@ -90,8 +90,8 @@ namespace On.HookEvents.Terraria
                         // the one added leaves the hook in place.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int) }, null),
                             value);
                     }
                 }
@@ -107,16 +107,16 @@ namespace On.HookEvents.Terraria
                         // matching the delegate's BeginInvoke.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }
@@ -130,16 +130,16 @@ namespace On.HookEvents.Terraria
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }

@@ -68,11 +68,11 @@ namespace On.HookEvents.Terraria
                         // Invoke takes no arguments here, so BeginInvoke's parameters are only the
                         // AsyncCallback and the state object. This Type array must match that
                         // signature exactly or GetMethod returns null.
-                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value);
+                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value);
+                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     }
                 }
                 /// <summary>
@@ -91,11 +91,11 @@ namespace On.HookEvents.Terraria
                     {
                         // The lookup lists only IAsyncResult, because the instance arrives as
                         // self.
-                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
                 /// <summary>
@@ -135,13 +135,13 @@ namespace On.HookEvents.Terraria
                     // The handler runs on each creation of an OriginalMethodDelegate.
                     add
                     {
-                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(System.IntPtr)}, null), value);
+                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(global::System.IntPtr)}, null), value);
                     }
                     // Pass the same delegate instance that was subscribed. A new lambda with the
                     // same body does not compare equal.
                     remove
                     {
-                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(System.IntPtr)}, null), value);
+                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(global::System.IntPtr)}, null), value);
                     }
                 }
             }

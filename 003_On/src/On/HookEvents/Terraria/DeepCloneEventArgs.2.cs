@@ -25,13 +25,13 @@ namespace On.HookEvents.Terraria
                     {
                         // Resolved by (object, IntPtr), the signature every delegate constructor
                         // has. The handler runs each time an OriginalMethodDelegate is created.
-                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(System.IntPtr)}, null), value);
+                        HookEndpointManager.Add<On.HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(global::System.IntPtr)}, null), value);
                     }
                     remove
                     {
                         // This must use the same lookup as add, and it must be given the delegate
                         // instance that was subscribed.
-                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(System.IntPtr)}, null), value);
+                        HookEndpointManager.Remove<On.HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(global::System.IntPtr)}, null), value);
                     }
                 }
                 /// <summary>

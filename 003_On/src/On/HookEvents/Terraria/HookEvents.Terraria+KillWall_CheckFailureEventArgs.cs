@@ -31,14 +31,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                         typeof(object),
-                        typeof(System.IntPtr),
+                        typeof(global::System.IntPtr),
                     }, null), value);
                     // This uses the same lookup as add. The handler instance must also be the
                     // same, or it stays attached.
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                         typeof(object),
-                        typeof(System.IntPtr),
+                        typeof(global::System.IntPtr),
                     }, null), value);
                 }
 

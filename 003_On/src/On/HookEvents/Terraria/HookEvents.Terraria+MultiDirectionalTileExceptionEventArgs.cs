@@ -55,12 +55,12 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.KillWallEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                         typeof(object),
-                        typeof(System.IntPtr),
+                        typeof(global::System.IntPtr),
                     }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.KillWallEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                         typeof(object),
-                        typeof(System.IntPtr),
+                        typeof(global::System.IntPtr),
                     }, null), value);
                 }
 

@@ -84,7 +84,7 @@ namespace On.HookEvents.Terraria
 						// self. Instance must be set because Invoke is an instance method.
 						HookEndpointManager.Add<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string) },
 							null
@@ -100,7 +100,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string) },
 							null
@@ -127,7 +127,7 @@ namespace On.HookEvents.Terraria
 						// Reordering this Type[] makes the lookup miss.
 						HookEndpointManager.Add<hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(AsyncCallback), typeof(object) },
 							null
@@ -139,7 +139,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(AsyncCallback), typeof(object) },
 							null
@@ -159,7 +159,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(IAsyncResult) },
 							null
@@ -171,7 +171,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(IAsyncResult) },
 							null
@@ -200,7 +200,7 @@ namespace On.HookEvents.Terraria
 				{
 					HookEndpointManager.Add<hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs).GetConstructor(
-						System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+						global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 						null,
 						new Type[] { },
 						null
@@ -212,7 +212,7 @@ namespace On.HookEvents.Terraria
 				{
 					HookEndpointManager.Remove<hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs).GetConstructor(
-						System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+						global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 						null,
 						new Type[] { },
 						null
@@ -241,7 +241,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string) },
 							null
@@ -253,7 +253,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string) },
 							null
@@ -270,7 +270,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(AsyncCallback), typeof(object) },
 							null
@@ -282,7 +282,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(AsyncCallback), typeof(object) },
 							null
@@ -307,7 +307,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(IAsyncResult) },
 							null
@@ -319,7 +319,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(IAsyncResult) },
 							null
@@ -349,7 +349,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetConstructor(
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(object), typeof(nint) },
 							null
@@ -361,7 +361,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate).GetConstructor(
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(object), typeof(nint) },
 							null
@@ -394,7 +394,7 @@ namespace On.HookEvents.Terraria
 				{
 					HookEndpointManager.Add<hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs).GetConstructor(
-						System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+						global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 						null,
 						new Type[] { },
 						null
@@ -406,7 +406,7 @@ namespace On.HookEvents.Terraria
 				{
 					HookEndpointManager.Remove<hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs).GetConstructor(
-						System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+						global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 						null,
 						new Type[] { },
 						null
@@ -425,7 +425,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(Action) },
 							null
@@ -437,7 +437,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(Action) },
 							null
@@ -454,7 +454,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(Action), typeof(AsyncCallback), typeof(object) },
 							null
@@ -466,7 +466,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(string), typeof(Action), typeof(AsyncCallback), typeof(object) },
 							null
@@ -495,7 +495,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(IAsyncResult) },
 							null
@@ -507,7 +507,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(IAsyncResult) },
 							null
@@ -532,7 +532,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetConstructor(
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(object), typeof(nint) },
 							null
@@ -544,7 +544,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate).GetConstructor(
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(object), typeof(nint) },
 							null
@@ -576,7 +576,7 @@ namespace On.HookEvents.Terraria
 				{
 					HookEndpointManager.Add<hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.InvalidateAllOngoingIPSetAttemptsEventArgs).GetConstructor(
-						System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+						global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 						null,
 						new Type[] { },
 						null
@@ -588,7 +588,7 @@ namespace On.HookEvents.Terraria
 				{
 					HookEndpointManager.Remove<hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.InvalidateAllOngoingIPSetAttemptsEventArgs).GetConstructor(
-						System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+						global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 						null,
 						new Type[] { },
 						null
@@ -612,7 +612,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { },
 							null
@@ -624,7 +624,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { },
 							null
@@ -647,7 +647,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Add<hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate).GetConstructor(
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(object), typeof(nint) },
 							null
@@ -659,7 +659,7 @@ namespace On.HookEvents.Terraria
 					{
 						HookEndpointManager.Remove<hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate).GetConstructor(
-							System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+							global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
 							null,
 							new Type[] { typeof(object), typeof(nint) },
 							null

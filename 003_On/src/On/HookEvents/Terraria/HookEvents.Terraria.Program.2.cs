@@ -82,14 +82,14 @@ public static partial class OriginalMethodDelegate
             
         public static event On.HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
-            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
-            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
+            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null), value);
         }
             
         public static event On.HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
-            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
-            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
+            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
+            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
         }
             }
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Program.SetupLoggingEventArgs self);
@@ -132,14 +132,14 @@ public static partial class OriginalMethodDelegate
             
         public static event On.HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
-            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
-            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
+            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null), value);
         }
             
         public static event On.HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
-            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
-            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
+            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
+            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
         }
             }
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs self);
@@ -205,14 +205,14 @@ public static partial class OriginalMethodDelegate
         {
             // BeginInvoke takes the Invoke parameters first and then the callback and state
             // object. The Type array has to keep that same order.
-            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool), typeof(System.AsyncCallback), typeof(object)}, null), value);
-            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool), typeof(System.AsyncCallback), typeof(object)}, null), value);
+            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
         }
             
         public static event On.HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
-            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
-            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
+            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
+            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.IAsyncResult)}, null), value);
         }
             }
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Program.LaunchGameEventArgs self);

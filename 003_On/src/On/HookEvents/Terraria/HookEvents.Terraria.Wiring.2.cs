@@ -68,12 +68,12 @@ namespace On.HookEvents.Terraria
                     {
                         // A delegate constructor takes the target object and a pointer to the
                         // method. Both types must be listed in this order for the lookup to match.
-                        HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Object), typeof(System.IntPtr)}), value);
+                        HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Object), typeof(System.IntPtr)}), value);
+                        HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr)}), value);
                     }
                 }
 
@@ -89,12 +89,12 @@ namespace On.HookEvents.Terraria
                         // order: i, j, the tile, the nullable forced state and doSkipWires. If the
                         // delegate's signature changes, this list and the orig_Invoke and
                         // hook_Invoke delegates below must change with it, or the lookup fails.
-                        HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean)}), value);
+                        HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean)}), value);
+                        HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean)}), value);
                     }
                 }
 
@@ -105,12 +105,12 @@ namespace On.HookEvents.Terraria
                         // BeginInvoke takes the same five arguments as Invoke, followed by the
                         // AsyncCallback and the state object. Its list is the Invoke list plus
                         // those two.
-                        HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}), value);
+                        HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}), value);
+                        HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)}), value);
                     }
                 }
 
@@ -120,12 +120,12 @@ namespace On.HookEvents.Terraria
                     {
                         // EndInvoke takes only the IAsyncResult returned by BeginInvoke, because
                         // Invoke returns void and has no out or ref parameters.
-                        HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.IAsyncResult)}), value);
+                        HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.IAsyncResult)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.IAsyncResult)}), value);
+                        HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.IAsyncResult)}), value);
                     }
                 }
 
@@ -142,18 +142,18 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
 
                 /// <summary>
                 /// A BeginInvoke hook must return an IAsyncResult, normally the one from orig,
                 /// because the caller hands it to EndInvoke.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -184,12 +184,12 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean)}), value);
+                        HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean)}), value);
+                        HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean)}), value);
                     }
                 }
 
@@ -197,12 +197,12 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}), value);
+                        HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}), value);
+                        HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)}), value);
                     }
                 }
 
@@ -210,12 +210,12 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.IAsyncResult)}), value);
+                        HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.IAsyncResult)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.IAsyncResult)}), value);
+                        HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.IAsyncResult)}), value);
                     }
                 }
 
@@ -225,14 +225,14 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -258,12 +258,12 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Object), typeof(System.IntPtr)}), value);
+                        HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Object), typeof(System.IntPtr)}), value);
+                        HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr)}), value);
                     }
                 }
 
@@ -271,12 +271,12 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean)}), value);
+                        HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean)}), value);
+                        HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean)}), value);
                     }
                 }
 
@@ -284,12 +284,12 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}), value);
+                        HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Nullable<System.Boolean>), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}), value);
+                        HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Nullable<global::System.Boolean>), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)}), value);
                     }
                 }
 
@@ -297,12 +297,12 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.IAsyncResult)}), value);
+                        HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.IAsyncResult)}), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(System.IAsyncResult)}), value);
+                        HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(global::System.IAsyncResult)}), value);
                     }
                 }
 

@@ -16,12 +16,12 @@ namespace On.HookEvents.Terraria {
             // flags so a dispatcher that is not public is still found. Static is required because
             // these dispatchers are static members.
             add => HookEndpointManager.Add<hook_InvokeSolidTileAllowLeftSlope>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowLeftSlope",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowLeftSlopeEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowLeftSlope",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowLeftSlopeEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             // Remove has to resolve the same MethodInfo that add did, so this name and type array
             // must stay identical to the ones in add. If only one side is edited, remove targets a
             // different method and the handler stays attached to the dispatcher.
             remove => HookEndpointManager.Remove<hook_InvokeSolidTileAllowLeftSlope>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowLeftSlope",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowLeftSlopeEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowLeftSlope",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowLeftSlopeEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -31,11 +31,11 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSolidTileAllowRightSlope InvokeSolidTileAllowRightSlope {
             add => HookEndpointManager.Add<hook_InvokeSolidTileAllowRightSlope>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowRightSlope",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowRightSlope",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             // This must use the same lookup as add above it, for the reason given on the
             // left-slope remove.
             remove => HookEndpointManager.Remove<hook_InvokeSolidTileAllowRightSlope>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowRightSlope",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileAllowRightSlope",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -45,9 +45,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeTopEdgeCanBeAttachedTo InvokeTopEdgeCanBeAttachedTo {
             add => HookEndpointManager.Add<hook_InvokeTopEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeTopEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeTopEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeTopEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeTopEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeTopEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -56,9 +56,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeRightEdgeCanBeAttachedTo InvokeRightEdgeCanBeAttachedTo {
             add => HookEndpointManager.Add<hook_InvokeRightEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRightEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRightEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeRightEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRightEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRightEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -68,9 +68,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeLeftEdgeCanBeAttachedTo InvokeLeftEdgeCanBeAttachedTo {
             add => HookEndpointManager.Add<hook_InvokeLeftEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeLeftEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeLeftEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeLeftEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeLeftEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeLeftEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -79,9 +79,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeBottomEdgeCanBeAttachedTo InvokeBottomEdgeCanBeAttachedTo {
             add => HookEndpointManager.Add<hook_InvokeBottomEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBottomEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBottomEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeBottomEdgeCanBeAttachedTo>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBottomEdgeCanBeAttachedTo",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBottomEdgeCanBeAttachedTo",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSolidTile3_Point InvokeSolidTile3_Point {
             add => HookEndpointManager.Add<hook_InvokeSolidTile3_Point>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Point",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Point",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeSolidTile3_Point>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Point",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Point",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
         }
 
         /// <summary>
@@ -103,9 +103,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSolidTile3_Int32_Int32 InvokeSolidTile3_Int32_Int32 {
             add => HookEndpointManager.Add<hook_InvokeSolidTile3_Int32_Int32>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Int32_Int32",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Int32_Int32",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeSolidTile3_Int32_Int32>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Int32_Int32",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_Int32_Int32",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -115,9 +115,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSolidTile3_ITile InvokeSolidTile3_ITile {
             add => HookEndpointManager.Add<hook_InvokeSolidTile3_ITile>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_ITile",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate),typeof(global::Terraria.ITile),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_ITile",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate),typeof(global::Terraria.ITile),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeSolidTile3_ITile>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_ITile",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate),typeof(global::Terraria.ITile),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile3_ITile",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate),typeof(global::Terraria.ITile),},null),value);
         }
 
         /// <summary>
@@ -126,9 +126,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSolidTile2_Point InvokeSolidTile2_Point {
             add => HookEndpointManager.Add<hook_InvokeSolidTile2_Point>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Point",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Point",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeSolidTile2_Point>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Point",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Point",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate),typeof(global::Microsoft.Xna.Framework.Point),},null),value);
         }
 
         /// <summary>
@@ -137,9 +137,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSolidTile2_Int32_Int32 InvokeSolidTile2_Int32_Int32 {
             add => HookEndpointManager.Add<hook_InvokeSolidTile2_Int32_Int32>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Int32_Int32",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Int32_Int32",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeSolidTile2_Int32_Int32>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Int32_Int32",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTile2_Int32_Int32",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -148,9 +148,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSolidTileNoAttach InvokeSolidTileNoAttach {
             add => HookEndpointManager.Add<hook_InvokeSolidTileNoAttach>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileNoAttach",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileNoAttach",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeSolidTileNoAttach>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileNoAttach",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSolidTileNoAttach",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeMineHouse InvokeMineHouse {
             add => HookEndpointManager.Add<hook_InvokeMineHouse>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMineHouse",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.MineHouseEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMineHouse",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.MineHouseEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeMineHouse>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMineHouse",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.MineHouseEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMineHouse",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.MineHouseEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -170,9 +170,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeCountTiles InvokeCountTiles {
             add => HookEndpointManager.Add<hook_InvokeCountTiles>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCountTiles",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCountTiles",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeCountTiles>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCountTiles",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCountTiles",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -181,9 +181,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeAddUpAlignmentCounts InvokeAddUpAlignmentCounts {
             add => HookEndpointManager.Add<hook_InvokeAddUpAlignmentCounts>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddUpAlignmentCounts",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate),typeof(System.Boolean),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddUpAlignmentCounts",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate),typeof(global::System.Boolean),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeAddUpAlignmentCounts>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddUpAlignmentCounts",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate),typeof(System.Boolean),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddUpAlignmentCounts",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate),typeof(global::System.Boolean),},null),value);
         }
 
         /// <summary>
@@ -194,9 +194,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeplantDye InvokeplantDye {
             add => HookEndpointManager.Add<hook_InvokeplantDye>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeplantDye",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),typeof(System.Boolean),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeplantDye",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),typeof(global::System.Boolean),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeplantDye>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeplantDye",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),typeof(System.Boolean),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeplantDye",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),typeof(global::System.Boolean),},null),value);
         }
 
         /// <summary>
@@ -205,9 +205,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeMossConversion InvokeMossConversion {
             add => HookEndpointManager.Add<hook_InvokeMossConversion>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMossConversion",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.MossConversionEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMossConversion",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.MossConversionEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeMossConversion>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMossConversion",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.MossConversionEventArgs.OriginalMethodDelegate),typeof(System.Int32),typeof(System.Int32),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeMossConversion",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.MossConversionEventArgs.OriginalMethodDelegate),typeof(global::System.Int32),typeof(global::System.Int32),},null),value);
         }
 
         /// <summary>
@@ -218,9 +218,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeUpdateWorld InvokeUpdateWorld {
             add => HookEndpointManager.Add<hook_InvokeUpdateWorld>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdateWorld",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdateWorldEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdateWorld",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdateWorldEventArgs.OriginalMethodDelegate),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeUpdateWorld>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdateWorld",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdateWorldEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdateWorld",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdateWorldEventArgs.OriginalMethodDelegate),},null),value);
         }
 
         /// <summary>
@@ -229,9 +229,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeUpdatePrioritizedTownNPC InvokeUpdatePrioritizedTownNPC {
             add => HookEndpointManager.Add<hook_InvokeUpdatePrioritizedTownNPC>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdatePrioritizedTownNPC",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdatePrioritizedTownNPCEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdatePrioritizedTownNPC",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdatePrioritizedTownNPCEventArgs.OriginalMethodDelegate),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeUpdatePrioritizedTownNPC>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdatePrioritizedTownNPC",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdatePrioritizedTownNPCEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeUpdatePrioritizedTownNPC",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.UpdatePrioritizedTownNPCEventArgs.OriginalMethodDelegate),},null),value);
         }
 
         /// <summary>
@@ -239,9 +239,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeCheckForHousesNearAPlayer InvokeCheckForHousesNearAPlayer {
             add => HookEndpointManager.Add<hook_InvokeCheckForHousesNearAPlayer>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckForHousesNearAPlayer",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.CheckForHousesNearAPlayerEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckForHousesNearAPlayer",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.CheckForHousesNearAPlayerEventArgs.OriginalMethodDelegate),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeCheckForHousesNearAPlayer>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckForHousesNearAPlayer",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.CheckForHousesNearAPlayerEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckForHousesNearAPlayer",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.CheckForHousesNearAPlayerEventArgs.OriginalMethodDelegate),},null),value);
         }
 
         /// <summary>
@@ -250,9 +250,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeSpawnFallingObjects InvokeSpawnFallingObjects {
             add => HookEndpointManager.Add<hook_InvokeSpawnFallingObjects>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnFallingObjects",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnFallingObjects",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeSpawnFallingObjects>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnFallingObjects",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnFallingObjects",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate),},null),value);
         }
 
         /// <summary>
@@ -261,9 +261,9 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_InvokeDebugLogLightning InvokeDebugLogLightning {
             add => HookEndpointManager.Add<hook_InvokeDebugLogLightning>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDebugLogLightning",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate),typeof(System.String),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDebugLogLightning",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate),typeof(global::System.String),},null),value);
             remove => HookEndpointManager.Remove<hook_InvokeDebugLogLightning>(
-                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDebugLogLightning",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,null,new System.Type[] {typeof(System.Object),typeof(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate),typeof(System.String),},null),value);
+                typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDebugLogLightning",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,null,new global::System.Type[] {typeof(global::System.Object),typeof(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate),typeof(global::System.String),},null),value);
         }
     }
 }

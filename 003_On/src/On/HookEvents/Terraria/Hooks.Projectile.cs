@@ -16,7 +16,7 @@ public static partial class Projectile
 			// The event is static, so a registration is process-wide and the handler runs for
 			// every instance constructed, not for one object.
 			add => HookEndpointManager.Add<hook_ctor>(
-				typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null),
+				typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 				value
 			);
 			// Removal finds the detour by the resolved constructor together with the delegate
@@ -24,7 +24,7 @@ public static partial class Projectile
 			// pass the same delegate it subscribed. A new lambda with the same body does not
 			// detach the hook.
 			remove => HookEndpointManager.Remove<hook_ctor>(
-				typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null),
+				typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 				value
 			);
 		}
@@ -37,11 +37,11 @@ public static partial class Projectile
 				// pointer. That is why the parameter list is (object, IntPtr), and why the hook
 				// receives them as object and nint.
 				add => HookEndpointManager.Add<hook_ctor>(
-					typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null),
+					typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_ctor>(
-					typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null),
+					typeof(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null),
 					value
 				);
 			}
@@ -75,11 +75,11 @@ public static partial class Projectile
 			public static event hook_BeginInvoke BeginInvoke
 			{
 				add => HookEndpointManager.Add<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 			}
@@ -91,11 +91,11 @@ public static partial class Projectile
 			public static event hook_EndInvoke EndInvoke
 			{
 				add => HookEndpointManager.Add<hook_EndInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult), ], null),
 					value
 				);
 			}
@@ -113,11 +113,11 @@ public static partial class Projectile
 		public static event hook_ctor ctor
 		{
 			add => HookEndpointManager.Add<hook_ctor>(
-				typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null),
+				typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 				value
 			);
 			remove => HookEndpointManager.Remove<hook_ctor>(
-				typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null),
+				typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 				value
 			);
 		}
@@ -132,11 +132,11 @@ public static partial class Projectile
 			public static event hook_ctor ctor
 			{
 				add => HookEndpointManager.Add<hook_ctor>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_ctor>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null),
 					value
 				);
 			}
@@ -160,11 +160,11 @@ public static partial class Projectile
 			public static event hook_BeginInvoke BeginInvoke
 			{
 				add => HookEndpointManager.Add<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 			}
@@ -172,11 +172,11 @@ public static partial class Projectile
 			public static event hook_EndInvoke EndInvoke
 			{
 				add => HookEndpointManager.Add<hook_EndInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult), ], null),
 					value
 				);
 			}
@@ -204,11 +204,11 @@ public static partial class Projectile
 		public static event hook_ctor ctor
 		{
 			add => HookEndpointManager.Add<hook_ctor>(
-				typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null),
+				typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 				value
 			);
 			remove => HookEndpointManager.Remove<hook_ctor>(
-				typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null),
+				typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 				value
 			);
 		}
@@ -218,11 +218,11 @@ public static partial class Projectile
 			public static event hook_ctor ctor
 			{
 				add => HookEndpointManager.Add<hook_ctor>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_ctor>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null),
 					value
 				);
 			}
@@ -242,11 +242,11 @@ public static partial class Projectile
 			public static event hook_BeginInvoke BeginInvoke
 			{
 				add => HookEndpointManager.Add<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 			}
@@ -258,11 +258,11 @@ public static partial class Projectile
 			public static event hook_EndInvoke EndInvoke
 			{
 				add => HookEndpointManager.Add<hook_EndInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult), ], null),
 					value
 				);
 			}

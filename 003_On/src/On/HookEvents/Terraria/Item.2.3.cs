@@ -50,10 +50,10 @@ namespace On.HookEvents.Terraria
                     // Only one Int32, compareType. Adding or reordering parameters here breaks the
                     // exact match.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.IsConsideredSameItemAsTypeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
+                typeof(global::System.Int32),
             }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.IsConsideredSameItemAsTypeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
+                typeof(global::System.Int32),
             }, null), value);
                 }
                 /// <summary>
@@ -64,12 +64,12 @@ namespace On.HookEvents.Terraria
                 {
                     // The order must be Int32, AsyncCallback, Object to match BeginInvoke exactly.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.IsConsideredSameItemAsTypeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
+                typeof(global::System.Int32),
                 typeof(global::System.AsyncCallback),
                 typeof(global::System.Object),
             }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.IsConsideredSameItemAsTypeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
+                typeof(global::System.Int32),
                 typeof(global::System.AsyncCallback),
                 typeof(global::System.Object),
             }, null), value);

@@ -19,7 +19,7 @@ namespace On.HookEvents.Terraria
 				/// GetValueOrDefault.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, Microsoft.Xna.Framework.Vector2? velocity, global::Terraria.Item.NewItemModifier modifier);
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, global::Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, global::Microsoft.Xna.Framework.Vector2? velocity, global::Terraria.Item.NewItemModifier modifier);
 
 				/// <summary>
 				/// Same object and pointer pair as the delegate constructor. Both are forwarded as

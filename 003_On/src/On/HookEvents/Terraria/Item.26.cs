@@ -3,7 +3,6 @@ namespace On.HookEvents.Terraria {
     using Microsoft.Xna.Framework;
     using global::MonoMod.RuntimeDetour.HookGen;
     using Terraria;
-    using Terraria.DataStructures;
     
     
     public static partial class Item {
@@ -23,7 +22,7 @@ namespace On.HookEvents.Terraria {
                 // the first slot is typed object, not Terraria.Item, and the lookup only matches
                 // while that stays so. GetMethod returns null when no method has this name and
                 // list.
-                HookEndpointManager.Add<hook_InvokeGetRandomVoiceItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeGetRandomVoiceItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -31,7 +30,7 @@ namespace On.HookEvents.Terraria {
                 // Removal needs the same delegate instance that was passed to add. A new lambda
                 // with the same body is a different delegate, so removing it leaves the first
                 // handler attached.
-                HookEndpointManager.Remove<hook_InvokeGetRandomVoiceItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeGetRandomVoiceItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -42,14 +41,14 @@ namespace On.HookEvents.Terraria {
                 // In this lookup the first parameter is Terraria.Item, followed by the
                 // OriginalMethodDelegate nested in the matching EventArgs type. Several
                 // dispatchers below follow this shape.
-                HookEndpointManager.Add<hook_InvokeCanShimmer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeCanShimmer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.CanShimmerEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
                 // This list must stay identical to the one in add, or the removal looks up a
                 // different method than the one the handler was attached to.
-                HookEndpointManager.Remove<hook_InvokeCanShimmer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeCanShimmer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.CanShimmerEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -60,12 +59,12 @@ namespace On.HookEvents.Terraria {
                 // Same shape as InvokeCanShimmer: an Item, then the delegate from
                 // FindDecraftAmountEventArgs. Only the method name and the EventArgs type differ,
                 // so copying one of these events to make another needs both changed.
-                HookEndpointManager.Add<hook_InvokeFindDecraftAmount>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeFindDecraftAmount>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeFindDecraftAmount>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeFindDecraftAmount>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -75,7 +74,7 @@ namespace On.HookEvents.Terraria {
             add {
                 // The trailing bool is part of the dispatcher's signature. Leaving it out of the
                 // array means no method matches this parameter list.
-                HookEndpointManager.Add<hook_InvokeGetShimmerEquivalentType>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeGetShimmerEquivalentType>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.GetShimmerEquivalentTypeEventArgs.OriginalMethodDelegate),
                                 typeof(bool)}, null), value);
@@ -83,7 +82,7 @@ namespace On.HookEvents.Terraria {
             remove {
                 // The bool at the end has to be listed here too, or removal looks up a method with
                 // a different signature.
-                HookEndpointManager.Remove<hook_InvokeGetShimmerEquivalentType>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeGetShimmerEquivalentType>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.GetShimmerEquivalentTypeEventArgs.OriginalMethodDelegate),
                                 typeof(bool)}, null), value);
@@ -92,12 +91,12 @@ namespace On.HookEvents.Terraria {
         
         public static event hook_InvokeFixAgainstExploit InvokeFixAgainstExploit {
             add {
-                HookEndpointManager.Add<hook_InvokeFixAgainstExploit>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeFixAgainstExploit>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeFixAgainstExploit>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeFixAgainstExploit>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -105,12 +104,12 @@ namespace On.HookEvents.Terraria {
         
         public static event hook_InvokeGetFlexibleTileWand InvokeGetFlexibleTileWand {
             add {
-                HookEndpointManager.Add<hook_InvokeGetFlexibleTileWand>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeGetFlexibleTileWand>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.GetFlexibleTileWandEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeGetFlexibleTileWand>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeGetFlexibleTileWand>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.GetFlexibleTileWandEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -121,7 +120,7 @@ namespace On.HookEvents.Terraria {
                 // Two int parameters follow the delegate. Their order is fixed only by position,
                 // since the types alone cannot tell them apart. If the dispatcher swaps them, this
                 // lookup still matches while the meaning changes.
-                HookEndpointManager.Add<hook_InvokeTryAddStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeTryAddStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate),
                                 typeof(int),
@@ -129,7 +128,7 @@ namespace On.HookEvents.Terraria {
             }
             remove {
                 // Same four types in the same order as in add.
-                HookEndpointManager.Remove<hook_InvokeTryAddStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeTryAddStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate),
                                 typeof(int),
@@ -139,12 +138,12 @@ namespace On.HookEvents.Terraria {
         
         public static event hook_InvokeCanPassivelyStackInWorld InvokeCanPassivelyStackInWorld {
             add {
-                HookEndpointManager.Add<hook_InvokeCanPassivelyStackInWorld>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeCanPassivelyStackInWorld>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.CanPassivelyStackInWorldEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeCanPassivelyStackInWorld>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeCanPassivelyStackInWorld>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.CanPassivelyStackInWorldEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -154,14 +153,14 @@ namespace On.HookEvents.Terraria {
             add {
                 // The first slot is object, then the delegate, then int and Terraria.Player. Using
                 // Terraria.Item for the first slot would match nothing here.
-                HookEndpointManager.Add<hook_InvokeGetDrawHitbox>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeGetDrawHitbox>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.GetDrawHitboxEventArgs.OriginalMethodDelegate),
                                 typeof(int),
                                 typeof(global::Terraria.Player)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeGetDrawHitbox>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeGetDrawHitbox>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.GetDrawHitboxEventArgs.OriginalMethodDelegate),
                                 typeof(int),
@@ -173,13 +172,13 @@ namespace On.HookEvents.Terraria {
             add {
                 // A single int follows the delegate, and the first slot is again object rather
                 // than Item.
-                HookEndpointManager.Add<hook_InvokeDefaultAssignNewItemsToPlayer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeDefaultAssignNewItemsToPlayer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate),
                                 typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeDefaultAssignNewItemsToPlayer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeDefaultAssignNewItemsToPlayer>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate),
                                 typeof(int)}, null), value);
@@ -194,7 +193,7 @@ namespace On.HookEvents.Terraria {
                 // method. NewItemModifier is nested in global::Terraria.Item, not in the
                 // HookEvents class of the same short name. The three ints are matched by position
                 // only.
-                HookEndpointManager.Add<hook_InvokeRequestNewItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeRequestNewItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.DataStructures.IEntitySource),
@@ -203,13 +202,13 @@ namespace On.HookEvents.Terraria {
                                 typeof(int),
                                 typeof(int),
                                 typeof(global::Terraria.NewItemOwnership),
-                                typeof(Microsoft.Xna.Framework.Vector2?),
+                                typeof(global::Microsoft.Xna.Framework.Vector2?),
                                 typeof(global::Terraria.Item.NewItemModifier)}, null), value);
             }
             remove {
                 // All ten types must match the add accessor exactly, including the nullable
                 // Vector2 and the order of the three ints.
-                HookEndpointManager.Remove<hook_InvokeRequestNewItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeRequestNewItem>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.DataStructures.IEntitySource),
@@ -218,7 +217,7 @@ namespace On.HookEvents.Terraria {
                                 typeof(int),
                                 typeof(int),
                                 typeof(global::Terraria.NewItemOwnership),
-                                typeof(Microsoft.Xna.Framework.Vector2?),
+                                typeof(global::Microsoft.Xna.Framework.Vector2?),
                                 typeof(global::Terraria.Item.NewItemModifier)}, null), value);
             }
         }
@@ -227,12 +226,12 @@ namespace On.HookEvents.Terraria {
             add {
                 // Only object and the delegate are listed. An overload with extra parameters would
                 // not be picked by this lookup.
-                HookEndpointManager.Add<hook_InvokePickAnItemSlotToSpawnItemOn>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokePickAnItemSlotToSpawnItemOn>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokePickAnItemSlotToSpawnItemOn>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokePickAnItemSlotToSpawnItemOn>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -242,12 +241,12 @@ namespace On.HookEvents.Terraria {
             add {
                 // Each add or remove runs GetMethod again. Nothing here caches the MethodInfo, so
                 // subscribing many times repeats the reflection each time.
-                HookEndpointManager.Add<hook_InvokeClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -258,12 +257,12 @@ namespace On.HookEvents.Terraria {
                 // The type array is what tells InvokeDeepClone apart from InvokeClone above,
                 // together with the name. Both take an Item and their own OriginalMethodDelegate
                 // type.
-                HookEndpointManager.Add<hook_InvokeDeepClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeDeepClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeDeepClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeDeepClone>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -273,13 +272,13 @@ namespace On.HookEvents.Terraria {
             add {
                 // An Item appears twice: once before the delegate and once after it. Both
                 // positions must stay as written for the lookup to match.
-                HookEndpointManager.Add<hook_InvokeIsNotTheSameAs>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeIsNotTheSameAs>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeIsNotTheSameAs>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeIsNotTheSameAs>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item)}, null), value);
@@ -290,13 +289,13 @@ namespace On.HookEvents.Terraria {
             add {
                 // Same layout as InvokeIsNotTheSameAs: Item, delegate, Item. Only the method name
                 // and the EventArgs type tell the two apart, so both must be kept exact.
-                HookEndpointManager.Add<hook_InvokeIsNetStateDifferent>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeIsNetStateDifferent>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeIsNetStateDifferent>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeIsNetStateDifferent>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item)}, null), value);
@@ -306,14 +305,14 @@ namespace On.HookEvents.Terraria {
         public static event hook_InvokeCanStack InvokeCanStack {
             add {
                 // The first slot is object, followed by the delegate and two Item parameters.
-                HookEndpointManager.Add<hook_InvokeCanStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeCanStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.CanStackEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item),
                                 typeof(global::Terraria.Item)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeCanStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeCanStack>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::HookEvents.Terraria.Item.CanStackEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item),
@@ -324,13 +323,13 @@ namespace On.HookEvents.Terraria {
         public static event hook_InvokeSetNameOverride InvokeSetNameOverride {
             add {
                 // The string comes after the delegate in this list.
-                HookEndpointManager.Add<hook_InvokeSetNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeSetNameOverride", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeSetNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeSetNameOverride", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate),
                                 typeof(string)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeSetNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeSetNameOverride", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeSetNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeSetNameOverride", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate),
                                 typeof(string)}, null), value);
@@ -341,12 +340,12 @@ namespace On.HookEvents.Terraria {
             add {
                 // Takes no value besides the item and the delegate, unlike InvokeSetNameOverride,
                 // which also takes a string.
-                HookEndpointManager.Add<hook_InvokeClearNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClearNameOverride", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeClearNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClearNameOverride", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeClearNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClearNameOverride", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeClearNameOverride>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClearNameOverride", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -361,12 +360,12 @@ namespace On.HookEvents.Terraria {
             add {
                 // The type parameter hook_Invokeget_IsAir must be the same in Add and Remove, and
                 // must correspond to this dispatcher.
-                HookEndpointManager.Add<hook_Invokeget_IsAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("Invokeget_IsAir", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_Invokeget_IsAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("Invokeget_IsAir", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Invokeget_IsAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("Invokeget_IsAir", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_Invokeget_IsAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("Invokeget_IsAir", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -376,12 +375,12 @@ namespace On.HookEvents.Terraria {
             add {
                 // An Item and the TurnToAirEventArgs delegate. The same two-slot shape appears for
                 // several dispatchers, so the name string is what selects this one.
-                HookEndpointManager.Add<hook_InvokeTurnToAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTurnToAir", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeTurnToAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTurnToAir", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.TurnToAirEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeTurnToAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTurnToAir", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeTurnToAir>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTurnToAir", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.TurnToAirEventArgs.OriginalMethodDelegate)}, null), value);
             }
@@ -391,13 +390,13 @@ namespace On.HookEvents.Terraria {
             add {
                 // The second Item comes after the delegate, as in the comparison dispatchers
                 // above.
-                HookEndpointManager.Add<hook_InvokeOnPurchase>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeOnPurchase", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeOnPurchase>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeOnPurchase", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.OnPurchaseEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InvokeOnPurchase>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeOnPurchase", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeOnPurchase>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeOnPurchase", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.OnPurchaseEventArgs.OriginalMethodDelegate),
                                 typeof(global::Terraria.Item)}, null), value);
@@ -409,13 +408,13 @@ namespace On.HookEvents.Terraria {
                 // Same two-slot shape as InvokeTurnToAir. Renaming the dispatcher means editing
                 // the string here and in remove, since nothing ties the string to the method at
                 // build time.
-                HookEndpointManager.Add<hook_InvokeGetStoreValue>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetStoreValue", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Add<hook_InvokeGetStoreValue>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetStoreValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate)}, null), value);
             }
             remove {
                 // This list and the name must stay identical to the add accessor.
-                HookEndpointManager.Remove<hook_InvokeGetStoreValue>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetStoreValue", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_InvokeGetStoreValue>(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetStoreValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(global::Terraria.Item),
                                 typeof(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate)}, null), value);
             }

@@ -47,13 +47,13 @@ namespace On.HookEvents.Terraria
                     // projId and buffID are both Int32, so this array cannot tell them apart. A
                     // swapped order in a hook still matches the lookup.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
-                typeof(System.Int32),
+                typeof(global::System.Int32),
+                typeof(global::System.Int32),
             }, null), value);
                     // This array must stay identical to the one in add.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
-                typeof(System.Int32),
+                typeof(global::System.Int32),
+                typeof(global::System.Int32),
             }, null), value);
                 }
                 /// <summary>
@@ -63,16 +63,16 @@ namespace On.HookEvents.Terraria
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
-                typeof(System.Int32),
+                typeof(global::System.Int32),
+                typeof(global::System.Int32),
                 typeof(global::System.AsyncCallback),
                 typeof(global::System.Object),
             }, null), value);
                     // Keep this list the same as in add. Pass the same handler instance to detach
                     // it.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(System.Int32),
-                typeof(System.Int32),
+                typeof(global::System.Int32),
+                typeof(global::System.Int32),
                 typeof(global::System.AsyncCallback),
                 typeof(global::System.Object),
             }, null), value);

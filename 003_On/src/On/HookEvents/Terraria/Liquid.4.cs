@@ -47,13 +47,13 @@ public static partial class Liquid
             // hooked type's constructor gains parameters the lookup yields null rather than
             // another overload; Public with NonPublic matches any accessibility, and leaving out
             // Static means static members never match.
-            add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
             // Remove repeats the exact lookup used by add so both resolve the same member; an edit
             // to one must be copied to the other or a handler can no longer be detached.
-            remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
         }
         /// <summary>
@@ -72,11 +72,11 @@ public static partial class Liquid
                 // The (object, IntPtr) list is the constructor the runtime gives every delegate
                 // type, taking the target instance and the method pointer; GetConstructor needs an
                 // exact match and returns null if the types differ.
-                add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetConstructor(
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(object), typeof(IntPtr) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetConstructor(
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(object), typeof(IntPtr) }, null), value);
             }
             /// <summary>
@@ -87,11 +87,11 @@ public static partial class Liquid
             {
                 // Invoke is found by name plus the exact (int, int) list standing for x and y;
                 // changing either parameter type makes GetMethod return null.
-                add => HookEndpointManager.Add<hook_Invoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int) }, null), value);
-                remove => HookEndpointManager.Remove<hook_Invoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int) }, null), value);
             }
             /// <summary>
@@ -101,11 +101,11 @@ public static partial class Liquid
             {
                 // The BeginInvoke list is the two coordinates followed by the AsyncCallback and
                 // state object the runtime appends for asynchronous delegate calls.
-                add => HookEndpointManager.Add<hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
-                remove => HookEndpointManager.Remove<hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
             }
             /// <summary>
@@ -114,11 +114,11 @@ public static partial class Liquid
             public static event hook_EndInvoke EndInvoke
             {
                 // EndInvoke takes only the IAsyncResult returned by the matching BeginInvoke.
-                add => HookEndpointManager.Add<hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove<hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(IAsyncResult) }, null), value);
             }
             /// <summary>
@@ -183,11 +183,11 @@ public static partial class Liquid
     {
         public static event hook_ctor ctor
         {
-            add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
         }
         /// <summary>
@@ -198,38 +198,38 @@ public static partial class Liquid
         {
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetConstructor(
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(object), typeof(IntPtr) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetConstructor(
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(object), typeof(IntPtr) }, null), value);
             }
             public static event hook_Invoke Invoke
             {
-                add => HookEndpointManager.Add<hook_Invoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int) }, null), value);
-                remove => HookEndpointManager.Remove<hook_Invoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int) }, null), value);
             }
             public static event hook_BeginInvoke BeginInvoke
             {
-                add => HookEndpointManager.Add<hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
-                remove => HookEndpointManager.Remove<hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
             }
             public static event hook_EndInvoke EndInvoke
             {
-                add => HookEndpointManager.Add<hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove<hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(IAsyncResult) }, null), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -261,11 +261,11 @@ public static partial class Liquid
     {
         public static event hook_ctor ctor
         {
-            add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
         }
         /// <summary>
@@ -276,38 +276,38 @@ public static partial class Liquid
         {
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetConstructor(
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(object), typeof(IntPtr) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetConstructor(
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(object), typeof(IntPtr) }, null), value);
             }
             public static event hook_Invoke Invoke
             {
-                add => HookEndpointManager.Add<hook_Invoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int) }, null), value);
-                remove => HookEndpointManager.Remove<hook_Invoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int) }, null), value);
             }
             public static event hook_BeginInvoke BeginInvoke
             {
-                add => HookEndpointManager.Add<hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
-                remove => HookEndpointManager.Remove<hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
             }
             public static event hook_EndInvoke EndInvoke
             {
-                add => HookEndpointManager.Add<hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                add => HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove<hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                remove => HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                     new Type[] { typeof(IAsyncResult) }, null), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -342,13 +342,13 @@ public static partial class Liquid
         {
             // Only the parameterless instance constructor is matched; a changed constructor
             // signature makes this lookup yield null.
-            add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.DelWaterEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.DelWaterEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
             // Mirrors the add lookup so the same handler can be detached from the same
             // constructor.
-            remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.DelWaterEventArgs).GetConstructor(
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::HookEvents.Terraria.Liquid.DelWaterEventArgs).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
                 new Type[0], null), value);
         }
     }

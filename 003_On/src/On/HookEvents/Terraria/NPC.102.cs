@@ -124,7 +124,7 @@ namespace On.HookEvents.Terraria
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                             null,
-                            new Type[] { typeof(System.IAsyncResult) },
+                            new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
@@ -135,7 +135,7 @@ namespace On.HookEvents.Terraria
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                             null,
-                            new Type[] { typeof(System.IAsyncResult) },
+                            new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
@@ -329,7 +329,7 @@ namespace On.HookEvents.Terraria
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                             null,
-                            new Type[] { typeof(System.IAsyncResult) },
+                            new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
@@ -340,7 +340,7 @@ namespace On.HookEvents.Terraria
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                             null,
-                            new Type[] { typeof(System.IAsyncResult) },
+                            new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
@@ -504,7 +504,7 @@ namespace On.HookEvents.Terraria
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                             null,
-                            new Type[] { typeof(System.IAsyncResult) },
+                            new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
@@ -515,7 +515,7 @@ namespace On.HookEvents.Terraria
                             "EndInvoke",
                             BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                             null,
-                            new Type[] { typeof(System.IAsyncResult) },
+                            new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);

@@ -38,12 +38,12 @@ namespace On.HookEvents.Terraria
                 // Add looks the constructor up by reflection every time. The empty Type array
                 // selects only the parameterless instance constructor, public or not, so a handler
                 // attaches to that constructor and to no other overload.
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
                 // Remove repeats the exact lookup that add uses, so both resolve to the same
                 // constructor. Detaching must pass the same delegate instance that was added. If
                 // flags or types change here but not in add, the two would resolve different
                 // members or none.
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }        public static class OriginalMethodDelegate
             {
                 /// <summary>
@@ -59,8 +59,8 @@ namespace On.HookEvents.Terraria
                 {
                     // The array must list object and then nint, in that order. nint is IntPtr, so
                     // this matches the runtime-provided delegate constructor.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
                 }
                 /// <summary>
                 /// orig_Invoke mirrors Invoke with self put first. fall is the only argument here,
@@ -75,8 +75,8 @@ namespace On.HookEvents.Terraria
                     // Invoke is selected by its name plus the one-element bool array. If Invoke's
                     // parameters change, update this lookup together with the orig and hook
                     // delegates above, or it will no longer match.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool)}, null), value);
                 }
                 /// <summary>
                 /// BeginInvoke takes the Invoke arguments followed by the callback and the state
@@ -91,8 +91,8 @@ namespace On.HookEvents.Terraria
                 {
                     // The order is bool, then AsyncCallback, then object. Matching is by position,
                     // so a reordered array selects no method.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -102,8 +102,8 @@ namespace On.HookEvents.Terraria
                 {
                     // EndInvoke is found by its single IAsyncResult parameter, which is the same
                     // for all three delegates.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 }
             }        }
         /// <summary>
@@ -118,8 +118,8 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs self);
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }        public static class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -128,8 +128,8 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
                 }
                 /// <summary>
                 /// Unlike the other two events, Invoke here takes no arguments, so the hook sees
@@ -143,8 +143,8 @@ namespace On.HookEvents.Terraria
                 {
                     // The empty Type array matches an Invoke with no parameters. An array holding
                     // bool, as in the stair-fall hook, would not resolve here.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -154,8 +154,8 @@ namespace On.HookEvents.Terraria
                 {
                     // Only the callback and the state object remain, because Invoke itself has no
                     // arguments to put in front of them.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -163,8 +163,8 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 }
             }        }
         /// <summary>
@@ -179,8 +179,8 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs self);
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
-                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+                remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }        public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -189,16 +189,16 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
                 }
                 public static event hook_Invoke Invoke
                 {
                     // Vector2 is named with its full namespace so the lookup binds to the same XNA
                     // Vector2 used in the delegate signature. The two int entries stand for cWidth
                     // and then cHeight.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, bool fall, Vector2 cPosition, int cWidth, int cHeight, global::System.AsyncCallback callback, object @object);
@@ -206,8 +206,8 @@ namespace On.HookEvents.Terraria
                 {
                     // There are six entries: the four Invoke arguments in the same order, then
                     // AsyncCallback and object.
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -215,8 +215,8 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
-                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
-                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 }
             }        }    }
 }

@@ -282,7 +282,7 @@ namespace On.HookEvents.Terraria
 				/// Invoke.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A, AsyncCallback callback, Object @object);
+				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A, AsyncCallback callback, Object @object);
 
 				/// <summary>
 				/// Color is a value type, so a hook returns a new value rather than editing the
@@ -296,19 +296,19 @@ namespace On.HookEvents.Terraria
 				/// orig, or build the returned Color itself.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Microsoft.Xna.Framework.Color hook_Invoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
+				public delegate Microsoft.Xna.Framework.Color hook_Invoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A, AsyncCallback callback, Object @object);
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A, AsyncCallback callback, Object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
+				public delegate Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);

@@ -38,11 +38,11 @@ namespace On.HookEvents.Terraria {
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBoss_CanShootExtraAt", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                         typeof(global::Terraria.NPC),
                         typeof(global::HookEvents.Terraria.NPC.Boss_CanShootExtraAtEventArgs.OriginalMethodDelegate),
-                        typeof(System.Int32),
-                        typeof(System.Int32),
-                        typeof(System.Int32),
-                        typeof(System.Single),
-                        typeof(System.Boolean)
+                        typeof(global::System.Int32),
+                        typeof(global::System.Int32),
+                        typeof(global::System.Int32),
+                        typeof(global::System.Single),
+                        typeof(global::System.Boolean)
                     }, null),
                     value
                 );
@@ -58,11 +58,11 @@ namespace On.HookEvents.Terraria {
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBoss_CanShootExtraAt", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                         typeof(global::Terraria.NPC),
                         typeof(global::HookEvents.Terraria.NPC.Boss_CanShootExtraAtEventArgs.OriginalMethodDelegate),
-                        typeof(System.Int32),
-                        typeof(System.Int32),
-                        typeof(System.Int32),
-                        typeof(System.Single),
-                        typeof(System.Boolean)
+                        typeof(global::System.Int32),
+                        typeof(global::System.Int32),
+                        typeof(global::System.Int32),
+                        typeof(global::System.Single),
+                        typeof(global::System.Boolean)
                     }, null),
                     value
                 );
@@ -190,7 +190,7 @@ namespace On.HookEvents.Terraria {
                 // written exactly as the target declares it.
                 HookEndpointManager.Add<hook_Invokeget_TooWindyForButterflies>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("Invokeget_TooWindyForButterflies", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.get_TooWindyForButterfliesEventArgs.OriginalMethodDelegate)
                     }, null),
                     value
@@ -200,7 +200,7 @@ namespace On.HookEvents.Terraria {
             remove {
                 HookEndpointManager.Remove<hook_Invokeget_TooWindyForButterflies>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("Invokeget_TooWindyForButterflies", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.get_TooWindyForButterfliesEventArgs.OriginalMethodDelegate)
                     }, null),
                     value
@@ -358,10 +358,10 @@ namespace On.HookEvents.Terraria {
             add {
                 HookEndpointManager.Add<hook_InvokeFairyEffects>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeFairyEffects", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate),
                         typeof(global::Microsoft.Xna.Framework.Vector2),
-                        typeof(System.Int32)
+                        typeof(global::System.Int32)
                     }, null),
                     value
                 );
@@ -370,10 +370,10 @@ namespace On.HookEvents.Terraria {
             remove {
                 HookEndpointManager.Remove<hook_InvokeFairyEffects>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeFairyEffects", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate),
                         typeof(global::Microsoft.Xna.Framework.Vector2),
-                        typeof(System.Int32)
+                        typeof(global::System.Int32)
                     }, null),
                     value
                 );
@@ -391,11 +391,11 @@ namespace On.HookEvents.Terraria {
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBirdFlightRecommendation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                         typeof(global::Terraria.NPC),
                         typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate),
-                        typeof(System.Int32),
-                        typeof(System.Int32),
+                        typeof(global::System.Int32),
+                        typeof(global::System.Int32),
                         typeof(global::Microsoft.Xna.Framework.Point),
-                        typeof(System.Boolean),
-                        typeof(System.Boolean)
+                        typeof(global::System.Boolean),
+                        typeof(global::System.Boolean)
                     }, null),
                     value
                 );
@@ -406,11 +406,11 @@ namespace On.HookEvents.Terraria {
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBirdFlightRecommendation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                         typeof(global::Terraria.NPC),
                         typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate),
-                        typeof(System.Int32),
-                        typeof(System.Int32),
+                        typeof(global::System.Int32),
+                        typeof(global::System.Int32),
                         typeof(global::Microsoft.Xna.Framework.Point),
-                        typeof(System.Boolean),
-                        typeof(System.Boolean)
+                        typeof(global::System.Boolean),
+                        typeof(global::System.Boolean)
                     }, null),
                     value
                 );
@@ -428,9 +428,9 @@ namespace On.HookEvents.Terraria {
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyCircleOffset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                         typeof(global::Terraria.NPC),
                         typeof(global::HookEvents.Terraria.NPC.GetFairyCircleOffsetEventArgs.OriginalMethodDelegate),
-                        typeof(System.Single),
-                        typeof(System.Single),
-                        typeof(System.Single)
+                        typeof(global::System.Single),
+                        typeof(global::System.Single),
+                        typeof(global::System.Single)
                     }, null),
                     value
                 );
@@ -441,9 +441,9 @@ namespace On.HookEvents.Terraria {
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyCircleOffset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                         typeof(global::Terraria.NPC),
                         typeof(global::HookEvents.Terraria.NPC.GetFairyCircleOffsetEventArgs.OriginalMethodDelegate),
-                        typeof(System.Single),
-                        typeof(System.Single),
-                        typeof(System.Single)
+                        typeof(global::System.Single),
+                        typeof(global::System.Single),
+                        typeof(global::System.Single)
                     }, null),
                     value
                 );
@@ -584,7 +584,7 @@ namespace On.HookEvents.Terraria {
             add {
                 HookEndpointManager.Add<hook_InvokeGetEaterOfWorldsSegmentsCount>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetEaterOfWorldsSegmentsCount", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate)
                     }, null),
                     value
@@ -594,7 +594,7 @@ namespace On.HookEvents.Terraria {
             remove {
                 HookEndpointManager.Remove<hook_InvokeGetEaterOfWorldsSegmentsCount>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetEaterOfWorldsSegmentsCount", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate)
                     }, null),
                     value
@@ -610,7 +610,7 @@ namespace On.HookEvents.Terraria {
             add {
                 HookEndpointManager.Add<hook_InvokeGetBrainOfCthuluCreepersCount>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBrainOfCthuluCreepersCount", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.GetBrainOfCthuluCreepersCountEventArgs.OriginalMethodDelegate)
                     }, null),
                     value
@@ -620,7 +620,7 @@ namespace On.HookEvents.Terraria {
             remove {
                 HookEndpointManager.Remove<hook_InvokeGetBrainOfCthuluCreepersCount>(
                     typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBrainOfCthuluCreepersCount", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
-                        typeof(System.Object),
+                        typeof(global::System.Object),
                         typeof(global::HookEvents.Terraria.NPC.GetBrainOfCthuluCreepersCountEventArgs.OriginalMethodDelegate)
                     }, null),
                     value

@@ -68,7 +68,7 @@ namespace On.HookEvents.Terraria
                 // none. When nothing matches, GetMethod returns null, and that null is what is
                 // passed on to HookEndpointManager.
                 HookEndpointManager.Add<hook_InvokeUpdateNPC>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPCEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPCEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
             // Unsubscribing must use the handler that was subscribed on this same event. The
             // lookup below must stay identical to the one in add so that both refer to one method.
@@ -78,7 +78,7 @@ namespace On.HookEvents.Terraria
                 // BindingFlags.Static is needed because the dispatchers take the NPC as an
                 // explicit first argument instead of being instance methods.
                 HookEndpointManager.Remove<hook_InvokeUpdateNPC>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPCEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPCEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
         }
 
@@ -128,12 +128,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeTrySyncingUniqueTownNPCData>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTrySyncingUniqueTownNPCData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.TrySyncingUniqueTownNPCDataEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTrySyncingUniqueTownNPCData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.TrySyncingUniqueTownNPCDataEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeTrySyncingUniqueTownNPCData>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTrySyncingUniqueTownNPCData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.TrySyncingUniqueTownNPCDataEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTrySyncingUniqueTownNPCData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.TrySyncingUniqueTownNPCDataEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
         }
 
@@ -178,12 +178,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeUpdateNetworkCode>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNetworkCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNetworkCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeUpdateNetworkCode>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNetworkCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNetworkCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
         }
 
@@ -264,12 +264,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeAddStrikeDamage>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAddStrikeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAddStrikeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(global::System.Int32) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeAddStrikeDamage>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAddStrikeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAddStrikeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(global::System.Int32) }, null), value);
             }
         }
 
@@ -317,12 +317,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeGetPendingDamage>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetPendingDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetPendingDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(global::System.Int32), typeof(global::System.Boolean) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeGetPendingDamage>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetPendingDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetPendingDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC), typeof(global::System.Int32), typeof(global::System.Boolean) }, null), value);
             }
         }
 
@@ -335,12 +335,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeGetItemSource_Misc>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetItemSource_Misc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetItemSource_MiscEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetItemSource_Misc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetItemSource_MiscEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeGetItemSource_Misc>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetItemSource_Misc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetItemSource_MiscEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetItemSource_Misc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetItemSource_MiscEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
         }
 
@@ -353,12 +353,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeGetSpawnSource_NPCRelease>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCRelease", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCReleaseEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCRelease", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCReleaseEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeGetSpawnSource_NPCRelease>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCRelease", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCReleaseEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCRelease", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCReleaseEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
         }
 
@@ -371,12 +371,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeGetSpawnSource_NPCCatch>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCCatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCCatchEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCCatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCCatchEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeGetSpawnSource_NPCCatch>(
-                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCCatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCCatchEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value);
+                    typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetSpawnSource_NPCCatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetSpawnSource_NPCCatchEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value);
             }
         }
 

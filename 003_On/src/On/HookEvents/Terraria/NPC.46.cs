@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
                 // method. NonPublic lets the lookup succeed even when the target is not public. If
                 // the name or any listed type stops matching, GetMethod returns null instead of
                 // throwing, and that null is passed straight to the manager.
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_BuffFlagsReset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_BuffFlagsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate) }, null);
                 // Registers a detour on the looked-up method so its calls go through the handler.
                 // The type argument tells the manager which delegate type the handler has.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_BuffFlagsReset>(info, value);
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
                 // This lookup is repeated instead of shared with add, so its name and type list
                 // must stay identical to the ones in add. Otherwise removal targets a different
                 // method, or null, and the hook installed by add stays in place.
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_BuffFlagsReset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_BuffFlagsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate) }, null);
                 // Pass the same delegate that was subscribed, because the manager identifies the
                 // hook to undo by that delegate.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_BuffFlagsReset>(info, value);
@@ -44,12 +44,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_TeleportVisuals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_TeleportVisuals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_TeleportVisuals>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_TeleportVisuals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_TeleportVisuals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_TeleportVisuals>(info, value);
             }
         }
@@ -61,12 +61,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CritterSounds", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CritterSounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_CritterSounds>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CritterSounds", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CritterSounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_CritterSounds>(info, value);
             }
         }
@@ -78,12 +78,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CastLights", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CastLights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_CastLights>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CastLights", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CastLights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_CastLights>(info, value);
             }
         }
@@ -95,12 +95,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetHurtByOtherNPCs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetHurtByOtherNPCsEventArgs.OriginalMethodDelegate), typeof(bool[]) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetHurtByOtherNPCsEventArgs.OriginalMethodDelegate), typeof(bool[]) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetHurtByOtherNPCs>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetHurtByOtherNPCs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetHurtByOtherNPCsEventArgs.OriginalMethodDelegate), typeof(bool[]) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetHurtByOtherNPCsEventArgs.OriginalMethodDelegate), typeof(bool[]) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetHurtByOtherNPCs>(info, value);
             }
         }
@@ -113,12 +113,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBeHurtByOtherNPC", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.NPC) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBeHurtByOtherNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.NPC) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeBeHurtByOtherNPC>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBeHurtByOtherNPC", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.NPC) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBeHurtByOtherNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.NPC) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeBeHurtByOtherNPC>(info, value);
             }
         }
@@ -130,12 +130,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCheckLifeRegen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCheckLifeRegen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCheckLifeRegen>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCheckLifeRegen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCheckLifeRegen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCheckLifeRegen>(info, value);
             }
         }
@@ -147,12 +147,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetImmuneTime", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetImmuneTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetImmuneTime>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetImmuneTime", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetImmuneTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetImmuneTime>(info, value);
             }
         }
@@ -164,12 +164,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateCollision", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateCollision>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateCollision", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateCollision>(info, value);
             }
         }
@@ -181,12 +181,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeConveyorBeltCollision", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeConveyorBeltCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeConveyorBeltCollision>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeConveyorBeltCollision", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeConveyorBeltCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeConveyorBeltCollision>(info, value);
             }
         }
@@ -198,12 +198,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileDry", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileDry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveWhileDry>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileDry", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileDry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveWhileDry>(info, value);
             }
         }
@@ -216,12 +216,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeApplyTileCollision", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeApplyTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeApplyTileCollision>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeApplyTileCollision", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeApplyTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeApplyTileCollision>(info, value);
             }
         }
@@ -232,12 +232,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSlopesAndStairFall", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate), typeof(bool) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate), typeof(bool) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSlopesAndStairFall>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSlopesAndStairFall", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate), typeof(bool) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate), typeof(bool) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSlopesAndStairFall>(info, value);
             }
         }
@@ -249,12 +249,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSnailOnSlopes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSnailOnSlopes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSnailOnSlopes>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSnailOnSlopes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSnailOnSlopes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSnailOnSlopes>(info, value);
             }
         }
@@ -266,12 +266,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveNormal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveNormal>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveNormal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveNormal>(info, value);
             }
         }
@@ -283,12 +283,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSandshark", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSandshark", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSandshark>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSandshark", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSandshark", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSandshark>(info, value);
             }
         }
@@ -300,12 +300,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSolarSroller", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSolarSroller", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSolarSroller>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSolarSroller", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSolarSroller", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSolarSroller>(info, value);
             }
         }
@@ -317,12 +317,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveStardustCell", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveStardustCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveStardustCell>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveStardustCell", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveStardustCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveStardustCell>(info, value);
             }
         }
@@ -334,12 +334,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveBlazingWheel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveBlazingWheel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveBlazingWheel>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveBlazingWheel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveBlazingWheel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveBlazingWheel>(info, value);
             }
         }
@@ -351,12 +351,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileWet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileWet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveWhileWet>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileWet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileWet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveWhileWet>(info, value);
             }
         }
@@ -368,12 +368,12 @@ namespace On.HookEvents.Terraria
         {
             add
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTileCollisionParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTileCollisionParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetTileCollisionParameters>(info, value);
             }
             remove
             {
-                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTileCollisionParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
+                var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTileCollisionParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetTileCollisionParameters>(info, value);
             }
         }

@@ -32,14 +32,14 @@ namespace On.HookEvents.Terraria
                     // On.HookEvents.Terraria, a bare HookEvents.Terraria.NPC would bind to
                     // On.HookEvents and so point back at this hook class, not at the type whose
                     // constructor is being detoured.
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ ]), value);
                 }
                 remove
                 {
                     // Remove resolves the member with the same flags and parameter list as add. If
                     // the two lookups ever drift apart, the detour attached above can no longer be
                     // matched and stays in place. Pass the same delegate instance that was added.
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ ]), value);
                 }
             }
             /// <summary>
@@ -63,13 +63,13 @@ namespace On.HookEvents.Terraria
                         // A delegate type's constructor takes the target object and a native
                         // method pointer, so (object, nint) is the shape that matches it. Any
                         // other parameter list makes GetConstructor return null.
-                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
                     }
                     remove
                     {
                         // This must name the same (object, nint) constructor as add so that the
                         // handler attached there is the one detached.
-                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
                     }
                 }
 
@@ -85,11 +85,11 @@ namespace On.HookEvents.Terraria
                         // The type array must mirror Invoke's parameters exactly, here two ints.
                         // If the delegate's signature changes, this lookup and the one in remove
                         // have to change with it.
-                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int) ], null), value);
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int) ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int) ], null), value);
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int) ], null), value);
                     }
                 }
 
@@ -104,11 +104,11 @@ namespace On.HookEvents.Terraria
                         // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a
                         // state object. For Invoke(int, int) the list is therefore int, int,
                         // AsyncCallback, object.
-                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) ], null), value);
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) ], null), value);
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) ], null), value);
                     }
                 }
 
@@ -122,11 +122,11 @@ namespace On.HookEvents.Terraria
                     {
                         // Invoke has no ref or out parameters, so EndInvoke takes only the
                         // IAsyncResult.
-                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                 }
             }
@@ -148,11 +148,11 @@ namespace On.HookEvents.Terraria
                     // Every add and remove repeats this reflection lookup instead of holding on to
                     // the ConstructorInfo. Attaching or detaching therefore always starts by
                     // resolving the constructor again.
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ ]), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ ]), value);
                 }
             }
             /// <summary>
@@ -166,11 +166,11 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
                     }
                 }
 
@@ -184,11 +184,11 @@ namespace On.HookEvents.Terraria
                     {
                         // The empty array matches only a parameterless Invoke. Passing null
                         // instead of an empty array would make GetMethod throw rather than search.
-                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ ], null), value);
                     }
                 }
 
@@ -198,11 +198,11 @@ namespace On.HookEvents.Terraria
                     {
                         // With no Invoke parameters, BeginInvoke takes only the AsyncCallback and
                         // the state object.
-                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
                     }
                 }
 
@@ -214,11 +214,11 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                 }
             }
@@ -235,11 +235,11 @@ namespace On.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ ]), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ ]), value);
                 }
             }
             public static partial class OriginalMethodDelegate
@@ -250,11 +250,11 @@ namespace On.HookEvents.Terraria
                     {
                         // nint is the C# alias of IntPtr, so this list matches the runtime
                         // delegate constructor's method-pointer parameter.
-                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
                     }
                 }
 
@@ -262,11 +262,11 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ ], null), value);
                     }
                 }
 
@@ -276,11 +276,11 @@ namespace On.HookEvents.Terraria
                     {
                         // These are the same two trailing parameters as in the other parameterless
                         // case: only the AsyncCallback and the state object.
-                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
                     }
                 }
 
@@ -290,11 +290,11 @@ namespace On.HookEvents.Terraria
                     {
                         // IAsyncResult is the only parameter, since this Invoke has neither
                         // arguments nor a return value to hand back.
-                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                 }
             }

@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria
                     // in the flags, a non-public constructor matches too.
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs)
                         .GetConstructor(
-                            bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             binder: null,
                             types: Type.EmptyTypes,
                             modifiers: null
@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
                     // same detour is found and removed.
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs)
                         .GetConstructor(
-                            bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             binder: null,
                             types: Type.EmptyTypes,
                             modifiers: null
@@ -66,9 +66,9 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value
@@ -78,9 +78,9 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value
@@ -100,7 +100,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "Invoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
                                 types: Type.EmptyTypes,
                                 modifiers: null
@@ -113,7 +113,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "Invoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
                                 types: Type.EmptyTypes,
                                 modifiers: null
@@ -135,9 +135,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "BeginInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(AsyncCallback), typeof(object) },
+                                types: new global::System.Type[] { typeof(AsyncCallback), typeof(object) },
                                 modifiers: null
                             ),
                             value
@@ -148,9 +148,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "BeginInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(AsyncCallback), typeof(object) },
+                                types: new global::System.Type[] { typeof(AsyncCallback), typeof(object) },
                                 modifiers: null
                             ),
                             value
@@ -168,9 +168,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "EndInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(IAsyncResult) },
+                                types: new global::System.Type[] { typeof(IAsyncResult) },
                                 modifiers: null
                             ),
                             value
@@ -181,9 +181,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "EndInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(IAsyncResult) },
+                                types: new global::System.Type[] { typeof(IAsyncResult) },
                                 modifiers: null
                             ),
                             value

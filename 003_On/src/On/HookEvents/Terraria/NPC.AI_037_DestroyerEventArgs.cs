@@ -31,9 +31,9 @@ namespace On.HookEvents.Terraria
                         // returns null when no instance constructor has that parameter list.
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value
@@ -45,9 +45,9 @@ namespace On.HookEvents.Terraria
                         // the hook stays attached.
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value
@@ -65,7 +65,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "Invoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
                                 types: Type.EmptyTypes,
                                 modifiers: null
@@ -78,7 +78,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "Invoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
                                 types: Type.EmptyTypes,
                                 modifiers: null
@@ -94,9 +94,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "BeginInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(AsyncCallback), typeof(object) },
+                                types: new global::System.Type[] { typeof(AsyncCallback), typeof(object) },
                                 modifiers: null
                             ),
                             value
@@ -107,9 +107,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "BeginInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(AsyncCallback), typeof(object) },
+                                types: new global::System.Type[] { typeof(AsyncCallback), typeof(object) },
                                 modifiers: null
                             ),
                             value
@@ -123,9 +123,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "EndInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(IAsyncResult) },
+                                types: new global::System.Type[] { typeof(IAsyncResult) },
                                 modifiers: null
                             ),
                             value
@@ -136,9 +136,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "EndInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(IAsyncResult) },
+                                types: new global::System.Type[] { typeof(IAsyncResult) },
                                 modifiers: null
                             ),
                             value

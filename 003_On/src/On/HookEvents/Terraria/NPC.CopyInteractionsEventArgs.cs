@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria
                 {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs)
                         .GetConstructor(
-                            bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             binder: null,
                             types: Type.EmptyTypes,
                             modifiers: null
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria
                 {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs)
                         .GetConstructor(
-                            bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             binder: null,
                             types: Type.EmptyTypes,
                             modifiers: null
@@ -57,9 +57,9 @@ namespace On.HookEvents.Terraria
                         // makes GetConstructor return null.
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value
@@ -69,9 +69,9 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value
@@ -91,9 +91,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "Invoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(global::Terraria.NPC) },
+                                types: new global::System.Type[] { typeof(global::Terraria.NPC) },
                                 modifiers: null
                             ),
                             value
@@ -104,9 +104,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "Invoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(global::Terraria.NPC) },
+                                types: new global::System.Type[] { typeof(global::Terraria.NPC) },
                                 modifiers: null
                             ),
                             value
@@ -122,9 +122,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "BeginInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(global::Terraria.NPC), typeof(AsyncCallback), typeof(object) },
+                                types: new global::System.Type[] { typeof(global::Terraria.NPC), typeof(AsyncCallback), typeof(object) },
                                 modifiers: null
                             ),
                             value
@@ -137,9 +137,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "BeginInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(global::Terraria.NPC), typeof(AsyncCallback), typeof(object) },
+                                types: new global::System.Type[] { typeof(global::Terraria.NPC), typeof(AsyncCallback), typeof(object) },
                                 modifiers: null
                             ),
                             value
@@ -155,9 +155,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "EndInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(IAsyncResult) },
+                                types: new global::System.Type[] { typeof(IAsyncResult) },
                                 modifiers: null
                             ),
                             value
@@ -168,9 +168,9 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate)
                             .GetMethod(
                                 name: "EndInvoke",
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(IAsyncResult) },
+                                types: new global::System.Type[] { typeof(IAsyncResult) },
                                 modifiers: null
                             ),
                             value

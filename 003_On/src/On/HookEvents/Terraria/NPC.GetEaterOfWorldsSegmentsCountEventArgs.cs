@@ -23,7 +23,7 @@ namespace On.HookEvents.Terraria
                     // stay identical.
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs)
                         .GetConstructor(
-                            bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             binder: null,
                             types: Type.EmptyTypes,
                             modifiers: null
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
                 {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs)
                         .GetConstructor(
-                            bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             binder: null,
                             types: Type.EmptyTypes,
                             modifiers: null
@@ -59,9 +59,9 @@ namespace On.HookEvents.Terraria
                         // delegate type has.
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value
@@ -71,9 +71,9 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate)
                             .GetConstructor(
-                                bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                bindingAttr: global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 binder: null,
-                                types: new System.Type[] { typeof(object), typeof(nint) },
+                                types: new global::System.Type[] { typeof(object), typeof(nint) },
                                 modifiers: null
                             ),
                             value

@@ -322,13 +322,13 @@ namespace On.HookEvents.Terraria {
 						// null rather than a near match. The array is a reference type, so a hook
 						// gets the same array the caller passed, and writing to its elements
 						// changes what the caller sees.
-						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(Item[]), typeof(int) }, null), value);
+						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.Item[]), typeof(int) }, null), value);
 					}
 					remove {
 						// This resolves the method from the same type list as the add above. If
 						// the two lists ever differ, removal aims at a different method from the
 						// one the hook was attached to.
-						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(Item[]), typeof(int) }, null), value);
+						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.Item[]), typeof(int) }, null), value);
 					}
 				}
 			}

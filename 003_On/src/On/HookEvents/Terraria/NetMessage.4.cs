@@ -4,7 +4,7 @@ using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 using Terraria.Localization;
 using Terraria.DataStructures;
-using Terraria.GameContent.CoinLossRevengeSystem;
+using static Terraria.GameContent.CoinLossRevengeSystem;
 namespace On.HookEvents.Terraria
 {
 	public static partial class NetMessage

@@ -105,11 +105,11 @@ namespace On.HookEvents.Terraria
                     // not per call of the hooked method.
                     add =>
                         HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int) }, null),
                             value);
                     remove =>
                         HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int) }, null),
                             value);
                 }
                 /// <summary>
@@ -120,11 +120,11 @@ namespace On.HookEvents.Terraria
                 {
                     add =>
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     remove =>
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                 }
                 /// <summary>
@@ -135,11 +135,11 @@ namespace On.HookEvents.Terraria
                 {
                     add =>
                         HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     remove =>
                         HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                 }
             }
@@ -202,22 +202,22 @@ namespace On.HookEvents.Terraria
                 {
                     add =>
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(byte[]), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(byte[]), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     remove =>
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(byte[]), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(byte[]), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                 }
                 public static event hook_EndInvoke EndInvoke
                 {
                     add =>
                         HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     remove =>
                         HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                 }
             }
@@ -290,22 +290,22 @@ namespace On.HookEvents.Terraria
                 {
                     add =>
                         HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     remove =>
                         HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                 }
                 public static event hook_EndInvoke EndInvoke
                 {
                     add =>
                         HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     remove =>
                         HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null),
+                            typeof(global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                 }
             }

@@ -30,12 +30,12 @@ namespace On.HookEvents.Terraria
                 // selects the parameterless instance constructor, and NonPublic is included so a
                 // non-public constructor still matches.
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.hook_ctor > (
-                       typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 // Remove repeats the exact lookup of add so that both target the same constructor.
                 // Detaching needs the same delegate instance that was attached, so a newly written
                 // lambda with the same body does not remove an earlier one.
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.hook_ctor >(
-                       typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
 
             /// <summary>
@@ -59,9 +59,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_ctor > (
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_ctor >(
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -75,9 +75,9 @@ namespace On.HookEvents.Terraria
                     // not enough. If the delegate's signature changes, the type arrays in both add
                     // and remove must change with it, or the lookup misses.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_Invoke > (
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.String)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.String)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_Invoke >(
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.String)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.String)}, null), value);
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -93,9 +93,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke > (
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.String),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.String),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke >(
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.String),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.String),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -106,9 +106,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_EndInvoke > (
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_EndInvoke >(
-                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
         }
@@ -129,9 +129,9 @@ namespace On.HookEvents.Terraria
             public static event global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.hook_ctor ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.hook_ctor > (
-                       typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.hook_ctor >(
-                       typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
 
             public static class OriginalMethodDelegate
@@ -147,9 +147,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_ctor > (
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_ctor >(
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                 }
 
                 /// <summary>
@@ -170,9 +170,9 @@ namespace On.HookEvents.Terraria
                     // The array still holds one element and equals the one used by remove, so add
                     // and remove both resolve Invoke(int).
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_Invoke > (
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Int32),}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Int32),}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_Invoke >(
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Int32)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Int32)}, null), value);
                 }
 
                 /// <summary>
@@ -190,9 +190,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_BeginInvoke > (
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Int32),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Int32),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_BeginInvoke >(
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Int32),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Int32),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
 
                 /// <summary>
@@ -210,9 +210,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_EndInvoke > (
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_EndInvoke >(
-                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
         }
@@ -230,9 +230,9 @@ namespace On.HookEvents.Terraria
             public static event global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.hook_ctor ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.hook_ctor > (
-                       typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.hook_ctor >(
-                       typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
 
             public static partial class OriginalMethodDelegate
@@ -246,9 +246,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_ctor > (
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_ctor >(
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                 }
 
                 /// <summary>
@@ -265,9 +265,9 @@ namespace On.HookEvents.Terraria
                     // The empty Type array selects the parameterless Invoke. Adding a parameter to
                     // the delegate would make this lookup miss.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_Invoke > (
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_Invoke >(
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -280,9 +280,9 @@ namespace On.HookEvents.Terraria
                     // Invoke has no parameters, so BeginInvoke takes only the callback and the
                     // state object.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_BeginInvoke > (
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_BeginInvoke >(
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -293,9 +293,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_EndInvoke > (
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_EndInvoke >(
-                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
         }
@@ -308,9 +308,9 @@ namespace On.HookEvents.Terraria
             public static event global::On.HookEvents.Terraria.NPC.get_sHeightEventArgs.hook_ctor ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.get_sHeightEventArgs.hook_ctor > (
-                       typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sHeightEventArgs.hook_ctor >(
-                       typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                       typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
 
             public static partial class OriginalMethodDelegate
@@ -321,9 +321,9 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.NPC.get_sHeightEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.get_sHeightEventArgs.OriginalMethodDelegate.hook_ctor > (
-                           typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sHeightEventArgs.OriginalMethodDelegate.hook_ctor >(
-                           typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
+                           typeof(global::HookEvents.Terraria.NPC.get_sHeightEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                 }
             }
         }

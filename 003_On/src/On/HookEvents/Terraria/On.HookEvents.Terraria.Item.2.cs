@@ -36,12 +36,12 @@ namespace On.HookEvents.Terraria {
 					add {
 						// Every delegate constructor takes a target object and a native method
 						// pointer, so (object, IntPtr) is the signature that identifies it.
-						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 					remove {
 						// This uses the same lookup as add, so that the handler being removed is
 						// matched to the same constructor.
-						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 				}
 
@@ -51,12 +51,12 @@ namespace On.HookEvents.Terraria {
 						// The Type array must match Invoke's parameters in order: projType (int),
 						// pushForwardSpeed (float), singleShotTime (int) and manaPerShot (int).
 						// Reordering or dropping an entry changes which method, if any, is found.
-						HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32), typeof(System.Int32)}, null), value);
+						HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
 					}
 					remove {
 						// This must repeat the four-entry array from add, or the handler is not
 						// found for removal.
-						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32), typeof(System.Int32)}, null), value);
+						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Int32)}, null), value);
 					}
 				}
 
@@ -65,10 +65,10 @@ namespace On.HookEvents.Terraria {
 					add {
 						// BeginInvoke carries Invoke's parameters plus an AsyncCallback and a
 						// state object at the end, so the four arguments become six here.
-						HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+						HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
 					}
 				}
 
@@ -77,10 +77,10 @@ namespace On.HookEvents.Terraria {
 					add {
 						// EndInvoke takes only the IAsyncResult returned by BeginInvoke, whatever
 						// Invoke's parameters are.
-						HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+						HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
 					}
 				}
 			}
@@ -99,10 +99,10 @@ namespace On.HookEvents.Terraria {
 			public static unsafe partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
-						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 				}
 
@@ -112,10 +112,10 @@ namespace On.HookEvents.Terraria {
 						// The spear Invoke takes three arguments: projType (int), pushForwardSpeed
 						// (float) and animationTime (int). Keep this array in step with
 						// orig_Invoke and hook_Invoke below.
-						HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32)}, null), value);
+						HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32)}, null), value);
+						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32)}, null), value);
 					}
 				}
 
@@ -123,10 +123,10 @@ namespace On.HookEvents.Terraria {
 				public static event hook_BeginInvoke BeginInvoke {
 					add {
 						// The three Invoke arguments plus callback and state give five entries.
-						HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+						HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
 					}
 				}
 
@@ -135,10 +135,10 @@ namespace On.HookEvents.Terraria {
 					add {
 						// This lookup has the same single IAsyncResult parameter as for the staff
 						// type, because EndInvoke does not depend on Invoke's arguments.
-						HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+						HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
 					}
 				}
 			}
@@ -157,10 +157,10 @@ namespace On.HookEvents.Terraria {
 			public static unsafe partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
-						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 				}
 
@@ -168,10 +168,10 @@ namespace On.HookEvents.Terraria {
 				public static event hook_Invoke Invoke {
 					add {
 						// The food Invoke has a single int parameter named type.
-						HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32)}, null), value);
+						HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32)}, null), value);
+						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32)}, null), value);
 					}
 				}
 
@@ -179,20 +179,20 @@ namespace On.HookEvents.Terraria {
 				public static event hook_BeginInvoke BeginInvoke {
 					add {
 						// One Invoke argument plus callback and state gives three entries.
-						HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+						HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
 					}
 				}
 
 
 				public static event hook_EndInvoke EndInvoke {
 					add {
-						HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+						HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
+						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
 					}
 				}
 			}
@@ -220,12 +220,12 @@ namespace On.HookEvents.Terraria {
 					add {
 						// The handler for this event must fit the (object, IntPtr) delegate
 						// constructor, with orig and self ahead of those two arguments.
-						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToMinecartEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToMinecartEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 					remove {
 						// This must stay identical to the lookup in add, or removal resolves a
 						// different member and the hook stays attached.
-						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToMinecartEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
+						HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToMinecartEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 					}
 				}
 			}

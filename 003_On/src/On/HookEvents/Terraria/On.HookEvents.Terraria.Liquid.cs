@@ -368,6 +368,10 @@ namespace On.HookEvents.Terraria
     {
         public static partial class ReInitEventArgs
         {
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.ReInitEventArgs.orig_ctor orig, global::HookEvents.Terraria.Liquid.ReInitEventArgs self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.ReInitEventArgs self);
             /// <summary>
             /// Detours the parameterless constructor of ReInitEventArgs. The handler receives orig
             /// and the new instance and should call orig(self) so that the constructor body runs.

@@ -45,7 +45,7 @@ namespace On.HookEvents.Terraria
                 /// is a value type, so changing the handler's copy does not affect the caller.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 anchorPoint, global::Terraria.DataStructures.KiteFlyingInfo info);
+                public delegate void hook_Invoke(On.HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 anchorPoint, global::Terraria.DataStructures.KiteFlyingInfo info);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
@@ -53,7 +53,7 @@ namespace On.HookEvents.Terraria
                 /// this order after its orig parameter.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 anchorPoint, global::Terraria.DataStructures.KiteFlyingInfo info);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 anchorPoint, global::Terraria.DataStructures.KiteFlyingInfo info);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.KiteLogicEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }

@@ -21,12 +21,12 @@ namespace On.HookEvents.Terraria
                 // parameter list, so removal is keyed on the same constructor as registration.
                 // Changing one lookup without the other splits them onto different members.
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
             }
             /// <summary>
@@ -46,11 +46,11 @@ namespace On.HookEvents.Terraria
 					// Resolved on every add and remove rather than cached, so both always see the
 					// same member.
 					add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
-						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+						"Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 					remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
-						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+						"Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 				}
 				public static event hook_BeginInvoke BeginInvoke
 				{
@@ -58,29 +58,29 @@ namespace On.HookEvents.Terraria
 					// Invoke's parameters followed by AsyncCallback and the state object, and here
 					// Invoke has none.
 					add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
-						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.AsyncCallback),
+						"BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.AsyncCallback),
 							typeof(object)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
-						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.AsyncCallback),
+						"BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.AsyncCallback),
 							typeof(object)
 							}, null), value); }
 				}
 				public static event hook_EndInvoke EndInvoke
 				{
 					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
-						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.IAsyncResult)
+						"EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.IAsyncResult)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
-						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.IAsyncResult)
+						"EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.IAsyncResult)
 							}, null), value); }
 				}
 				/// <summary>
@@ -91,16 +91,16 @@ namespace On.HookEvents.Terraria
 				public static event hook_ctor ctor
 				{
 					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetConstructor(
-						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(object),
-							typeof(System.IntPtr)
+							typeof(global::System.IntPtr)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetConstructor(
-						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(object),
-							typeof(System.IntPtr)
+							typeof(global::System.IntPtr)
 							}, null), value); }
 				}
             }
@@ -114,14 +114,14 @@ namespace On.HookEvents.Terraria
             public static event hook_ctor ctor
             {
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
                 // Mirrors the add lookup exactly, so the handler is removed from the same
                 // constructor it was added to.
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
             }
             public static partial class OriginalMethodDelegate
@@ -131,13 +131,13 @@ namespace On.HookEvents.Terraria
 					// The single NPC entry must match Invoke's parameter. An empty list, as in the
 					// class above, would not find this overload.
 					add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC)
 							}, null), value); }
 				}
@@ -146,46 +146,46 @@ namespace On.HookEvents.Terraria
 					// The NPC comes first, then AsyncCallback and object, in the same order as the
 					// BeginInvoke delegate above.
 					add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC),
-							typeof(System.AsyncCallback),
+							typeof(global::System.AsyncCallback),
 							typeof(object)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC),
-							typeof(System.AsyncCallback),
+							typeof(global::System.AsyncCallback),
 							typeof(object)
 							}, null), value); }
 				}
 				public static event hook_EndInvoke EndInvoke
 				{
 					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.IAsyncResult)
+						"EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.IAsyncResult)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.IAsyncResult)
+						"EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.IAsyncResult)
 							}, null), value); }
 				}
 				public static event hook_ctor ctor
 				{
 					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetConstructor(
-						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(object),
-							typeof(System.IntPtr)
+							typeof(global::System.IntPtr)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetConstructor(
-						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(object),
-							typeof(System.IntPtr)
+							typeof(global::System.IntPtr)
 							}, null), value); }
 				}
             }
@@ -199,12 +199,12 @@ namespace On.HookEvents.Terraria
             public static event hook_ctor ctor
             {
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
             }
             public static partial class OriginalMethodDelegate
@@ -213,14 +213,14 @@ namespace On.HookEvents.Terraria
 				{
 					// NPC then int, in Invoke's order; swapping the two would match no method.
 					add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC),
 							typeof(int)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC),
 							typeof(int)
 							}, null), value); }
@@ -230,48 +230,48 @@ namespace On.HookEvents.Terraria
 					// Invoke's NPC and int come first, followed by the AsyncCallback and state
 					// object that every BeginInvoke adds.
 					add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC),
 							typeof(int),
-							typeof(System.AsyncCallback),
+							typeof(global::System.AsyncCallback),
 							typeof(object)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						"BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(global::Terraria.NPC),
 							typeof(int),
-							typeof(System.AsyncCallback),
+							typeof(global::System.AsyncCallback),
 							typeof(object)
 							}, null), value); }
 				}
 				public static event hook_EndInvoke EndInvoke
 				{
 					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.IAsyncResult)
+						"EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.IAsyncResult)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
-						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-							typeof(System.IAsyncResult)
+						"EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+							typeof(global::System.IAsyncResult)
 							}, null), value); }
 				}
 				public static event hook_ctor ctor
 				{
 					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetConstructor(
-						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(object),
-							typeof(System.IntPtr)
+							typeof(global::System.IntPtr)
 							}, null), value); }
 					remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetConstructor(
-						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+						global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 							typeof(object),
-							typeof(System.IntPtr)
+							typeof(global::System.IntPtr)
 							}, null), value); }
 				}
             }
@@ -285,14 +285,14 @@ namespace On.HookEvents.Terraria
             public static event hook_ctor ctor
             {
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
                 // Must stay identical to the add lookup above, or removal is keyed on a different
                 // member.
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public |
+                    global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         }, null), value); }
             }
 		}

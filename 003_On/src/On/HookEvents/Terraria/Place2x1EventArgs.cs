@@ -15,8 +15,8 @@ namespace On.HookEvents.Terraria
                     // parameter breaks the match.
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                            null, System.Type.EmptyTypes, null),
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                            null, global::System.Type.EmptyTypes, null),
                         value);
                 }
                 remove
@@ -24,8 +24,8 @@ namespace On.HookEvents.Terraria
                     // Unhooking repeats the lookup and needs the delegate instance that was added.
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                            null, System.Type.EmptyTypes, null),
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                            null, global::System.Type.EmptyTypes, null),
                         value);
                 }
             }
@@ -43,16 +43,16 @@ namespace On.HookEvents.Terraria
                         // Both public and non-public instance constructors are searched.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
                             value);
                     }
                 }
@@ -69,8 +69,8 @@ namespace On.HookEvents.Terraria
                         // type.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null),
                             value);
                     }
                     remove
@@ -79,8 +79,8 @@ namespace On.HookEvents.Terraria
                         // was added.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null),
                             value);
                     }
                 }
@@ -96,16 +96,16 @@ namespace On.HookEvents.Terraria
                         // and object.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }
@@ -119,16 +119,16 @@ namespace On.HookEvents.Terraria
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }

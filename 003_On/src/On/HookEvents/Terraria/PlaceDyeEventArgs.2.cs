@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
                         // these, so a handler takes seven parameters for the five listed here.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.hook_BeginInvoke
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null))), value);
                     }
                     // Removal has to name the same method that add resolved. If the two type
                     // arrays ever drift apart, remove addresses another method and does not reach
@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
                                 "BeginInvoke", 
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, 
+                                new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, 
                                 null))), 
                                 value);
                     }

@@ -88,7 +88,7 @@ namespace On.HookEvents.Terraria
                         // hook_ctor carry the same two parameters after self.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate.hook_ctor
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null))), value);
                     }
                     // Must stay in step with add. The type arrays are written out separately in
                     // both accessors and have to list the same types in the same order.
@@ -100,7 +100,7 @@ namespace On.HookEvents.Terraria
                                 >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate).GetConstructor(
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, 
+                                new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, 
                                 null))), 
                                 value);
                     }
@@ -121,7 +121,7 @@ namespace On.HookEvents.Terraria
                         // there the array describes a signature that Invoke does not have.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate.hook_Invoke
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.UInt16), typeof(System.Int32) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.UInt16), typeof(global::System.Int32) }, null))), value);
                     }
                     // Resolves the same Invoke overload as add so that the handler can be
                     // detached.
@@ -134,7 +134,7 @@ namespace On.HookEvents.Terraria
                                 "Invoke", 
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.UInt16), typeof(System.Int32) }, 
+                                new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.UInt16), typeof(global::System.Int32) }, 
                                 null))), 
                                 value);
                     }
@@ -154,7 +154,7 @@ namespace On.HookEvents.Terraria
                         // hook_BeginInvoke adds orig and self in front, giving eight parameters.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate.hook_BeginInvoke
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.UInt16), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.UInt16), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null))), value);
                     }
                     // Mirrors add; the same six-entry array has to be used here.
                     remove
@@ -166,7 +166,7 @@ namespace On.HookEvents.Terraria
                                 "BeginInvoke", 
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.UInt16), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, 
+                                new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.UInt16), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, 
                                 null))), 
                                 value);
                     }

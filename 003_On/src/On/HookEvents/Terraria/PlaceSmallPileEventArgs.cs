@@ -19,8 +19,8 @@ namespace On.HookEvents.Terraria
                         // finds no method.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
@@ -29,8 +29,8 @@ namespace On.HookEvents.Terraria
                         // be the same delegate that was added, or nothing is unhooked.
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
-                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }

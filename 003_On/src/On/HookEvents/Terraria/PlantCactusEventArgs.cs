@@ -55,7 +55,7 @@ namespace On.HookEvents.Terraria
                         // constructor takes, in that order.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate.hook_ctor
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null))), value);
                     }
                     // Must list the same two types as add.
                     remove
@@ -66,7 +66,7 @@ namespace On.HookEvents.Terraria
                                 >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate).GetConstructor(
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, 
+                                new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, 
                                 null))), 
                                 value);
                     }
@@ -85,7 +85,7 @@ namespace On.HookEvents.Terraria
                         // and self ahead of them.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate.hook_Invoke
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null))), value);
                     }
                     // Resolves the same Invoke as add; the arrays must stay identical.
                     remove
@@ -97,7 +97,7 @@ namespace On.HookEvents.Terraria
                                 "Invoke", 
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Int32), typeof(System.Int32) }, 
+                                new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, 
                                 null))), 
                                 value);
                     }
@@ -116,7 +116,7 @@ namespace On.HookEvents.Terraria
                         // orig and self, hook_BeginInvoke takes six.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<
                                 HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate.hook_BeginInvoke
-                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null))), value);
+                                >(((global::System.Reflection.MethodBase) (typeof(global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null))), value);
                     }
                     // Mirrors add with the same four-entry array.
                     remove
@@ -128,7 +128,7 @@ namespace On.HookEvents.Terraria
                                 "BeginInvoke", 
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
                                 null, 
-                                new global::System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, 
+                                new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, 
                                 null))), 
                                 value);
                     }

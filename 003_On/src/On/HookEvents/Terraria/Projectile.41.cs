@@ -95,8 +95,8 @@ namespace On.HookEvents.Terraria
 						// (object, IntPtr) is the shape every delegate constructor has: the target
 						// instance (null for a static method) and a pointer to the method being
 						// bound. ExactBinding requires exactly these two parameter types.
-						add { HookEndpointManager.Add<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(System.Object), typeof(IntPtr) }, null ), value ); }
-						remove { HookEndpointManager.Remove<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(System.Object), typeof(IntPtr) }, null ), value ); }
+						add { HookEndpointManager.Add<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(global::System.Object), typeof(IntPtr) }, null ), value ); }
+						remove { HookEndpointManager.Remove<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(global::System.Object), typeof(IntPtr) }, null ), value ); }
 					}
 				public static event hook_Invoke Invoke
 					{
@@ -147,8 +147,8 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				public static event hook_ctor ctor
 					{
-						add { HookEndpointManager.Add<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(System.Object), typeof(IntPtr) }, null ), value ); }
-						remove { HookEndpointManager.Remove<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(System.Object), typeof(IntPtr) }, null ), value ); }
+						add { HookEndpointManager.Add<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(global::System.Object), typeof(IntPtr) }, null ), value ); }
+						remove { HookEndpointManager.Remove<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(global::System.Object), typeof(IntPtr) }, null ), value ); }
 					}
 				public static event hook_Invoke Invoke
 					{
@@ -188,8 +188,8 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				public static event hook_ctor ctor
 					{
-						add { HookEndpointManager.Add<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(System.Object), typeof(IntPtr) }, null ), value ); }
-						remove { HookEndpointManager.Remove<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(System.Object), typeof(IntPtr) }, null ), value ); }
+						add { HookEndpointManager.Add<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(global::System.Object), typeof(IntPtr) }, null ), value ); }
+						remove { HookEndpointManager.Remove<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  typeof(global::System.Object), typeof(IntPtr) }, null ), value ); }
 					}
 				/// <summary>
 				/// Because Invoke returns int here, handlers must return a value on every path,

@@ -10,13 +10,13 @@ public static partial class Projectile {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (System.Delegate)value
+                    (global::System.Delegate)value
                 );
             }
         }

@@ -73,12 +73,12 @@ namespace On.HookEvents.Terraria
                     // order.
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object),
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object),
                     }, null), value);
                 }
@@ -88,11 +88,11 @@ namespace On.HookEvents.Terraria
                     // A single IAsyncResult parameter identifies EndInvoke.
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult),
+                        typeof(global::System.IAsyncResult),
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult),
+                        typeof(global::System.IAsyncResult),
                     }, null), value);
                 }
             }

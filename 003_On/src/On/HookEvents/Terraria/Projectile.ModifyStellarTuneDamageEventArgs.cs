@@ -71,7 +71,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(int).MakeByRefType(),
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object),
                     }, null), value);
                     // This must repeat the add lookup exactly, by-ref int included, or it targets
@@ -79,7 +79,7 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(int).MakeByRefType(),
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object),
                     }, null), value);
                 }
@@ -88,11 +88,11 @@ namespace On.HookEvents.Terraria
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult),
+                        typeof(global::System.IAsyncResult),
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult),
+                        typeof(global::System.IAsyncResult),
                     }, null), value);
                 }
             }

@@ -33,12 +33,12 @@ namespace On.HookEvents.Terraria
                     // object matches no method.
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object),
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.AsyncCallback),
+                        typeof(global::System.AsyncCallback),
                         typeof(object),
                     }, null), value);
                 }
@@ -47,11 +47,11 @@ namespace On.HookEvents.Terraria
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult),
+                        typeof(global::System.IAsyncResult),
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(System.IAsyncResult),
+                        typeof(global::System.IAsyncResult),
                     }, null), value);
                 }
             }

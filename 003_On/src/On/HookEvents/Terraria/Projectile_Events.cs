@@ -218,16 +218,16 @@ namespace On.HookEvents.Terraria
 				/// before calling orig changes what the original searches with.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate int hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, float shot_range, float angleRatioMax, Microsoft.Xna.Framework.Vector2 shootingSpot, bool canChangeDirection);
+				public delegate int hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, float shot_range, float angleRatioMax, global::Microsoft.Xna.Framework.Vector2 shootingSpot, bool canChangeDirection);
 
 				/// <summary>
 				/// The routine's four arguments come first, then callback and state, as the
 				/// delegate pattern requires.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, float shot_range, float angleRatioMax, Microsoft.Xna.Framework.Vector2 shootingSpot, bool canChangeDirection, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, float shot_range, float angleRatioMax, global::Microsoft.Xna.Framework.Vector2 shootingSpot, bool canChangeDirection, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, float shot_range, float angleRatioMax, Microsoft.Xna.Framework.Vector2 shootingSpot, bool canChangeDirection, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, float shot_range, float angleRatioMax, global::Microsoft.Xna.Framework.Vector2 shootingSpot, bool canChangeDirection, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// Returns the same int Invoke would have returned for the matching Begin call.

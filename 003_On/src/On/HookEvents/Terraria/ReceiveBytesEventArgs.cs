@@ -5,16 +5,8 @@ namespace On.HookEvents.Terraria
     using Microsoft.Xna.Framework;
     using Terraria;
     using Terraria.GameContent;
-    using Terraria.GameContent.Achievements;
-    using Terraria.GameContent.Events;
-    using Terraria.GameContent.NetModules;
-    using Terraria.GameContent.Ranks;
     using Terraria.IO;
     using Terraria.Net;
-    using Terraria.Net.Sockets;
-    using Terraria.UI;
-    using Terraria.UI.Chat;
-    using Terraria.Utilities;
     using ReLogic.Content;
     using ReLogic.Graphics;
     using On;

@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
 },
                     null),
@@ -37,7 +37,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
 },
                     null),
@@ -59,7 +59,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(object),
             typeof(nint)
@@ -70,7 +70,7 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(object),
             typeof(nint)
@@ -90,7 +90,7 @@ namespace On.HookEvents.Terraria
                         "Invoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool)
 },
@@ -101,7 +101,7 @@ namespace On.HookEvents.Terraria
                         "Invoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool)
 },
@@ -119,10 +119,10 @@ namespace On.HookEvents.Terraria
                         "BeginInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
 },
                         null),
@@ -132,10 +132,10 @@ namespace On.HookEvents.Terraria
                         "BeginInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
 },
                         null),
@@ -153,9 +153,9 @@ namespace On.HookEvents.Terraria
                         "EndInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
 },
                         null),
                         value
@@ -164,9 +164,9 @@ namespace On.HookEvents.Terraria
                         "EndInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
 },
                         null),
                         value

@@ -53,11 +53,11 @@ namespace On.HookEvents.Terraria
                     {
                         // This is the delegate constructor shape, object target then IntPtr method
                         // pointer. Any other list leaves GetConstructor returning null.
-                        HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                        HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                        HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 /// <summary>
@@ -87,11 +87,11 @@ namespace On.HookEvents.Terraria
                         // Invoke's two parameters are followed by the AsyncCallback and state
                         // object of the asynchronous pattern. The order must stay exactly this for
                         // the lookup to match.
-                        HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                 }
                 /// <summary>
@@ -103,11 +103,11 @@ namespace On.HookEvents.Terraria
                     {
                         // Invoke has no out or ref parameters to carry back, so the IAsyncResult
                         // is EndInvoke's only parameter.
-                        HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                        HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                        HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
                 #endregion

@@ -38,8 +38,8 @@ namespace On.HookEvents.Terraria
                     // The Type[] lists only the declared parameters, not self. It must match
                     // exactly, or GetMethod returns null. The lambda runs at once, so the lookup
                     // is repeated on every add and every remove.
-                    add => HookEndpointManager.Add<hook_EndInvoke>((MethodBase)new global::System.Func<MethodBase>(()=>{MethodInfo meth = typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] { typeof(System.IAsyncResult)}, null); return meth;}).Invoke(), (Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)new global::System.Func<MethodBase>(()=>{MethodInfo meth = typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] { typeof(System.IAsyncResult)}, null); return meth;}).Invoke(), (Delegate)value);
+                    add => HookEndpointManager.Add<hook_EndInvoke>((MethodBase)new global::System.Func<MethodBase>(()=>{MethodInfo meth = typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] { typeof(global::System.IAsyncResult)}, null); return meth;}).Invoke(), (Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)new global::System.Func<MethodBase>(()=>{MethodInfo meth = typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] { typeof(global::System.IAsyncResult)}, null); return meth;}).Invoke(), (Delegate)value);
                 }
                 
             }

@@ -23,7 +23,7 @@ public static partial class Projectile
 				// GetConstructor returns null.
 				add => HookEndpointManager.Add<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 				// Remove looks up the same constructor again and must be passed a delegate equal
 				// to the one that was added. Two separate inline lambdas compile to different
@@ -31,7 +31,7 @@ public static partial class Projectile
 				// it.
 				remove => HookEndpointManager.Remove<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 			}
 
@@ -118,11 +118,11 @@ public static partial class Projectile
 			{
 				add => HookEndpointManager.Add<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 				remove => HookEndpointManager.Remove<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 			}
 
@@ -192,11 +192,11 @@ public static partial class Projectile
 			{
 				add => HookEndpointManager.Add<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 				remove => HookEndpointManager.Remove<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 			}
 
@@ -266,11 +266,11 @@ public static partial class Projectile
 			{
 				add => HookEndpointManager.Add<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 				remove => HookEndpointManager.Remove<hook_ctor>(
 					typeof(global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(System.IntPtr) }, null),
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(global::System.IntPtr) }, null),
 					value);
 			}
 		}

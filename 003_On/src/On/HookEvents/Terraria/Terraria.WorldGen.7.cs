@@ -31,7 +31,7 @@ namespace On.HookEvents.Terraria {
                         // null instead of a different overload. The flags cover public and
                         // non-public instance members but never static ones.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(global::System.IAsyncResult)}, null), value);
                     }
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria {
                         // Keep both type lists identical, or a handler added here can no longer be
                         // detached. Pass the same handler that was given to add.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
@@ -63,14 +63,14 @@ namespace On.HookEvents.Terraria {
                     // An empty Type array selects the parameterless constructor. Because Static is
                     // not among the flags, the static type initializer is never picked.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SquareWallFrameEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 remove {
                     // This uses the same lookup as add. An empty Type array and new Type[] { } are
                     // equivalent here.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SquareWallFrameEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -96,14 +96,14 @@ namespace On.HookEvents.Terraria {
                         // (object, IntPtr) picks the delegate's own constructor. It must stay in
                         // this order to match.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(object),
                                             typeof(global::System.IntPtr)}, null), value);
                     }
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(object),
                                             typeof(global::System.IntPtr)}, null), value);
                     }
@@ -119,7 +119,7 @@ namespace On.HookEvents.Terraria {
                         // The type list mirrors orig_Invoke, so keep both in step when the real
                         // signature changes.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(bool)}, null), value);
@@ -127,7 +127,7 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(bool)}, null), value);
@@ -143,7 +143,7 @@ namespace On.HookEvents.Terraria {
                         // Five types: the three Invoke parameters, then AsyncCallback and object,
                         // in that order.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(bool),
@@ -153,7 +153,7 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(bool),
@@ -170,13 +170,13 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(global::System.IAsyncResult)}, null), value);
                     }
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
@@ -199,12 +199,12 @@ namespace On.HookEvents.Terraria {
                     // As with the wall type, the empty type list rules out every constructor that
                     // takes arguments.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SectionTileFrameWithCheckEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SectionTileFrameWithCheckEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -228,14 +228,14 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(object),
                                             typeof(global::System.IntPtr)}, null), value);
                     }
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(object),
                                             typeof(global::System.IntPtr)}, null), value);
                     }
@@ -250,7 +250,7 @@ namespace On.HookEvents.Terraria {
                         // Four int entries select this Invoke. If the real one changes arity, the
                         // lookup finds nothing rather than a near match.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),
@@ -259,7 +259,7 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),
@@ -275,7 +275,7 @@ namespace On.HookEvents.Terraria {
                     add {
                         // Six types: four ints, then AsyncCallback and object.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),
@@ -286,7 +286,7 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),
@@ -304,13 +304,13 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(global::System.IAsyncResult)}, null), value);
                     }
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
@@ -329,12 +329,12 @@ namespace On.HookEvents.Terraria {
                     // This is the same parameterless-constructor lookup as for the other
                     // event-argument types in this file.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.RefreshSectionsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.RefreshSectionsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null), value);
+                                    (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[0], null), value);
                 }
             }
             
@@ -349,14 +349,14 @@ namespace On.HookEvents.Terraria {
                         // (object, IntPtr) is the standard delegate constructor. It is matched
                         // here exactly as for the other nested delegates.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(object),
                                             typeof(global::System.IntPtr)}, null), value);
                     }
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(object),
                                             typeof(global::System.IntPtr)}, null), value);
                     }
@@ -372,7 +372,7 @@ namespace On.HookEvents.Terraria {
                         // The four int entries must match the real Invoke exactly. The hook
                         // delegate's parameter order must follow it too.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),
@@ -381,7 +381,7 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),
@@ -398,7 +398,7 @@ namespace On.HookEvents.Terraria {
                         // Four ints, then AsyncCallback and object. This is the same layout as the
                         // checked section-framing BeginInvoke.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),
@@ -409,7 +409,7 @@ namespace On.HookEvents.Terraria {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RefreshSectionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.Public | 
-                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                                        (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                             typeof(int),
                                             typeof(int),
                                             typeof(int),

@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.UpdateDesertHiveBoundsEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
 },
                     null),
@@ -38,7 +38,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.UpdateDesertHiveBoundsEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
 },
                     null),
@@ -77,7 +77,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.UpdateDesertHiveBoundsEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(object),
             typeof(nint)
@@ -88,7 +88,7 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.UpdateDesertHiveBoundsEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(object),
             typeof(nint)
@@ -108,7 +108,7 @@ namespace On.HookEvents.Terraria
                         "Invoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(int),
             typeof(int)
@@ -120,7 +120,7 @@ namespace On.HookEvents.Terraria
                         "Invoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(int),
             typeof(int)
@@ -140,11 +140,11 @@ namespace On.HookEvents.Terraria
                         "BeginInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(int),
             typeof(int),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
 },
                         null),
@@ -154,11 +154,11 @@ namespace On.HookEvents.Terraria
                         "BeginInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(int),
             typeof(int),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
 },
                         null),
@@ -175,9 +175,9 @@ namespace On.HookEvents.Terraria
                         "EndInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
 },
                         null),
                         value
@@ -186,9 +186,9 @@ namespace On.HookEvents.Terraria
                         "EndInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
 },
                         null),
                         value

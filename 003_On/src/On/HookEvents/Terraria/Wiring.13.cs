@@ -2,7 +2,6 @@ using Microsoft.Xna.Framework;
 using System;
 using Terraria;
 using Terraria.DataStructures;
-using Terraria.GameContent.UI.WiresUI.Settings;
 
 using System.ComponentModel;
 namespace On.HookEvents.Terraria {

@@ -15,7 +15,6 @@ using Terraria;
 using static Terraria.Wiring;
 using Terraria.DataStructures;
 using Terraria.GameContent.Tile_Entities;
-using Terraria.GameContent.UI.WiresUI;
 using Terraria.ObjectData;
 
 #endregion Using Directives

@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
 },
                     null),
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
 },
                     null),
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(object),
             typeof(nint)
@@ -64,7 +64,7 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(object),
             typeof(nint)
@@ -84,7 +84,7 @@ namespace On.HookEvents.Terraria
                         "Invoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool)
 },
@@ -97,7 +97,7 @@ namespace On.HookEvents.Terraria
                         "Invoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool)
 },
@@ -116,10 +116,10 @@ namespace On.HookEvents.Terraria
                         "BeginInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
 },
                         null),
@@ -129,10 +129,10 @@ namespace On.HookEvents.Terraria
                         "BeginInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
             typeof(bool),
-            typeof(System.AsyncCallback),
+            typeof(global::System.AsyncCallback),
             typeof(object)
 },
                         null),
@@ -149,9 +149,9 @@ namespace On.HookEvents.Terraria
                         "EndInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
 },
                         null),
                         value
@@ -160,9 +160,9 @@ namespace On.HookEvents.Terraria
                         "EndInvoke",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
-                        new System.Type[]
+                        new global::System.Type[]
                         {
-            typeof(System.IAsyncResult)
+            typeof(global::System.IAsyncResult)
 },
                         null),
                         value

@@ -80,8 +80,8 @@ public static class outerTempledEventArgs
 		/// </summary>
 		public static event hook_BeginInvoke BeginInvoke
 		{
-			add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::System.AsyncCallback), typeof(System.Object),}, null), value);
-			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::System.AsyncCallback), typeof(System.Object),}, null), value);
+			add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::System.AsyncCallback), typeof(global::System.Object),}, null), value);
+			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::System.AsyncCallback), typeof(global::System.Object),}, null), value);
 		}
 
 		public static event hook_EndInvoke EndInvoke
@@ -100,8 +100,8 @@ public static class outerTempledEventArgs
 			// Object and IntPtr are the target and function pointer that every delegate
 			// constructor takes. This event hooks the creation of the delegate itself, not a call
 			// to it.
-			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 		}
 	}
 }
@@ -148,8 +148,8 @@ public static partial class makeTempleEventArgs
 
 		public static event hook_BeginInvoke BeginInvoke
 		{
-			add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(System.Object),}, null), value);
-			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(System.Object),}, null), value);
+			add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(global::System.Object),}, null), value);
+			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(int),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(global::System.Object),}, null), value);
 		}
 
 		public static event hook_EndInvoke EndInvoke
@@ -163,8 +163,8 @@ public static partial class makeTempleEventArgs
 		/// </summary>
 		public static event hook_ctor ctor
 		{
-			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 		}
 	}
 }
@@ -208,8 +208,8 @@ public static partial class makeTemple_GenerateBricksEventArgs
 
 		public static event hook_BeginInvoke BeginInvoke
 		{
-			add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(global::Microsoft.Xna.Framework.Rectangle[]),typeof(int[]),typeof(bool),typeof(float),typeof(float),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(System.Object),}, null), value);
-			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(global::Microsoft.Xna.Framework.Rectangle[]),typeof(int[]),typeof(bool),typeof(float),typeof(float),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(System.Object),}, null), value);
+			add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(global::Microsoft.Xna.Framework.Rectangle[]),typeof(int[]),typeof(bool),typeof(float),typeof(float),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(global::System.Object),}, null), value);
+			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(int),typeof(global::Microsoft.Xna.Framework.Rectangle[]),typeof(int[]),typeof(bool),typeof(float),typeof(float),typeof(global::Terraria.WorldBuilding.GenerationProgress),typeof(global::System.AsyncCallback), typeof(global::System.Object),}, null), value);
 		}
 
 		public static event hook_EndInvoke EndInvoke
@@ -220,8 +220,8 @@ public static partial class makeTemple_GenerateBricksEventArgs
 
 		public static event hook_ctor ctor
 		{
-			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
 		}
 	}
 }

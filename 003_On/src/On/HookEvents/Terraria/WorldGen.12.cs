@@ -234,13 +234,13 @@ namespace On.HookEvents.Terraria
                 /// changes which points count as already visited.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point startTileCoords, global::System.Collections.Generic.List<Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point startTileCoords, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// startTileCoords is a Point value, so a hook that alters it before forwarding
                 /// affects only the call it forwards.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point startTileCoords, global::System.Collections.Generic.List<Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point startTileCoords, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Paired with an orig_EndInvoke of void result, since the wrapped routine returns
                 /// nothing.
@@ -252,7 +252,7 @@ namespace On.HookEvents.Terraria
                 /// points the caller already recorded are treated as not yet visited.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point startTileCoords, global::System.Collections.Generic.List<Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver);
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point startTileCoords, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver);
             }
         }
     }

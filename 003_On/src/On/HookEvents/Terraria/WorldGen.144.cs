@@ -21,12 +21,12 @@ namespace On.HookEvents.Terraria
                 // that constructor gains parameters, GetConstructor returns null instead of
                 // throwing. A handler runs in place of the constructor for every instance, and the
                 // original body runs only if the handler calls orig.
-                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 // Add and remove each repeat the reflection lookup, so both must name the same
                 // signature or remove would target another member. Detach with the same delegate
                 // instance that was attached. A new lambda with an identical body is a different
                 // instance and leaves the first hook in place.
-                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
 
             /// <summary>
@@ -41,8 +41,8 @@ namespace On.HookEvents.Terraria
                     // method pointer, so this array must stay (object, IntPtr) in that order. The
                     // hook runs whenever an OriginalMethodDelegate instance is created, including
                     // ones built from method groups or lambdas.
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
@@ -50,22 +50,22 @@ namespace On.HookEvents.Terraria
                     // and leaving out Static means only instance members match. The array lists
                     // Invoke's parameters exactly and in order (i, j, type). It omits self, which
                     // hook_Invoke receives as its own argument.
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) ,typeof(int) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) ,typeof(int) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) ,typeof(int) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) ,typeof(int) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     // BeginInvoke takes Invoke's parameters followed by AsyncCallback and a state
                     // object. Its array therefore has to grow or shrink together with Invoke's.
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     // EndInvoke always takes a single IAsyncResult, whatever Invoke's parameters
                     // are. Only its return type follows Invoke, and here that is void.
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
                 }
 
                 /// <summary>
@@ -121,33 +121,33 @@ namespace On.HookEvents.Terraria
         {
             public static event On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.hook_ctor ctor
             {
-                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
-                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
 
             public static class OriginalMethodDelegate
             {
                 public static event On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     // Invoke takes two ints here, so two ints precede the callback and state. Keep
                     // this in step with the Invoke lookup above.
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) ,typeof(int) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -188,33 +188,33 @@ namespace On.HookEvents.Terraria
         {
             public static event On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.hook_ctor ctor
             {
-                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
-                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
 
             public static partial class OriginalMethodDelegate
             {
                 public static event On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     // The parameter is matched by its declared type, the ITile interface. Naming a
                     // concrete tile type in this array would find no method.
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.ITile) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.ITile) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.ITile) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.ITile) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(object) }, null), value);
                 }
                 public static event On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
         }
@@ -225,8 +225,8 @@ namespace On.HookEvents.Terraria
             {
                 // Uses the same parameterless-constructor lookup as the other event-args types.
                 // Add and remove must keep identical arguments.
-                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
-                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
 
             public static partial class OriginalMethodDelegate
@@ -235,8 +235,8 @@ namespace On.HookEvents.Terraria
                 {
                     // Uses the same (object, IntPtr) delegate constructor as the other
                     // OriginalMethodDelegate classes.
-                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
-                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
+                    remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) ,typeof(IntPtr) }, null), value);
                 }
             }
         }

@@ -96,8 +96,8 @@ namespace On.HookEvents.Terraria {
                 public static event hook_BeginInvoke BeginInvoke {
                     // The lookup lists the three int parameters and then AsyncCallback and Object.
                     // Leaving out the trailing two matches no method.
-                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(int),typeof(System.AsyncCallback),typeof(System.Object)}, null), value);
-                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(int),typeof(System.AsyncCallback),typeof(System.Object)}, null), value);
+                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(int),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(int),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+CheckMBEventArgs+OriginalMethodDelegate.EndInvoke method.</summary>
@@ -141,8 +141,8 @@ namespace On.HookEvents.Terraria {
                 public static event hook_ctor ctor {
                     // The object and IntPtr types select the delegate constructor. Their order
                     // matches the orig_ctor and hook_ctor parameters above.
-                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object),typeof(System.IntPtr)}, null), value);
-                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object),typeof(System.IntPtr)}, null), value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object),typeof(global::System.IntPtr)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object),typeof(global::System.IntPtr)}, null), value);
                 }
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceMBEventArgs+OriginalMethodDelegate.Invoke method.</summary>
@@ -157,8 +157,8 @@ namespace On.HookEvents.Terraria {
                 /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceMBEventArgs+OriginalMethodDelegate.BeginInvoke method.</summary>
                 public static event hook_BeginInvoke BeginInvoke {
                     // Six types: the four Invoke parameters, then AsyncCallback and Object.
-                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(System.AsyncCallback),typeof(System.Object)}, null), value);
-                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(System.AsyncCallback),typeof(System.Object)}, null), value);
+                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceMBEventArgs+OriginalMethodDelegate.EndInvoke method.</summary>
@@ -188,8 +188,8 @@ namespace On.HookEvents.Terraria {
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+Place2x2EventArgs+OriginalMethodDelegate..ctor method.</summary>
                 public static event hook_ctor ctor {
-                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object),typeof(System.IntPtr)}, null), value);
-                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object),typeof(System.IntPtr)}, null), value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object),typeof(global::System.IntPtr)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object),typeof(global::System.IntPtr)}, null), value);
                 }
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+Place2x2EventArgs+OriginalMethodDelegate.Invoke method.</summary>
@@ -204,8 +204,8 @@ namespace On.HookEvents.Terraria {
                 public static event hook_BeginInvoke BeginInvoke {
                     // The four Invoke types are followed by AsyncCallback and Object, in that
                     // order.
-                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(System.AsyncCallback),typeof(System.Object)}, null), value);
-                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(System.AsyncCallback),typeof(System.Object)}, null), value);
+                    add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int),typeof(int),typeof(ushort),typeof(int),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+Place2x2EventArgs+OriginalMethodDelegate.EndInvoke method.</summary>
@@ -236,8 +236,8 @@ namespace On.HookEvents.Terraria {
                 /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceObjectEventArgs+OriginalMethodDelegate..ctor method.</summary>
                 public static event hook_ctor ctor {
                     // Delegate constructor, selected by the object and IntPtr pair.
-                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object),typeof(System.IntPtr)}, null), value);
-                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Object),typeof(System.IntPtr)}, null), value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object),typeof(global::System.IntPtr)}, null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Object),typeof(global::System.IntPtr)}, null), value);
                 }
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceObjectEventArgs+OriginalMethodDelegate.Invoke method.</summary>

@@ -19,9 +19,9 @@ public static partial class WorldGen
                 // instance.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(global::System.IAsyncResult)],
                         null),
@@ -30,9 +30,9 @@ public static partial class WorldGen
                 // different method, or none, and the handler stays attached.
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(global::System.IAsyncResult)],
                         null),
@@ -58,18 +58,18 @@ public static partial class WorldGen
             // orig_ctor, which takes nothing but self.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.Instance
-                    | System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.NonPublic,
+                    global::System.Reflection.BindingFlags.Instance
+                    | global::System.Reflection.BindingFlags.Public
+                    | global::System.Reflection.BindingFlags.NonPublic,
                     null,
                     [],
                     null),
                 value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.Instance
-                    | System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.NonPublic,
+                    global::System.Reflection.BindingFlags.Instance
+                    | global::System.Reflection.BindingFlags.Public
+                    | global::System.Reflection.BindingFlags.NonPublic,
                     null,
                     [],
                     null),
@@ -89,20 +89,20 @@ public static partial class WorldGen
                 // therefore runs each time an OriginalMethodDelegate instance is created.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetConstructor(
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(object), typeof(System.IntPtr)],
+                        [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetConstructor(
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(object), typeof(System.IntPtr)],
+                        [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
             }
@@ -118,18 +118,18 @@ public static partial class WorldGen
                 // instance methods, and Invoke is one.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext)],
                         null),
@@ -144,20 +144,20 @@ public static partial class WorldGen
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext), typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext), typeof(global::System.AsyncCallback), typeof(object)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext), typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext), typeof(global::System.AsyncCallback), typeof(object)],
                         null),
                     value);
             }
@@ -165,18 +165,18 @@ public static partial class WorldGen
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(global::System.IAsyncResult)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(global::System.IAsyncResult)],
                         null),
@@ -206,18 +206,18 @@ public static partial class WorldGen
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.Instance
-                    | System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.NonPublic,
+                    global::System.Reflection.BindingFlags.Instance
+                    | global::System.Reflection.BindingFlags.Public
+                    | global::System.Reflection.BindingFlags.NonPublic,
                     null,
                     [],
                     null),
                 value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.Instance
-                    | System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.NonPublic,
+                    global::System.Reflection.BindingFlags.Instance
+                    | global::System.Reflection.BindingFlags.Public
+                    | global::System.Reflection.BindingFlags.NonPublic,
                     null,
                     [],
                     null),
@@ -229,20 +229,20 @@ public static partial class WorldGen
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetConstructor(
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(object), typeof(System.IntPtr)],
+                        [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetConstructor(
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(object), typeof(System.IntPtr)],
+                        [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
             }
@@ -252,18 +252,18 @@ public static partial class WorldGen
                 // no method on this delegate type.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(int), typeof(int)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(int), typeof(int)],
                         null),
@@ -274,20 +274,20 @@ public static partial class WorldGen
                 // Here the AsyncCallback and state object follow directly after the two ints.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)],
+                        [typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)],
                         null),
                     value);
             }
@@ -295,18 +295,18 @@ public static partial class WorldGen
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(global::System.IAsyncResult)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(global::System.IAsyncResult)],
                         null),
@@ -351,18 +351,18 @@ public static partial class WorldGen
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.Instance
-                    | System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.NonPublic,
+                    global::System.Reflection.BindingFlags.Instance
+                    | global::System.Reflection.BindingFlags.Public
+                    | global::System.Reflection.BindingFlags.NonPublic,
                     null,
                     [],
                     null),
                 value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs).GetConstructor(
-                    System.Reflection.BindingFlags.Instance
-                    | System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.NonPublic,
+                    global::System.Reflection.BindingFlags.Instance
+                    | global::System.Reflection.BindingFlags.Public
+                    | global::System.Reflection.BindingFlags.NonPublic,
                     null,
                     [],
                     null),
@@ -378,20 +378,20 @@ public static partial class WorldGen
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetConstructor(
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(object), typeof(System.IntPtr)],
+                        [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetConstructor(
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
-                        [typeof(object), typeof(System.IntPtr)],
+                        [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
             }
@@ -406,18 +406,18 @@ public static partial class WorldGen
                 // returns null instead of the method.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(int), typeof(int), typeof(bool).MakeByRefType()],
                         null),
                     value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                        System.Reflection.BindingFlags.Instance
-                        | System.Reflection.BindingFlags.Public
-                        | System.Reflection.BindingFlags.NonPublic,
+                        global::System.Reflection.BindingFlags.Instance
+                        | global::System.Reflection.BindingFlags.Public
+                        | global::System.Reflection.BindingFlags.NonPublic,
                         null,
                         [typeof(int), typeof(int), typeof(bool).MakeByRefType()],
                         null),

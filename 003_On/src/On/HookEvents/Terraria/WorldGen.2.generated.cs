@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
     using global::System.Reflection;
-    using Microsoft.Xna.Framework;
+    using global::Microsoft.Xna.Framework;
     using global::MonoMod.RuntimeDetour.HookGen;
     using Mono.Cecil.Cil;
     using Microsoft.Xna.Framework.Graphics;

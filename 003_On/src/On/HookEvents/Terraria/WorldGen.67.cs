@@ -20,9 +20,9 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlantAlch>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlantAlch",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlantAlchEventArgs.OriginalMethodDelegate) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlantAlchEventArgs.OriginalMethodDelegate) },
                     null),
                 value);
             // Removal repeats the add lookup exactly, with the same name, flags, types and generic
@@ -31,9 +31,9 @@ namespace On.HookEvents.Terraria
             remove => HookEndpointManager.Remove<hook_InvokePlantAlch>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlantAlch",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlantAlchEventArgs.OriginalMethodDelegate) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlantAlchEventArgs.OriginalMethodDelegate) },
                     null),
                 value);
         }
@@ -46,18 +46,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlaceSuitableHerbHere>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceSuitableHerbHere",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSuitableHerbHereEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSuitableHerbHereEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
             // Repeats the add lookup for the same routine.
             remove => HookEndpointManager.Remove<hook_InvokePlaceSuitableHerbHere>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceSuitableHerbHere",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSuitableHerbHereEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSuitableHerbHereEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -69,18 +69,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheckAlch>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckAlch",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckAlchEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckAlchEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
             // The same name and types as the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokeCheckAlch>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckAlch",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckAlchEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckAlchEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -93,18 +93,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheckBanner>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckBanner",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(byte) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(byte) },
                     null),
                 value);
             // Keeps the byte tail of the add accessor so both resolve to the same routine.
             remove => HookEndpointManager.Remove<hook_InvokeCheckBanner>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckBanner",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(byte) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(byte) },
                     null),
                 value);
         }
@@ -117,18 +117,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlaceBanner>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceBanner",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
             // Mirrors the ushort, int tail of the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokePlaceBanner>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceBanner",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
         }
@@ -141,18 +141,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlaceMan>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceMan",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
             // The same name and delegate type as the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokePlaceMan>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceMan",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -165,18 +165,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlaceWoman>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceWoman",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
             // Repeats the add lookup for the same routine.
             remove => HookEndpointManager.Remove<hook_InvokePlaceWoman>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceWoman",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -188,18 +188,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheckWeaponsRack>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckWeaponsRack",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
             // Mirrors the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokeCheckWeaponsRack>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckWeaponsRack",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -213,18 +213,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeToggleGemLock>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeToggleGemLock",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
                     null),
                 value);
             // Must repeat the add accessor's name, delegate type and bool tail.
             remove => HookEndpointManager.Remove<hook_InvokeToggleGemLock>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeToggleGemLock",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
                     null),
                 value);
         }
@@ -237,18 +237,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheckMan>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckMan",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
             // The same name and delegate type as the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokeCheckMan>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckMan",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -260,18 +260,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheckWoman>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckWoman",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
             // Mirrors the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokeCheckWoman>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckWoman",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -285,9 +285,9 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlace1x2>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlace1x2",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
             // The name and the delegate type must match the add accessor, since the trailing types
@@ -295,9 +295,9 @@ namespace On.HookEvents.Terraria
             remove => HookEndpointManager.Remove<hook_InvokePlace1x2>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlace1x2",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
         }
@@ -310,18 +310,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlace1x2Top>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlace1x2Top",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
             // The same name and delegate type as the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokePlace1x2Top>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlace1x2Top",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
         }
@@ -334,18 +334,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheck1x2Top>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheck1x2Top",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
             // Matches the add accessor's name, delegate type and ushort tail.
             remove => HookEndpointManager.Remove<hook_InvokeCheck1x2Top>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheck1x2Top",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check1x2TopEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
         }
@@ -358,9 +358,9 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlaceSmallPile>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceSmallPile",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
             // The same int, int, int, int, ushort tail as the add accessor, so the handler is
@@ -368,9 +368,9 @@ namespace On.HookEvents.Terraria
             remove => HookEndpointManager.Remove<hook_InvokePlaceSmallPile>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceSmallPile",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
         }
@@ -382,18 +382,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheckPile>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckPile",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
             // Repeats the add lookup so the handler detaches from the same method.
             remove => HookEndpointManager.Remove<hook_InvokeCheckPile>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckPile",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -406,18 +406,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheck2x1>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheck2x1",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
             // Repeats the add lookup so removal finds the same method.
             remove => HookEndpointManager.Remove<hook_InvokeCheck2x1>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheck2x1",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
         }
@@ -430,18 +430,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlace2x1>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlace2x1",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
             // Must repeat the add accessor's name and delegate type.
             remove => HookEndpointManager.Remove<hook_InvokePlace2x1>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlace2x1",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int) },
                     null),
                 value);
         }
@@ -454,18 +454,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheck4x2>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheck4x2",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check4x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check4x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
             // The same name and types as the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokeCheck4x2>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheck4x2",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check4x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Check4x2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -478,18 +478,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeOasisPlantWaterCheck>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeOasisPlantWaterCheck",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.OasisPlantWaterCheckEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.OasisPlantWaterCheckEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
                     null),
                 value);
             // Repeats the add lookup exactly.
             remove => HookEndpointManager.Remove<hook_InvokeOasisPlantWaterCheck>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeOasisPlantWaterCheck",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.OasisPlantWaterCheckEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.OasisPlantWaterCheckEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(bool) },
                     null),
                 value);
         }
@@ -502,18 +502,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokePlaceOasisPlant>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceOasisPlant",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
             // Must match the add accessor's name and types.
             remove => HookEndpointManager.Remove<hook_InvokePlaceOasisPlant>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokePlaceOasisPlant",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort) },
                     null),
                 value);
         }
@@ -526,18 +526,18 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeCheckOasisPlant>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckOasisPlant",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
             // Mirrors the add accessor.
             remove => HookEndpointManager.Remove<hook_InvokeCheckOasisPlant>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeCheckOasisPlant",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) },
                     null),
                 value);
         }
@@ -551,9 +551,9 @@ namespace On.HookEvents.Terraria
             add => HookEndpointManager.Add<hook_InvokeGetCactusType>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeGetCactusType",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetCactusTypeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(bool) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetCactusTypeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(bool) },
                     null),
                 value);
             // Must carry the same seven trailing types, in the same order, as the add accessor
@@ -561,9 +561,9 @@ namespace On.HookEvents.Terraria
             remove => HookEndpointManager.Remove<hook_InvokeGetCactusType>(
                 typeof(global::HookEvents.Terraria.WorldGen).GetMethod(
                     "InvokeGetCactusType",
-                    System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public,
                     null,
-                    new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetCactusTypeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(bool) },
+                    new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetCactusTypeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(bool) },
                     null),
                 value);
         }

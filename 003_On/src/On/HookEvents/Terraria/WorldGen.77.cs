@@ -20,11 +20,11 @@ namespace On.HookEvents.Terraria
 			// order: an object, the original-method delegate, two Int32 values and an ITile.
 			// GetMethod matches these types exactly, and if any one differs it returns null rather
 			// than a near match.
-			add { HookEndpointManager.Add<hook_InvokeCheckDoorOpen>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorOpen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorOpenEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeCheckDoorOpen>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorOpen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorOpenEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile) }, null), value); }
 			// Remove repeats the lookup from add. The two Type arrays must stay identical, or a
 			// handler would be detached from a different method than the one it was attached to,
 			// or from none.
-			remove { HookEndpointManager.Remove<hook_InvokeCheckDoorOpen>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorOpen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorOpenEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeCheckDoorOpen>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorOpen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorOpenEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile) }, null), value); }
 		}
 		
 		/// <summary>
@@ -34,8 +34,8 @@ namespace On.HookEvents.Terraria
 		/// ITile.
 		/// </summary>
 		public static event hook_InvokeCheckDoorClosed InvokeCheckDoorClosed {
-			add { HookEndpointManager.Add<hook_InvokeCheckDoorClosed>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorClosedEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeCheckDoorClosed>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorClosedEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeCheckDoorClosed>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorClosedEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeCheckDoorClosed>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckDoorClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckDoorClosedEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.ITile), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		/// <summary>
@@ -43,8 +43,8 @@ namespace On.HookEvents.Terraria
 		/// caches the MethodInfo. This one takes three Int32 values after the delegate.
 		/// </summary>
 		public static event hook_InvokeGetSandfallProjData InvokeGetSandfallProjData {
-			add { HookEndpointManager.Add<hook_InvokeGetSandfallProjData>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetSandfallProjData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetSandfallProjDataEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeGetSandfallProjData>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetSandfallProjData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetSandfallProjDataEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeGetSandfallProjData>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetSandfallProjData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetSandfallProjDataEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeGetSandfallProjData>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetSandfallProjData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetSandfallProjDataEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		/// <summary>
@@ -52,8 +52,8 @@ namespace On.HookEvents.Terraria
 		/// array by habit would find no method.
 		/// </summary>
 		public static event hook_InvokeBlockBelowMakesSandConvertIntoHardenedSand InvokeBlockBelowMakesSandConvertIntoHardenedSand {
-			add { HookEndpointManager.Add<hook_InvokeBlockBelowMakesSandConvertIntoHardenedSand>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandConvertIntoHardenedSand", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandConvertIntoHardenedSandEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeBlockBelowMakesSandConvertIntoHardenedSand>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandConvertIntoHardenedSand", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandConvertIntoHardenedSandEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeBlockBelowMakesSandConvertIntoHardenedSand>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandConvertIntoHardenedSand", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandConvertIntoHardenedSandEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeBlockBelowMakesSandConvertIntoHardenedSand>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandConvertIntoHardenedSand", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandConvertIntoHardenedSandEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		/// <summary>
@@ -61,8 +61,8 @@ namespace On.HookEvents.Terraria
 		/// tells the two lookups apart.
 		/// </summary>
 		public static event hook_InvokeBlockBelowMakesSandFall InvokeBlockBelowMakesSandFall {
-			add { HookEndpointManager.Add<hook_InvokeBlockBelowMakesSandFall>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandFall", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandFallEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeBlockBelowMakesSandFall>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandFall", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandFallEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeBlockBelowMakesSandFall>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandFall", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandFallEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeBlockBelowMakesSandFall>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBlockBelowMakesSandFall", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BlockBelowMakesSandFallEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		/// <summary>
@@ -91,8 +91,8 @@ namespace On.HookEvents.Terraria
 		/// A single Int32 follows the delegate.
 		/// </summary>
 		public static event hook_InvokeStartImpendingDoom InvokeStartImpendingDoom {
-			add { HookEndpointManager.Add<hook_InvokeStartImpendingDoom>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeStartImpendingDoom", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeStartImpendingDoom>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeStartImpendingDoom", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeStartImpendingDoom>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeStartImpendingDoom", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeStartImpendingDoom>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeStartImpendingDoom", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		public static event hook_InvokeGetRidOfCultists InvokeGetRidOfCultists {
@@ -125,8 +125,8 @@ namespace On.HookEvents.Terraria
 		/// three-Byte array on the next event cannot be shared or swapped.
 		/// </summary>
 		public static event hook_InvokeBroadcastText_NetworkText_Int32_Int32_Int32 InvokeBroadcastText_NetworkText_Int32_Int32_Int32 {
-			add { HookEndpointManager.Add<hook_InvokeBroadcastText_NetworkText_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeBroadcastText_NetworkText_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeBroadcastText_NetworkText_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeBroadcastText_NetworkText_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		/// <summary>
@@ -134,8 +134,8 @@ namespace On.HookEvents.Terraria
 		/// this method.
 		/// </summary>
 		public static event hook_InvokeBroadcastText_NetworkText_Byte_Byte_Byte InvokeBroadcastText_NetworkText_Byte_Byte_Byte {
-			add { HookEndpointManager.Add<hook_InvokeBroadcastText_NetworkText_Byte_Byte_Byte>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Byte_Byte_Byte", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Byte_Byte_ByteEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(System.Byte), typeof(System.Byte), typeof(System.Byte) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeBroadcastText_NetworkText_Byte_Byte_Byte>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Byte_Byte_Byte", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Byte_Byte_ByteEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(System.Byte), typeof(System.Byte), typeof(System.Byte) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeBroadcastText_NetworkText_Byte_Byte_Byte>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Byte_Byte_Byte", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Byte_Byte_ByteEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(global::System.Byte), typeof(global::System.Byte), typeof(global::System.Byte) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeBroadcastText_NetworkText_Byte_Byte_Byte>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBroadcastText_NetworkText_Byte_Byte_Byte", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Byte_Byte_ByteEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Localization.NetworkText), typeof(global::System.Byte), typeof(global::System.Byte), typeof(global::System.Byte) }, null), value); }
 		}
 		
 		/// <summary>
@@ -152,8 +152,8 @@ namespace On.HookEvents.Terraria
 		/// match, even though enums are integer-backed.
 		/// </summary>
 		public static event hook_InvokeCanCutTile InvokeCanCutTile {
-			add { HookEndpointManager.Add<hook_InvokeCanCutTile>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCanCutTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CanCutTileEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.Enums.TileCuttingContext) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeCanCutTile>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCanCutTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CanCutTileEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.Enums.TileCuttingContext) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeCanCutTile>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCanCutTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CanCutTileEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.Enums.TileCuttingContext) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeCanCutTile>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCanCutTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CanCutTileEventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.Enums.TileCuttingContext) }, null), value); }
 		}
 		
 		/// <summary>
@@ -162,16 +162,16 @@ namespace On.HookEvents.Terraria
 		/// does not intercept calls that go through the other.
 		/// </summary>
 		public static event hook_InvokeInAPlaceWithWind_Vector2_Int32_Int32 InvokeInAPlaceWithWind_Vector2_Int32_Int32 {
-			add { HookEndpointManager.Add<hook_InvokeInAPlaceWithWind_Vector2_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Vector2_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeInAPlaceWithWind_Vector2_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Vector2_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeInAPlaceWithWind_Vector2_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Vector2_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeInAPlaceWithWind_Vector2_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Vector2_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		/// <summary>
 		/// A single Int32 follows the delegate.
 		/// </summary>
 		public static event hook_InvokeDoesWindBlowAtThisHeight InvokeDoesWindBlowAtThisHeight {
-			add { HookEndpointManager.Add<hook_InvokeDoesWindBlowAtThisHeight>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDoesWindBlowAtThisHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeDoesWindBlowAtThisHeight>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDoesWindBlowAtThisHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeDoesWindBlowAtThisHeight>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDoesWindBlowAtThisHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeDoesWindBlowAtThisHeight>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDoesWindBlowAtThisHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate), typeof(global::System.Int32) }, null), value); }
 		}
 		
 		/// <summary>
@@ -179,8 +179,8 @@ namespace On.HookEvents.Terraria
 		/// Type array must agree, or GetMethod finds nothing.
 		/// </summary>
 		public static event hook_InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32 InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32 {
-			add { HookEndpointManager.Add<hook_InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Add<hook_InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value); }
 		}
 	}
 }

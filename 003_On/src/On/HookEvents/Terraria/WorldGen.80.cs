@@ -84,14 +84,14 @@ namespace On.HookEvents.Terraria
                         // name and only two ints.
                         HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }
@@ -117,14 +117,14 @@ namespace On.HookEvents.Terraria
                         // EndInvoke is matched by its single IAsyncResult parameter.
                         HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null),
+                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null),
+                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }
@@ -221,14 +221,14 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }
@@ -239,14 +239,14 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null),
+                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null),
+                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }
@@ -283,7 +283,7 @@ namespace On.HookEvents.Terraria
                     // constructor with parameters is never matched.
                     HookEndpointManager.Add<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs)
-                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null),
+                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null),
                         value);
                 }
                 remove
@@ -292,7 +292,7 @@ namespace On.HookEvents.Terraria
                     // the same constructor.
                     HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs)
-                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null),
+                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null),
                         value);
                 }
             }
@@ -350,14 +350,14 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                                .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value);
                     }
                 }
@@ -374,14 +374,14 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null),
+                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate)
-                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null),
+                                .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }
@@ -428,14 +428,14 @@ namespace On.HookEvents.Terraria
                 {
                     HookEndpointManager.Add<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs)
-                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null),
+                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs)
-                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null),
+                            .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null),
                         value);
                 }
             }

@@ -45,7 +45,7 @@ namespace On.HookEvents.Terraria {
                         // the same as in the remove accessor, or detaching resolves a different
                         // method or none.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                     remove {
@@ -53,7 +53,7 @@ namespace On.HookEvents.Terraria {
                         // lambda with the same body is a different instance and leaves the first
                         // detour in place.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                 }
@@ -79,14 +79,14 @@ namespace On.HookEvents.Terraria {
                     // An empty Type[] selects the parameterless instance constructor. If that
                     // constructor gains parameters, GetConstructor returns null here.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                     );
                 }
                 remove {
                     // This lookup must stay identical to the one in add, so that detaching targets
                     // the same constructor.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                     );
                 }
             }
@@ -109,12 +109,12 @@ namespace On.HookEvents.Terraria {
                         // The { object, IntPtr } list must match the CLR delegate constructor, or
                         // the lookup finds nothing.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value
                         );
                     }
                 }
@@ -136,12 +136,12 @@ namespace On.HookEvents.Terraria {
                         // The single typeof(object) entry stands for threadContext. It must stay
                         // in step with the orig_Invoke signature above.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value
                         );
                     }
                 }
@@ -151,14 +151,14 @@ namespace On.HookEvents.Terraria {
                         // AsyncCallback, state object. Reordering the entries no longer describes
                         // BeginInvoke.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.AsyncCallback), typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, null), value
                         );
                     }
                     remove {
                         // Same lookup as in add, so that the detour removed is the one that was
                         // attached.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.AsyncCallback), typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, null), value
                         );
                     }
                 }
@@ -166,12 +166,12 @@ namespace On.HookEvents.Terraria {
                     add {
                         // The lookup selects EndInvoke by its single IAsyncResult parameter.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                 }
@@ -193,12 +193,12 @@ namespace On.HookEvents.Terraria {
                 add {
                     // An empty Type[] binds the parameterless constructor of saveAndPlayEventArgs.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                     );
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                        typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                     );
                 }
             }
@@ -217,12 +217,12 @@ namespace On.HookEvents.Terraria {
                         // Same delegate-constructor signature as every other
                         // OriginalMethodDelegate type here: target object and method pointer.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value
                         );
                     }
                 }
@@ -239,12 +239,12 @@ namespace On.HookEvents.Terraria {
                         // The empty Type[] binds the parameterless Invoke. Adding a threadContext
                         // entry would match no method on this delegate type.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                         );
                     }
                 }
@@ -253,12 +253,12 @@ namespace On.HookEvents.Terraria {
                         // Two entries, AsyncCallback then object, matching the BeginInvoke
                         // declared by the delegate type.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value
                         );
                     }
                 }
@@ -267,14 +267,14 @@ namespace On.HookEvents.Terraria {
                         // Resolved the same way as the other EndInvoke hooks: an instance method
                         // with one IAsyncResult parameter.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                     remove {
                         // The handler passed to remove must be the instance given to add for the
                         // detour to be detached.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                 }
@@ -291,12 +291,12 @@ namespace On.HookEvents.Terraria {
             public static event hook_ctor ctor {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                        typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                     );
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value
+                        typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value
                     );
                 }
             }
@@ -307,12 +307,12 @@ namespace On.HookEvents.Terraria {
                         // As with the other callback delegate types, the constructor is found by
                         // its (object, IntPtr) delegate-constructor signature.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value
                         );
                     }
                 }
@@ -324,12 +324,12 @@ namespace On.HookEvents.Terraria {
                 public static event hook_Invoke Invoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value
                         );
                     }
                 }
@@ -338,12 +338,12 @@ namespace On.HookEvents.Terraria {
                         // Three entries in declaration order. The first and last are both object,
                         // so only the AsyncCallback in the middle sets them apart.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.AsyncCallback), typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.AsyncCallback), typeof(object) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, null), value
                         );
                     }
                 }
@@ -353,12 +353,12 @@ namespace On.HookEvents.Terraria {
                         // EndInvoke is selected by its single IAsyncResult parameter, the same as
                         // on the other delegate types.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
-                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value
+                            typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value
                         );
                     }
                 }

@@ -5,7 +5,6 @@ using Terraria.ID;
 using Terraria.Exceptions;
 using Terraria.IO;
 using Terraria.Utilities;
-using Terraria.Utilities.FileUtilities;
 using Terraria.Social;
 using Terraria.Graphics;
 using Terraria.ObjectData;

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using HookEvents;
 using HookEvents.Terraria;
-using HookEvents.Terraria.WorldGen;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
 using OTAPI.HookFakes;

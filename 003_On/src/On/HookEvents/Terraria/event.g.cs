@@ -14,9 +14,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.set_VariantEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
 					}
@@ -26,9 +26,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.set_VariantEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
 					}
@@ -42,9 +42,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.set_VariantEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Items.ItemVariant), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
@@ -54,9 +54,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.set_VariantEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Items.ItemVariant), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
@@ -70,9 +70,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.set_VariantEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"EndInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
@@ -82,9 +82,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.set_VariantEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"EndInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
@@ -156,9 +156,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.ToStringEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { }, null), value);
 					}
@@ -168,9 +168,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.ToStringEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { }, null), value);
 					}
@@ -184,9 +184,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.ToStringEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
@@ -196,9 +196,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.ToStringEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
@@ -212,9 +212,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.ToStringEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"EndInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
@@ -224,9 +224,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.ToStringEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"EndInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
@@ -298,9 +298,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.CanHavePrefixesEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { }, null), value);
 					}
@@ -310,9 +310,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.CanHavePrefixesEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { }, null), value);
 					}
@@ -326,9 +326,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.CanHavePrefixesEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
@@ -338,9 +338,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.CanHavePrefixesEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
@@ -354,9 +354,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.CanHavePrefixesEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"EndInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
@@ -366,9 +366,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.CanHavePrefixesEventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"EndInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
@@ -452,9 +452,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
 					}
@@ -464,9 +464,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"Invoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
 					}
@@ -480,9 +480,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
@@ -492,9 +492,9 @@ namespace On.HookEvents.Terraria
 							typeof(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate)
 							.GetMethod(
 								"BeginInvoke",
-								System.Reflection.BindingFlags.Public
-								| System.Reflection.BindingFlags.NonPublic
-								| System.Reflection.BindingFlags.Instance
+								global::System.Reflection.BindingFlags.Public
+								| global::System.Reflection.BindingFlags.NonPublic
+								| global::System.Reflection.BindingFlags.Instance
 
 							, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}

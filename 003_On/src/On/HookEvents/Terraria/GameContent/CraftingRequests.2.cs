@@ -24,8 +24,8 @@ namespace On.HookEvents.Terraria.GameContent
                 // call's own arguments. If any type here stops matching the declared signature,
                 // GetMethod returns null rather than a near match.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invokeget_HasPendingRequests>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("Invokeget_HasPendingRequests",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate),
                     },
@@ -40,8 +40,8 @@ namespace On.HookEvents.Terraria.GameContent
                 // found here, so both must resolve the same method for a handler to come off the
                 // method it was put on.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invokeget_HasPendingRequests>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("Invokeget_HasPendingRequests",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate),
                     },
@@ -61,12 +61,12 @@ namespace On.HookEvents.Terraria.GameContent
                 // Constructors are instance members, so these flags include Instance and not
                 // Static. A static constructor is never matched.
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     }, null), value);
                 // This mirrors add; both must resolve the same constructor for removal to apply to
                 // it.
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                     }, null), value);
             }
 
@@ -107,10 +107,10 @@ namespace On.HookEvents.Terraria.GameContent
                     // These use instance binding flags because Invoke, BeginInvoke, EndInvoke and
                     // the constructor belong to each delegate instance and are not static methods.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", 
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                         }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", 
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                         }, null), value);
                 }
                 /// <summary>
@@ -121,12 +121,12 @@ namespace On.HookEvents.Terraria.GameContent
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", 
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                                 typeof(global::System.AsyncCallback),
                                 typeof(object),
                         }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", 
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                                 typeof(global::System.AsyncCallback),
                                 typeof(object),
                         }, null), value);
@@ -138,11 +138,11 @@ namespace On.HookEvents.Terraria.GameContent
                 public static event hook_EndInvoke EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", 
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                                 typeof(global::System.IAsyncResult),
                         }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", 
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                                 typeof(global::System.IAsyncResult),
                         }, null), value);
                 }
@@ -155,12 +155,12 @@ namespace On.HookEvents.Terraria.GameContent
                     // The parameter order must be object then IntPtr; with the order reversed,
                     // GetConstructor finds nothing.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                                 typeof(object),
                                 typeof(IntPtr),
                         }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.get_HasPendingRequestsEventArgs.OriginalMethodDelegate).GetConstructor(
-                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {
+                                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {
                                 typeof(object),
                                 typeof(IntPtr),
                         }, null), value);
@@ -179,8 +179,8 @@ namespace On.HookEvents.Terraria.GameContent
                 // NonPublic | Static | Public finds the Invoke method whether or not it is
                 // declared public. Instance methods are never matched by these flags.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeClear>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeClear",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ClearEventArgs.OriginalMethodDelegate),
                     },
@@ -189,8 +189,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeClear>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeClear",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ClearEventArgs.OriginalMethodDelegate),
                     },
@@ -208,8 +208,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCraftItem>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCraftItem",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CraftItemEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -221,8 +221,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCraftItem>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCraftItem",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CraftItemEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -241,8 +241,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCreateResult>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCreateResult",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -252,8 +252,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCreateResult>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCreateResult",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -275,8 +275,8 @@ namespace On.HookEvents.Terraria.GameContent
                 // List<Recipe.RequiredItemEntry>. An interface type such as IList<Chest> or
                 // IEnumerable<Chest> would not match the declared parameter.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCraftLocally>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCraftLocally",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CraftLocallyEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -289,8 +289,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCraftLocally>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCraftLocally",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CraftLocallyEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -311,8 +311,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCraftViaRequest>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCraftViaRequest",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CraftViaRequestEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -325,8 +325,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCraftViaRequest>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCraftViaRequest",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CraftViaRequestEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe),
@@ -346,8 +346,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeIsLocallyAccessible>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeIsLocallyAccessible",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Chest),
@@ -357,8 +357,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeIsLocallyAccessible>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeIsLocallyAccessible",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Chest),
@@ -377,8 +377,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCanCraftLocally>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCanCraftLocally",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe.RequiredItemEntry),
@@ -389,8 +389,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCanCraftLocally>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCanCraftLocally",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe.RequiredItemEntry),
@@ -409,8 +409,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeConsume>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeConsume",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe.RequiredItemEntry),
@@ -423,8 +423,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeConsume>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeConsume",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Recipe.RequiredItemEntry),
@@ -444,8 +444,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCanCraftFromChest>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCanCraftFromChest",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftFromChestEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Chest),
@@ -456,8 +456,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCanCraftFromChest>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeCanCraftFromChest",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftFromChestEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Chest),
@@ -477,8 +477,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeHandleRequest>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeHandleRequest",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleRequestEventArgs.OriginalMethodDelegate),
                         typeof(int),
@@ -490,8 +490,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeHandleRequest>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeHandleRequest",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleRequestEventArgs.OriginalMethodDelegate),
                         typeof(int),
@@ -510,8 +510,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeHandleResponse>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeHandleResponse",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate),
                         typeof(bool),
@@ -521,8 +521,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeHandleResponse>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeHandleResponse",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate),
                         typeof(bool),
@@ -539,8 +539,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeRefund>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeRefund",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.RefundEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Item),
@@ -550,8 +550,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeRefund>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeRefund",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.RefundEventArgs.OriginalMethodDelegate),
                         typeof(global::Terraria.Item),
@@ -569,8 +569,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeSubtractPendingRequests>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeSubtractPendingRequests",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SubtractPendingRequestsEventArgs.OriginalMethodDelegate),
                     },
@@ -579,8 +579,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeSubtractPendingRequests>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeSubtractPendingRequests",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SubtractPendingRequestsEventArgs.OriginalMethodDelegate),
                     },
@@ -597,8 +597,8 @@ namespace On.HookEvents.Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeSavePossibleRefunds>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeSavePossibleRefunds",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate),
                         typeof(global::System.IO.BinaryWriter),
@@ -608,8 +608,8 @@ namespace On.HookEvents.Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeSavePossibleRefunds>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests).GetMethod("InvokeSavePossibleRefunds",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.Public, null, new Type[] {
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static |
+                    global::System.Reflection.BindingFlags.Public, null, new Type[] {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate),
                         typeof(global::System.IO.BinaryWriter),

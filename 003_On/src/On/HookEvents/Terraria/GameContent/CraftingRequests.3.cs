@@ -231,11 +231,11 @@ public static partial class CraftingRequests
 				{
 					// Only the Invoke that takes exactly one BinaryWriter matches. A hook can wrap
 					// orig to act before or after the original writes to the stream.
-					HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(System.IO.BinaryWriter)], null), value);
+					HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::System.IO.BinaryWriter)], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(System.IO.BinaryWriter)], null), value);
+					HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::System.IO.BinaryWriter)], null), value);
 				}
 			}
 
@@ -251,11 +251,11 @@ public static partial class CraftingRequests
 				{
 					// The order is writer, callback, state. The writer precedes the two
 					// async-pattern arguments, as it leads in Invoke.
-					HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object)], null), value);
+					HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object)], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object)], null), value);
+					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object)], null), value);
 				}
 			}
 

@@ -259,11 +259,11 @@ namespace On.HookEvents.Terraria.IO
                 // SaveWorld_Version2, SaveFileFormatHeader, SaveWorldHeader, SaveWorldFlags and
                 // SaveWorldTiles. Their lookups differ only in the name string and the nested
                 // EventArgs delegate type.
-                HookEndpointManager.Add<hook_InvokeSaveWorld_Version2>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorld_Version2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorld_Version2EventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Add<hook_InvokeSaveWorld_Version2>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorld_Version2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorld_Version2EventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeSaveWorld_Version2>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorld_Version2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorld_Version2EventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeSaveWorld_Version2>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorld_Version2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorld_Version2EventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
         }
 
@@ -271,11 +271,11 @@ namespace On.HookEvents.Terraria.IO
         {
             add
             {
-                HookEndpointManager.Add<hook_InvokeSaveFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Add<hook_InvokeSaveFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeSaveFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeSaveFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
         }
 
@@ -285,11 +285,11 @@ namespace On.HookEvents.Terraria.IO
             {
                 // SaveHeaderPointers takes a BinaryWriter followed by an int array. typeof(int[])
                 // names the array type itself; typeof(int) in its place would select nothing.
-                HookEndpointManager.Add<hook_InvokeSaveHeaderPointers>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveHeaderPointers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveHeaderPointersEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter), typeof(int[]) }, null), value);
+                HookEndpointManager.Add<hook_InvokeSaveHeaderPointers>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveHeaderPointers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveHeaderPointersEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter), typeof(int[]) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeSaveHeaderPointers>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveHeaderPointers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveHeaderPointersEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter), typeof(int[]) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeSaveHeaderPointers>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveHeaderPointers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveHeaderPointersEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter), typeof(int[]) }, null), value);
             }
         }
 
@@ -297,11 +297,11 @@ namespace On.HookEvents.Terraria.IO
         {
             add
             {
-                HookEndpointManager.Add<hook_InvokeSaveWorldHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Add<hook_InvokeSaveWorldHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeSaveWorldHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeSaveWorldHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
         }
 
@@ -309,11 +309,11 @@ namespace On.HookEvents.Terraria.IO
         {
             add
             {
-                HookEndpointManager.Add<hook_InvokeSaveWorldFlags>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldFlags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Add<hook_InvokeSaveWorldFlags>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldFlags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeSaveWorldFlags>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldFlags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeSaveWorldFlags>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldFlags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
         }
 
@@ -321,11 +321,11 @@ namespace On.HookEvents.Terraria.IO
         {
             add
             {
-                HookEndpointManager.Add<hook_InvokeSaveWorldTiles>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldTiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Add<hook_InvokeSaveWorldTiles>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldTiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeSaveWorldTiles>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldTiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate), typeof(System.IO.BinaryWriter) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeSaveWorldTiles>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeSaveWorldTiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryWriter) }, null), value);
             }
         }
     }
