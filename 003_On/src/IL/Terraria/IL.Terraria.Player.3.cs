@@ -21,13 +21,13 @@ public static partial class Player
             // BindingFlags include both Public and NonPublic so the lookup still finds the method
             // whatever its access level; Instance restricts it to non-static methods, so a static
             // method of the same name would not match.
-            HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_ApplyUseStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyUseStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Item), typeof(Microsoft.Xna.Framework.Rectangle) }, null), value); 
+            HookEndpointManager.Modify<On.Terraria.Player.hook_ItemCheck_ApplyUseStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyUseStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Item), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value); 
         }
         remove 
         { 
             // Remove must resolve the same MethodInfo with the same delegate instance that add
             // used, or Unmodify has no registration to match and the manipulator stays attached.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ApplyUseStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyUseStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Item), typeof(Microsoft.Xna.Framework.Rectangle) }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ItemCheck_ApplyUseStyle>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ApplyUseStyle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Item), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value); 
         }
     }
     public static event ILContext.Manipulator ApplyItemPositionOffsetFromMount
@@ -36,11 +36,11 @@ public static partial class Player
         { 
             // The Vector2 parameter is passed by reference, so MakeByRefType is required; a plain
             // typeof(Vector2) describes a different signature and the lookup would find nothing.
-            HookEndpointManager.Modify<On.Terraria.Player.hook_ApplyItemPositionOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyItemPositionOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
+            HookEndpointManager.Modify<On.Terraria.Player.hook_ApplyItemPositionOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyItemPositionOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
         }
         remove 
         { 
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyItemPositionOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyItemPositionOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyItemPositionOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyItemPositionOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
         }
     }
     public static event ILContext.Manipulator ApplyHeadOffsetFromMount
@@ -49,11 +49,11 @@ public static partial class Player
         { 
             // Same by-reference Vector2 signature as ApplyItemPositionOffsetFromMount; only the
             // method name tells the two targets apart.
-            HookEndpointManager.Modify<On.Terraria.Player.hook_ApplyHeadOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyHeadOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
+            HookEndpointManager.Modify<On.Terraria.Player.hook_ApplyHeadOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyHeadOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
         }
         remove 
         { 
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyHeadOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyHeadOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Player.hook_ApplyHeadOffsetFromMount>(typeof(global::Terraria.Player).GetMethod("ApplyHeadOffsetFromMount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value); 
         }
     }
     public static event ILContext.Manipulator FlipItemLocationAndRotationForGravity

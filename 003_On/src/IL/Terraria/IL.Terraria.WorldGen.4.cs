@@ -153,8 +153,8 @@ namespace IL.Terraria {
         /// name stays unsuffixed, because the suffix exists only on the event.
         /// </summary>
         public static event ILContext.Manipulator mfwh_BroadcastText_NetworkText_Vector4 {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(Vector4)}), (Delegate)value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(Vector4)}), (Delegate)value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(global::Microsoft.Xna.Framework.Vector4)}), (Delegate)value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(global::Microsoft.Xna.Framework.Vector4)}), (Delegate)value);
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace IL.Terraria {
         /// entry.
         /// </summary>
         public static event ILContext.Manipulator mfwh_BroadcastText_NetworkText_Vector3 {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(Vector3)}), (Delegate)value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(Vector3)}), (Delegate)value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(global::Microsoft.Xna.Framework.Vector3)}), (Delegate)value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(global::Microsoft.Xna.Framework.Vector3)}), (Delegate)value);
         }
 
         /// <summary>
@@ -189,8 +189,8 @@ namespace IL.Terraria {
         /// System.Drawing.Color.
         /// </summary>
         public static event ILContext.Manipulator mfwh_BroadcastText_NetworkText_Color {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(Color)}), (Delegate)value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(Color)}), (Delegate)value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(global::Microsoft.Xna.Framework.Color)}), (Delegate)value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_BroadcastText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Terraria.Localization.NetworkText),typeof(global::Microsoft.Xna.Framework.Color)}), (Delegate)value);
         }
 
         /// <summary>
@@ -207,8 +207,8 @@ namespace IL.Terraria {
         /// hooked here. This keeps it distinct should other InAPlaceWithWind overloads gain events.
         /// </summary>
         public static event ILContext.Manipulator mfwh_InAPlaceWithWind_Vector2_int_int {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_InAPlaceWithWind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(Vector2),typeof(int),typeof(int)}), (Delegate)value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_InAPlaceWithWind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(Vector2),typeof(int),typeof(int)}), (Delegate)value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_InAPlaceWithWind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(int),typeof(int)}), (Delegate)value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.WorldGen).GetMethod("mfwh_InAPlaceWithWind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, new Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(int),typeof(int)}), (Delegate)value);
         }
     }
 }

@@ -42,8 +42,8 @@ namespace IL.Terraria
 			// The RenderTarget2D and int parameters are ref or out in the target, so MakeByRefType
 			// is needed. Plain typeof(int) would not match the signature, and GetMethod would
 			// return null.
-			add => HookEndpointManager.Modify<On.Terraria.MapRenderer.hook_DrawAreaToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawAreaToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(Rectangle),typeof(int),typeof(int),typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(int).MakeByRefType()],null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.MapRenderer.hook_DrawAreaToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawAreaToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(Rectangle),typeof(int),typeof(int),typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(int).MakeByRefType()],null), value);
+			add => HookEndpointManager.Modify<On.Terraria.MapRenderer.hook_DrawAreaToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawAreaToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(Rectangle),typeof(int),typeof(int),typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(int).MakeByRefType()],null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.MapRenderer.hook_DrawAreaToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawAreaToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(Rectangle),typeof(int),typeof(int),typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(int).MakeByRefType()],null), value);
 		}
 
 		//System.Void Terraria.MapRenderer::DrawChangesToMap(System.Int32,System.Int32,Microsoft.Xna.Framework.Graphics.RenderTarget2D&,Microsoft.Xna.Framework.Graphics.RenderTarget2D,System.Int32,System.Int32&,Terraria.Map.MapTile)
@@ -52,8 +52,8 @@ namespace IL.Terraria
 			// Only the third and sixth parameters are by-ref; the fourth RenderTarget2D is passed
 			// by value. The order and by-ref marks must match the comment signature exactly, or
 			// the lookup finds nothing.
-			add => HookEndpointManager.Modify<On.Terraria.MapRenderer.hook_DrawChangesToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawChangesToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(int),typeof(int),typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D),typeof(int),typeof(int).MakeByRefType(),typeof(global::Terraria.Map.MapTile)],null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.MapRenderer.hook_DrawChangesToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawChangesToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(int),typeof(int),typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D),typeof(int),typeof(int).MakeByRefType(),typeof(global::Terraria.Map.MapTile)],null), value);
+			add => HookEndpointManager.Modify<On.Terraria.MapRenderer.hook_DrawChangesToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawChangesToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(int),typeof(int),typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D),typeof(int),typeof(int).MakeByRefType(),typeof(global::Terraria.Map.MapTile)],null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.MapRenderer.hook_DrawChangesToMap>(typeof(global::Terraria.MapRenderer).GetMethod("DrawChangesToMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,null,[typeof(int),typeof(int),typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D).MakeByRefType(),typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D),typeof(int),typeof(int).MakeByRefType(),typeof(global::Terraria.Map.MapTile)],null), value);
 		}
 
 		//System.Void Terraria.MapRenderer::QueueChange(System.Int32,System.Int32)

@@ -245,11 +245,11 @@ namespace IL.Terraria
             // Out parameters are matched with MakeByRefType, so int& and Vector2& must stay in the
             // array. Plain typeof(int) would look for a different signature and find nothing.
             add => HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_GetNPCLocation>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_GetNPCLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
-                new Type[] { typeof(int), typeof(bool), typeof(bool), typeof(int).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
+                new Type[] { typeof(int), typeof(bool), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
             // The remove accessor must use the same by-ref types as the add accessor above.
             // Otherwise it resolves a different method, or none, and the rewrite is never undone.
             remove => HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetNPCLocation>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_GetNPCLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
-                new Type[] { typeof(int), typeof(bool), typeof(bool), typeof(int).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
+                new Type[] { typeof(int), typeof(bool), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
         }
         /// <summary>
         /// NPC - 重写mfwh_PopAllAttachedProjectilesAndTakeDamageForThem()
@@ -272,9 +272,9 @@ namespace IL.Terraria
             // and two bools must stay in this exact order, because GetMethod matches by position
             // and type.
             add => HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_AI_AttemptToFindTeleportSpot>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), (Delegate)value);
             remove => HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_AttemptToFindTeleportSpot>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), (Delegate)value);
         }
         /// <summary>
         /// NPC - 重写mfwh_AI_AttemptToFindTeleportSpotNearBooks(Point, int, out Vector2)
@@ -284,9 +284,9 @@ namespace IL.Terraria
             // Point is passed by value and Vector2 by reference. This array has to mirror the
             // parameter list exactly, including which argument is the out one.
             add => HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpotNearBooks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(Microsoft.Xna.Framework.Point), typeof(int), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
+                new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
             remove => HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpotNearBooks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(Microsoft.Xna.Framework.Point), typeof(int), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
+                new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), (Delegate)value);
         }
         /// <summary>
         /// NPC - 重写mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall(int, int, bool, out Vector2, out bool)
@@ -297,9 +297,9 @@ namespace IL.Terraria
             // Reordering the two bools, or treating the out bool as a plain bool, would select no
             // method.
             add => HookEndpointManager.Modify<On.Terraria.NPC.hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(int), typeof(int), typeof(bool), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (Delegate)value);
+                new Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (Delegate)value);
             remove => HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall>((MethodBase)typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(int), typeof(int), typeof(bool), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (Delegate)value);
+                new Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (Delegate)value);
         }
         /// <summary>
         /// NPC - 重写mfwh_TransformElderSlime(int)

@@ -152,14 +152,14 @@ namespace IL.Terraria
             add
             {
                 var member = typeof(global::Terraria.NPC).GetMethod("moneyPing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, new Type[] {
-                    typeof(Microsoft.Xna.Framework.Vector2),
+                    typeof(global::Microsoft.Xna.Framework.Vector2),
                 });
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_moneyPing>(member, value);
             }
             remove
             {
                 var member = typeof(global::Terraria.NPC).GetMethod("moneyPing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, new Type[] {
-                    typeof(Microsoft.Xna.Framework.Vector2),
+                    typeof(global::Microsoft.Xna.Framework.Vector2),
                 });
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_moneyPing>(member, value);
             }

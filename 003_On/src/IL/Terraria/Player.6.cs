@@ -19,12 +19,12 @@ namespace IL.Terraria
             // an identical name, binding flags and parameter list, or remove will target a
             // different MethodBase from the one add used.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Modify<On.Terraria.Player.hook_GetGrapplingForces>(typeof(global::Terraria.Player).GetMethod("GetGrapplingForces", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int?).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null)
+                .Modify<On.Terraria.Player.hook_GetGrapplingForces>(typeof(global::Terraria.Player).GetMethod("GetGrapplingForces", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int?).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null)
                 , value);
             // Unmodify has to receive the same delegate instance passed to add; a fresh lambda
             // with the same body is a different delegate and will not detach the earlier one.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Unmodify<On.Terraria.Player.hook_GetGrapplingForces>(typeof(global::Terraria.Player).GetMethod("GetGrapplingForces", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int?).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null)
+                .Unmodify<On.Terraria.Player.hook_GetGrapplingForces>(typeof(global::Terraria.Player).GetMethod("GetGrapplingForces", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int?).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null)
                 , value);
         }
 
@@ -131,10 +131,10 @@ namespace IL.Terraria
         public static event global::MonoMod.Cil.ILContext.Manipulator IsProjectileInteractableAndInInteractionRange
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Modify<On.Terraria.Player.hook_IsProjectileInteractableAndInInteractionRange>(typeof(global::Terraria.Player).GetMethod("IsProjectileInteractableAndInInteractionRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(Microsoft.Xna.Framework.Vector2) }, null)
+                .Modify<On.Terraria.Player.hook_IsProjectileInteractableAndInInteractionRange>(typeof(global::Terraria.Player).GetMethod("IsProjectileInteractableAndInInteractionRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)
                 , value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Unmodify<On.Terraria.Player.hook_IsProjectileInteractableAndInInteractionRange>(typeof(global::Terraria.Player).GetMethod("IsProjectileInteractableAndInInteractionRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(Microsoft.Xna.Framework.Vector2) }, null)
+                .Unmodify<On.Terraria.Player.hook_IsProjectileInteractableAndInInteractionRange>(typeof(global::Terraria.Player).GetMethod("IsProjectileInteractableAndInInteractionRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)
                 , value);
         }
 
@@ -246,10 +246,10 @@ namespace IL.Terraria
         public static event global::MonoMod.Cil.ILContext.Manipulator TileCollision
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Modify<On.Terraria.Player.hook_TileCollision>(typeof(global::Terraria.Player).GetMethod("TileCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) }, null)
+                .Modify<On.Terraria.Player.hook_TileCollision>(typeof(global::Terraria.Player).GetMethod("TileCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) }, null)
                 , value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Unmodify<On.Terraria.Player.hook_TileCollision>(typeof(global::Terraria.Player).GetMethod("TileCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) }, null)
+                .Unmodify<On.Terraria.Player.hook_TileCollision>(typeof(global::Terraria.Player).GetMethod("TileCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) }, null)
                 , value);
         }
 
@@ -261,10 +261,10 @@ namespace IL.Terraria
         public static event global::MonoMod.Cil.ILContext.Manipulator TouchBlockSurfaceCenter
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Modify<On.Terraria.Player.hook_TouchBlockSurfaceCenter>(typeof(global::Terraria.Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)
+                .Modify<On.Terraria.Player.hook_TouchBlockSurfaceCenter>(typeof(global::Terraria.Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)
                 , value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
-                .Unmodify<On.Terraria.Player.hook_TouchBlockSurfaceCenter>(typeof(global::Terraria.Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)
+                .Unmodify<On.Terraria.Player.hook_TouchBlockSurfaceCenter>(typeof(global::Terraria.Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)
                 , value);
         }
 

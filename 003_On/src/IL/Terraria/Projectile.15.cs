@@ -63,11 +63,11 @@ namespace IL.Terraria
             {
                 // The parameter array must list float, float, Vector2, bool in declaration order.
                 // GetMethod matches the exact parameter list and returns null on any difference.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_AI_130_FlameBurstTower_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_130_FlameBurstTower_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_AI_130_FlameBurstTower_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_130_FlameBurstTower_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_AI_130_FlameBurstTower_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_130_FlameBurstTower_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_AI_130_FlameBurstTower_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_130_FlameBurstTower_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
             }
         }
 
@@ -77,11 +77,11 @@ namespace IL.Terraria
             {
                 // This is like the flame burst target search but without the trailing bool. The
                 // two arrays cannot be swapped between these lookups.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_AI_134_Ballista_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_134_Ballista_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_AI_134_Ballista_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_134_Ballista_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_AI_134_Ballista_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_134_Ballista_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_AI_134_Ballista_FindTarget>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_134_Ballista_FindTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -264,13 +264,13 @@ namespace IL.Terraria
                 // The three by-ref types stand for the two Point parameters and the bool
                 // parameter, which are passed by reference. typeof(Point) without MakeByRefType()
                 // would not match them, and GetMethod would return null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
                 // The lookup must use the same by-ref signature as the add accessor, so that the
                 // rewriter is removed from the same method it was registered on.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
         }
 
@@ -284,11 +284,11 @@ namespace IL.Terraria
             {
                 // This has the same parameter list as mfwh_CreateImpactExplosion, by-ref Points
                 // and bool included. The two lookups are told apart only by their names.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
         }
 
@@ -303,11 +303,11 @@ namespace IL.Terraria
                 // The parameter types (Vector2, bool) select the overload. If the signature in
                 // Terraria.Projectile changes, this array must change with it, or the method will
                 // not be found.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_SleepyOctopod>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_SleepyOctopod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
             }
         }
 
@@ -320,11 +320,11 @@ namespace IL.Terraria
             {
                 // The second Vector2 comes after the bool. Types are matched by position, so
                 // changing their order selects a different overload or none at all.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_FlailTileCollision>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_FlailTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_FlailTileCollision>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_FlailTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_FlailTileCollision>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_FlailTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_CreateImpactExplosion2_FlailTileCollision>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateImpactExplosion2_FlailTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 

@@ -19,13 +19,13 @@ public static partial class Projectile
             // The generic argument is the matching On-hook delegate type. It identifies the
             // endpoint, so Modify and Unmodify must use the same type and the same MethodInfo
             // lookup, or removal will not find what was added.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
         remove
         {
             // Removal repeats the lookup from add instead of caching it. The handler passed here
             // must be the same delegate instance that was added for Unmodify to take it off.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_AI_137_LightningAura_CanHit>(typeof(global::Terraria.Projectile).GetMethod("AI_137_LightningAura_CanHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
     }
 
@@ -67,7 +67,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks>(typeof(global::Terraria.Projectile).GetMethod("Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
-                typeof(Microsoft.Xna.Framework.Point),
+                typeof(global::Microsoft.Xna.Framework.Point),
                 typeof(float),
                 typeof(global::Terraria.Utils.TileActionAttempt)
             }, null), value);
@@ -76,7 +76,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks>(typeof(global::Terraria.Projectile).GetMethod("Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
-                typeof(Microsoft.Xna.Framework.Point),
+                typeof(global::Microsoft.Xna.Framework.Point),
                 typeof(float),
                 typeof(global::Terraria.Utils.TileActionAttempt)
             }, null), value);
@@ -263,7 +263,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ShouldWallExplode>(typeof(global::Terraria.Projectile).GetMethod("ShouldWallExplode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -275,7 +275,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ShouldWallExplode>(typeof(global::Terraria.Projectile).GetMethod("ShouldWallExplode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -332,7 +332,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[8]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -346,7 +346,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ExplodeTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[8]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -368,7 +368,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_ExplodeCrackedTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeCrackedTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -380,7 +380,7 @@ public static partial class Projectile
         {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ExplodeCrackedTiles>(typeof(global::Terraria.Projectile).GetMethod("ExplodeCrackedTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[6]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -462,11 +462,11 @@ public static partial class Projectile
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_GetAlpha>(typeof(global::Terraria.Projectile).GetMethod("GetAlpha", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
         }
     }
 

@@ -115,10 +115,10 @@ namespace IL.Terraria
             // Vector2 is written with its full Microsoft.Xna.Framework name because no using
             // directive imports it. This keeps it separate from the Vector2D used by other
             // entries.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_SpawnPlanteraThorns>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_SpawnPlanteraThorns", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_SpawnPlanteraThorns>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_SpawnPlanteraThorns", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             // This uses the same fully qualified Vector2 as add, so removal targets the same
             // method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_SpawnPlanteraThorns>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_SpawnPlanteraThorns", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_SpawnPlanteraThorns>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_SpawnPlanteraThorns", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         /// <summary>

@@ -29,21 +29,21 @@ namespace IL.ReLogic.Graphics {
             // access level.
             add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(string),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color)
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color)
             }, null), (Delegate)(object)value);
             // The remove side must repeat the add-side lookup type for type. If the arrays drift
             // apart, removal no longer names the method that was modified.
             remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(string),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color)
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color)
             }, null), (Delegate)(object)value);
         }
         /// <summary>
@@ -53,20 +53,20 @@ namespace IL.ReLogic.Graphics {
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color {
             add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(global::System.Text.StringBuilder),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color)
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color)
             }, null), (Delegate)(object)value);
             // Keep the StringBuilder entry in step with the add side.
             remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(global::System.Text.StringBuilder),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color)
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color)
             }, null), (Delegate)(object)value);
         }
         /// <summary>
@@ -79,13 +79,13 @@ namespace IL.ReLogic.Graphics {
             // share a type, so only their position tells them apart.
             add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_float_SpriteEffects_float_Vector2Array_ColorArray>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[12]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(string),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(float),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float),
@@ -95,13 +95,13 @@ namespace IL.ReLogic.Graphics {
             // Same twelve types in the same order as the add accessor.
             remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_float_SpriteEffects_float_Vector2Array_ColorArray>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[12]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(string),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(float),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float),
@@ -118,13 +118,13 @@ namespace IL.ReLogic.Graphics {
             // instead.
             add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_float_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(global::System.Text.StringBuilder),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(float),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
@@ -132,13 +132,13 @@ namespace IL.ReLogic.Graphics {
             // Keep identical to the add-side array.
             remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_float_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(global::System.Text.StringBuilder),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(float),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
@@ -150,28 +150,28 @@ namespace IL.ReLogic.Graphics {
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float {
             add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(string),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
             // Matches the add-side lookup entry for entry.
             remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_string_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(string),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
@@ -183,28 +183,28 @@ namespace IL.ReLogic.Graphics {
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float {
             add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(global::System.Text.StringBuilder),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);
             // Same array as the add side.
             remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontExtensionMethods.hook_DrawString_SpriteBatch_DynamicSpriteFont_StringBuilder_Vector2_Color_float_Vector2_Vector2_SpriteEffects_float>(typeof(global::ReLogic.Graphics.DynamicSpriteFontExtensionMethods).GetMethod("DrawString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[10]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont),
                 typeof(global::System.Text.StringBuilder),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Color),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Color),
                 typeof(float),
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects),
                 typeof(float)
             }, null), (Delegate)(object)value);

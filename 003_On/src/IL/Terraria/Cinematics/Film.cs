@@ -30,7 +30,7 @@ public static class Film
             {
                 typeof(int),
                 typeof(int),
-                typeof(FrameEvent)
+                typeof(global::Terraria.Cinematics.FrameEvent)
             }, null), value);
         }
         // Removal repeats the exact lookup used by add, so it resolves the same MethodBase the
@@ -41,7 +41,7 @@ public static class Film
             {
                 typeof(int),
                 typeof(int),
-                typeof(FrameEvent)
+                typeof(global::Terraria.Cinematics.FrameEvent)
             }, null), value);
         }
     }
@@ -53,7 +53,7 @@ public static class Film
             HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AppendSequence>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent)
+                typeof(global::Terraria.Cinematics.FrameEvent)
             }, null), value);
         }
         remove
@@ -61,7 +61,7 @@ public static class Film
             HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AppendSequence>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent)
+                typeof(global::Terraria.Cinematics.FrameEvent)
             }, null), value);
         }
     }
@@ -132,11 +132,11 @@ public static class Film
     {
         add
         {
-            HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrame>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(FrameEvent) }, null), value);
+            HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrame>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Cinematics.FrameEvent) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrame>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(FrameEvent) }, null), value);
+            HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AppendKeyFrame>(typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Cinematics.FrameEvent) }, null), value);
         }
     }
 
@@ -159,7 +159,7 @@ public static class Film
             HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.hook_AddKeyFrame>(typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent)
+                typeof(global::Terraria.Cinematics.FrameEvent)
             }, null), value);
         }
         remove
@@ -167,7 +167,7 @@ public static class Film
             HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.hook_AddKeyFrame>(typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
                 typeof(int),
-                typeof(FrameEvent)
+                typeof(global::Terraria.Cinematics.FrameEvent)
             }, null), value);
         }
     }
@@ -282,7 +282,7 @@ public static class Film
             {
                 HookEndpointManager.Modify<global::On.Terraria.Cinematics.Film.Sequence.hook_ctor>(typeof(global::Terraria.Cinematics.Film.Sequence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[3]
                 {
-                    typeof(FrameEvent),
+                    typeof(global::Terraria.Cinematics.FrameEvent),
                     typeof(int),
                     typeof(int)
                 }, null), value);
@@ -291,7 +291,7 @@ public static class Film
             {
                 HookEndpointManager.Unmodify<global::On.Terraria.Cinematics.Film.Sequence.hook_ctor>(typeof(global::Terraria.Cinematics.Film.Sequence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[3]
                 {
-                    typeof(FrameEvent),
+                    typeof(global::Terraria.Cinematics.FrameEvent),
                     typeof(int),
                     typeof(int)
                 }, null), value);

@@ -207,11 +207,11 @@ namespace IL.Terraria.DataStructures{
       // type tells the two apart.
       add => HookEndpointManager.Modify(typeof (global::Terraria.DataStructures.DrawData).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (SpriteDrawBuffer)
+        typeof (global::Terraria.DataStructures.SpriteDrawBuffer)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify(typeof (global::Terraria.DataStructures.DrawData).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (SpriteDrawBuffer)
+        typeof (global::Terraria.DataStructures.SpriteDrawBuffer)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
   }

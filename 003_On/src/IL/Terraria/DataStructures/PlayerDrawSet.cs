@@ -35,10 +35,10 @@ namespace IL.Terraria.DataStructures
 				typeof(List<global::Terraria.DataStructures.DrawData>),
 				typeof(List<int>),
 				typeof(List<int>),
-				typeof(Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(float),
 				typeof(float),
-				typeof(Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(global::Terraria.Projectile)
 			};
 		}
@@ -49,7 +49,7 @@ namespace IL.Terraria.DataStructures
 			{
 				typeof(global::Terraria.Player.CompositeArmData),
 				typeof(float).MakeByRefType(),
-				typeof(Microsoft.Xna.Framework.Point).MakeByRefType(),
+				typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(),
 				typeof(int)
 			};
 		}
@@ -188,11 +188,11 @@ namespace IL.Terraria.DataStructures
 			{
 				// A single Point passed by value. This differs from UpdateCompositeArm, where
 				// Point is by reference.
-				HookEndpointManager.Modify<On.Terraria.DataStructures.PlayerDrawSet.hook_CreateCompositeFrameRect>(FindTarget("CreateCompositeFrameRect", new Type[] { typeof(Microsoft.Xna.Framework.Point) }), value);
+				HookEndpointManager.Modify<On.Terraria.DataStructures.PlayerDrawSet.hook_CreateCompositeFrameRect>(FindTarget("CreateCompositeFrameRect", new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.DataStructures.PlayerDrawSet.hook_CreateCompositeFrameRect>(FindTarget("CreateCompositeFrameRect", new Type[] { typeof(Microsoft.Xna.Framework.Point) }), value);
+				HookEndpointManager.Unmodify<On.Terraria.DataStructures.PlayerDrawSet.hook_CreateCompositeFrameRect>(FindTarget("CreateCompositeFrameRect", new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }), value);
 			}
 		}
 

@@ -47,12 +47,12 @@ namespace IL.Terraria.GameContent
             {
                 // The parameter order (Recipe, Item, bool) must match the game method exactly. The
                 // same types in another order resolve to a different method or to none.
-                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_OnCraftItemGranted>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("OnCraftItemGranted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(Item), typeof(bool)}, null), value);
+                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_OnCraftItemGranted>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("OnCraftItemGranted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_OnCraftItemGranted>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("OnCraftItemGranted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(Item), typeof(bool)}, null), value);
+                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_OnCraftItemGranted>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("OnCraftItemGranted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
             }
         }
 
@@ -75,12 +75,12 @@ namespace IL.Terraria.GameContent
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_GetGlow>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetGlow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Item)}, null), value);
+                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_GetGlow>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetGlow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(global::Terraria.Item)}, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_GetGlow>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetGlow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Item)}, null), value);
+                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_GetGlow>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetGlow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(global::Terraria.Item)}, null), value);
             }
         }
 
@@ -88,12 +88,12 @@ namespace IL.Terraria.GameContent
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_BeforeGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_BeforeGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(Item)}, null), value);
+                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_BeforeGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_BeforeGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(global::Terraria.Item)}, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_BeforeGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_BeforeGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(Item)}, null), value);
+                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_BeforeGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_BeforeGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(global::Terraria.Item)}, null), value);
             }
         }
 
@@ -104,12 +104,12 @@ namespace IL.Terraria.GameContent
                 // The trailing bool is what separates this signature from
                 // SpawnEffects_BeforeGrantingItem's (Recipe, Item). Dropping it would select the
                 // wrong list.
-                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_AfterGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_AfterGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(Item), typeof(bool)}, null), value);
+                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_AfterGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_AfterGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_AfterGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_AfterGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(Item), typeof(bool)}, null), value);
+                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_SpawnEffects_AfterGrantingItem>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("SpawnEffects_AfterGrantingItem", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Recipe), typeof(global::Terraria.Item), typeof(bool)}, null), value);
             }
         }
 
@@ -130,12 +130,12 @@ namespace IL.Terraria.GameContent
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_GetEffectDetails>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetEffectDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Item)}, null), value);
+                HookEndpointManager.Modify<global::On.Terraria.GameContent.CraftingEffects.hook_GetEffectDetails>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetEffectDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(global::Terraria.Item)}, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_GetEffectDetails>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetEffectDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(Item)}, null), value);
+                HookEndpointManager.Unmodify<global::On.Terraria.GameContent.CraftingEffects.hook_GetEffectDetails>(typeof(global::Terraria.GameContent.CraftingEffects).GetMethod("GetEffectDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{typeof(global::Terraria.Item)}, null), value);
             }
         }
 

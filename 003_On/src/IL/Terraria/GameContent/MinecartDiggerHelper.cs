@@ -21,10 +21,10 @@ public static class MinecartDiggerHelper
         // method or a changed signature shows up only when a handler subscribes, not at compile
         // time. The type list also keeps GetMethod from throwing AmbiguousMatchException when
         // overloads share the name.
-        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_TryDigging>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(Vector2), typeof(int), typeof(int) }, null), value);
+        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_TryDigging>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         // Remove repeats the add lookup, so both must find the same method. Keep the name, flags
         // and type list identical in the two accessors.
-        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_TryDigging>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(Vector2), typeof(int), typeof(int) }, null), value);
+        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_TryDigging>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
     }
 
     /// <summary>
@@ -55,14 +55,14 @@ public static class MinecartDiggerHelper
     /// </summary>
     public static event ILContext.Manipulator PoundTrack
     {
-        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_PoundTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_PoundTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point) }, null), value);
+        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_PoundTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_PoundTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
     }
 
     public static event ILContext.Manipulator AlreadyLeadsIntoWantedTrack
     {
-        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_AlreadyLeadsIntoWantedTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(Point) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_AlreadyLeadsIntoWantedTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(Point) }, null), value);
+        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_AlreadyLeadsIntoWantedTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_AlreadyLeadsIntoWantedTrack>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
     }
 
     /// <summary>
@@ -74,20 +74,20 @@ public static class MinecartDiggerHelper
         // All four int? parameters are passed by reference, so each needs MakeByRefType(); plain
         // typeof(int?) would not match. Reflection makes no distinction between ref and out, so
         // this covers either.
-        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_GetExpectedDirections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point), typeof(Point), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType() }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_GetExpectedDirections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point), typeof(Point), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_GetExpectedDirections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_GetExpectedDirections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType() }, null), value);
     }
 
     public static event ILContext.Manipulator DoTheTracksConnectProperly
     {
-        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_DoTheTracksConnectProperly>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(Point) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_DoTheTracksConnectProperly>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(Point) }, null), value);
+        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_DoTheTracksConnectProperly>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_DoTheTracksConnectProperly>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
     }
 
     public static event ILContext.Manipulator CorrectTrackConnections
     {
-        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_CorrectTrackConnections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(Point) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_CorrectTrackConnections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(Point) }, null), value);
+        add => HookEndpointManager.Modify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_CorrectTrackConnections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_CorrectTrackConnections>(typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
     }
 
     public static event ILContext.Manipulator HasPickPower

@@ -71,20 +71,20 @@ namespace IL.Terraria.GameContent
         {
             // The target takes its NPC by reference, so the by-ref type is required. The plain NPC
             // type would not match the signature.
-            add { HookEndpointManager.Modify<Hooks.hook_GetRealActiveNPC>(Find(typeof(Target), "GetRealActiveNPC", StaticFlags, typeof(NPC).MakeByRefType()), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_GetRealActiveNPC>(Find(typeof(Target), "GetRealActiveNPC", StaticFlags, typeof(NPC).MakeByRefType()), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_GetRealActiveNPC>(Find(typeof(Target), "GetRealActiveNPC", StaticFlags, typeof(global::Terraria.NPC).MakeByRefType()), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_GetRealActiveNPC>(Find(typeof(Target), "GetRealActiveNPC", StaticFlags, typeof(global::Terraria.NPC).MakeByRefType()), value); }
         }
         public static event ILContext.Manipulator TryGetTrackerFor
         {
             // The tracker parameter is passed by reference. MakeByRefType matches both ref and out
             // parameters, since reflection does not distinguish them.
-            add { HookEndpointManager.Modify<Hooks.hook_TryGetTrackerFor>(Find(typeof(Target), "TryGetTrackerFor", StaticFlags, typeof(NPC), typeof(Target).MakeByRefType()), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_TryGetTrackerFor>(Find(typeof(Target), "TryGetTrackerFor", StaticFlags, typeof(NPC), typeof(Target).MakeByRefType()), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_TryGetTrackerFor>(Find(typeof(Target), "TryGetTrackerFor", StaticFlags, typeof(global::Terraria.NPC), typeof(Target).MakeByRefType()), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_TryGetTrackerFor>(Find(typeof(Target), "TryGetTrackerFor", StaticFlags, typeof(global::Terraria.NPC), typeof(Target).MakeByRefType()), value); }
         }
         public static event ILContext.Manipulator CreateTrackerFor
         {
-            add { HookEndpointManager.Modify<Hooks.hook_CreateTrackerFor>(Find(typeof(Target), "CreateTrackerFor", StaticFlags, typeof(NPC), typeof(Target).MakeByRefType()), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_CreateTrackerFor>(Find(typeof(Target), "CreateTrackerFor", StaticFlags, typeof(NPC), typeof(Target).MakeByRefType()), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_CreateTrackerFor>(Find(typeof(Target), "CreateTrackerFor", StaticFlags, typeof(global::Terraria.NPC), typeof(Target).MakeByRefType()), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_CreateTrackerFor>(Find(typeof(Target), "CreateTrackerFor", StaticFlags, typeof(global::Terraria.NPC), typeof(Target).MakeByRefType()), value); }
         }
         /// <summary>
         /// The suffix encodes the parameter list because AddDamage has a static (NPC, int, int)
@@ -93,8 +93,8 @@ namespace IL.Terraria.GameContent
         /// </summary>
         public static event ILContext.Manipulator AddDamage_NPC_int_int
         {
-            add { HookEndpointManager.Modify<Hooks.hook_AddDamage_NPC_int_int>(Find(typeof(Target), "AddDamage", StaticFlags, typeof(NPC), typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_AddDamage_NPC_int_int>(Find(typeof(Target), "AddDamage", StaticFlags, typeof(NPC), typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_AddDamage_NPC_int_int>(Find(typeof(Target), "AddDamage", StaticFlags, typeof(global::Terraria.NPC), typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_AddDamage_NPC_int_int>(Find(typeof(Target), "AddDamage", StaticFlags, typeof(global::Terraria.NPC), typeof(int), typeof(int)), value); }
         }
         /// <summary>
         /// Static overload taking the NPC. The instance overload that takes only the damage value
@@ -102,18 +102,18 @@ namespace IL.Terraria.GameContent
         /// </summary>
         public static event ILContext.Manipulator AddDamageToLastAttack_NPC_int
         {
-            add { HookEndpointManager.Modify<Hooks.hook_AddDamageToLastAttack_NPC_int>(Find(typeof(Target), "AddDamageToLastAttack", StaticFlags, typeof(NPC), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_AddDamageToLastAttack_NPC_int>(Find(typeof(Target), "AddDamageToLastAttack", StaticFlags, typeof(NPC), typeof(int)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_AddDamageToLastAttack_NPC_int>(Find(typeof(Target), "AddDamageToLastAttack", StaticFlags, typeof(global::Terraria.NPC), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_AddDamageToLastAttack_NPC_int>(Find(typeof(Target), "AddDamageToLastAttack", StaticFlags, typeof(global::Terraria.NPC), typeof(int)), value); }
         }
         public static event ILContext.Manipulator SetSourceForNextHit
         {
-            add { HookEndpointManager.Modify<Hooks.hook_SetSourceForNextHit>(Find(typeof(Target), "SetSourceForNextHit", StaticFlags, typeof(NPC), typeof(PlayerNPCHitSource)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_SetSourceForNextHit>(Find(typeof(Target), "SetSourceForNextHit", StaticFlags, typeof(NPC), typeof(PlayerNPCHitSource)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_SetSourceForNextHit>(Find(typeof(Target), "SetSourceForNextHit", StaticFlags, typeof(global::Terraria.NPC), typeof(global::Terraria.GameContent.PlayerNPCHitSource)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_SetSourceForNextHit>(Find(typeof(Target), "SetSourceForNextHit", StaticFlags, typeof(global::Terraria.NPC), typeof(global::Terraria.GameContent.PlayerNPCHitSource)), value); }
         }
         public static event ILContext.Manipulator BossKilled
         {
-            add { HookEndpointManager.Modify<Hooks.hook_BossKilled>(Find(typeof(Target), "BossKilled", StaticFlags, typeof(NPC)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_BossKilled>(Find(typeof(Target), "BossKilled", StaticFlags, typeof(NPC)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_BossKilled>(Find(typeof(Target), "BossKilled", StaticFlags, typeof(global::Terraria.NPC)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_BossKilled>(Find(typeof(Target), "BossKilled", StaticFlags, typeof(global::Terraria.NPC)), value); }
         }
         public static event ILContext.Manipulator Start
         {
@@ -181,8 +181,8 @@ namespace IL.Terraria.GameContent
         }
         public static event ILContext.Manipulator OnBossKilled
         {
-            add { HookEndpointManager.Modify<Hooks.hook_OnBossKilled>(Find(typeof(Target), "OnBossKilled", InstanceFlags, typeof(NPC)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_OnBossKilled>(Find(typeof(Target), "OnBossKilled", InstanceFlags, typeof(NPC)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_OnBossKilled>(Find(typeof(Target), "OnBossKilled", InstanceFlags, typeof(global::Terraria.NPC)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_OnBossKilled>(Find(typeof(Target), "OnBossKilled", InstanceFlags, typeof(global::Terraria.NPC)), value); }
         }
         public static event ILContext.Manipulator Tick
         {
@@ -211,8 +211,8 @@ namespace IL.Terraria.GameContent
         }
         public static event ILContext.Manipulator GetReport
         {
-            add { HookEndpointManager.Modify<Hooks.hook_GetReport>(Find(typeof(Target), "GetReport", InstanceFlags, typeof(Player)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_GetReport>(Find(typeof(Target), "GetReport", InstanceFlags, typeof(Player)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_GetReport>(Find(typeof(Target), "GetReport", InstanceFlags, typeof(global::Terraria.Player)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_GetReport>(Find(typeof(Target), "GetReport", InstanceFlags, typeof(global::Terraria.Player)), value); }
         }
         public static event ILContext.Manipulator CalculatePercentages
         {
@@ -235,8 +235,8 @@ namespace IL.Terraria.GameContent
         {
             public static event ILContext.Manipulator ctor
             {
-                add { HookEndpointManager.Modify<Hooks.PlayerCreditEntry.hook_ctor>(Ctor(typeof(Target.PlayerCreditEntry), typeof(string), typeof(PlayerNPCHitSource)), value); }
-                remove { HookEndpointManager.Unmodify<Hooks.PlayerCreditEntry.hook_ctor>(Ctor(typeof(Target.PlayerCreditEntry), typeof(string), typeof(PlayerNPCHitSource)), value); }
+                add { HookEndpointManager.Modify<Hooks.PlayerCreditEntry.hook_ctor>(Ctor(typeof(Target.PlayerCreditEntry), typeof(string), typeof(global::Terraria.GameContent.PlayerNPCHitSource)), value); }
+                remove { HookEndpointManager.Unmodify<Hooks.PlayerCreditEntry.hook_ctor>(Ctor(typeof(Target.PlayerCreditEntry), typeof(string), typeof(global::Terraria.GameContent.PlayerNPCHitSource)), value); }
             }
         }
 

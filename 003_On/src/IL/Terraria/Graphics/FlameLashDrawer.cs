@@ -19,11 +19,11 @@ namespace IL.Terraria.Graphics
 				// The generic argument pairs this IL hook with
 				// On.Terraria.Graphics.FlameLashDrawer.hook_Draw. The Type array must match Draw's
 				// parameters exactly.
-				HookEndpointManager.Modify<On.Terraria.Graphics.FlameLashDrawer.hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.Graphics.FlameLashDrawer.hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.Graphics.FlameLashDrawer.hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.Graphics.FlameLashDrawer.hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 		}
 

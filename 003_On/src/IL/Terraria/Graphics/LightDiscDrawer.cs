@@ -19,11 +19,11 @@ namespace IL.Terraria.Graphics
 				// Modify is keyed by the On hook_Draw type and the MethodInfo found for
 				// Draw(Projectile). Remove repeats that lookup so Unmodify targets the same
 				// method.
-				HookEndpointManager.Modify<On.Terraria.Graphics.LightDiscDrawer.hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.Graphics.LightDiscDrawer.hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.Graphics.LightDiscDrawer.hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.Graphics.LightDiscDrawer.hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 		}
 

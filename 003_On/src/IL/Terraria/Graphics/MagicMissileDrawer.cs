@@ -18,11 +18,11 @@ namespace IL.Terraria.Graphics
 			{
 				// The generic argument names the matching On hook delegate. Modify and Unmodify
 				// must resolve the same MethodInfo, so keep both lookups identical.
-				HookEndpointManager.Modify<On.Terraria.Graphics.MagicMissileDrawer.hook_Draw>(typeof(global::Terraria.Graphics.MagicMissileDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Modify<On.Terraria.Graphics.MagicMissileDrawer.hook_Draw>(typeof(global::Terraria.Graphics.MagicMissileDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Terraria.Graphics.MagicMissileDrawer.hook_Draw>(typeof(global::Terraria.Graphics.MagicMissileDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Unmodify<On.Terraria.Graphics.MagicMissileDrawer.hook_Draw>(typeof(global::Terraria.Graphics.MagicMissileDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 		}
 

@@ -140,8 +140,8 @@ public static class IngameFancyUI
     {
         // SpriteBatch and GameTime are the XNA types imported above. Both must be the exact types
         // the game method declares for the lookup to match.
-        add => HookEndpointManager.Modify<On.Terraria.UI.IngameFancyUI.hook_Draw>(typeof(global::Terraria.UI.IngameFancyUI).GetMethod("Draw", Public | NonPublic | Static, null, [typeof(SpriteBatch), typeof(GameTime)], null), value);
-        remove => HookEndpointManager.Unmodify<On.Terraria.UI.IngameFancyUI.hook_Draw>(typeof(global::Terraria.UI.IngameFancyUI).GetMethod("Draw", Public | NonPublic | Static, null, [typeof(SpriteBatch), typeof(GameTime)], null), value);
+        add => HookEndpointManager.Modify<On.Terraria.UI.IngameFancyUI.hook_Draw>(typeof(global::Terraria.UI.IngameFancyUI).GetMethod("Draw", Public | NonPublic | Static, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.GameTime)], null), value);
+        remove => HookEndpointManager.Unmodify<On.Terraria.UI.IngameFancyUI.hook_Draw>(typeof(global::Terraria.UI.IngameFancyUI).GetMethod("Draw", Public | NonPublic | Static, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.GameTime)], null), value);
     }
 
     /// <summary>

@@ -24,7 +24,7 @@ public static class GenStructure
 			HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.GenStructure.hook_Place_Point_StructureMap>((MethodBase)typeof(global::Terraria.WorldBuilding.GenStructure).GetMethod("Place", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(Point),
-				typeof(StructureMap)
+				typeof(global::Terraria.WorldBuilding.StructureMap)
 			}, null), (Delegate)value);
 		}
 		remove
@@ -32,7 +32,7 @@ public static class GenStructure
 			HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.GenStructure.hook_Place_Point_StructureMap>((MethodBase)typeof(global::Terraria.WorldBuilding.GenStructure).GetMethod("Place", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(Point),
-				typeof(StructureMap)
+				typeof(global::Terraria.WorldBuilding.StructureMap)
 			}, null), (Delegate)value);
 		}
 	}

@@ -56,7 +56,7 @@ namespace IL.Terraria.GameContent.Golf
                         "Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::Terraria.Entity),
-                            typeof(Microsoft.Xna.Framework.Vector2),
+                            typeof(global::Microsoft.Xna.Framework.Vector2),
                             typeof(float),
                         }, null), value);
             }
@@ -68,7 +68,7 @@ namespace IL.Terraria.GameContent.Golf
                         "Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::Terraria.Entity),
-                            typeof(Microsoft.Xna.Framework.Vector2),
+                            typeof(global::Microsoft.Xna.Framework.Vector2),
                             typeof(float),
                         }, null), value);
             }
@@ -87,7 +87,7 @@ namespace IL.Terraria.GameContent.Golf
                         "Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::Terraria.Graphics.Camera),
-                            typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                            typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                             typeof(float),
                         }, null), value);
             }
@@ -99,7 +99,7 @@ namespace IL.Terraria.GameContent.Golf
                         "Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::Terraria.Graphics.Camera),
-                            typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                            typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                             typeof(float),
                         }, null), value);
             }

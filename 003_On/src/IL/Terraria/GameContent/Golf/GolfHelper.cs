@@ -48,13 +48,13 @@ namespace IL.Terraria.GameContent.Golf {
         public static event global::MonoMod.Cil.ILContext.Manipulator FindVectorOnOval {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.hook_FindVectorOnOval>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("FindVectorOnOval", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(Vector2),
-                                typeof(Vector2)}, null), value);
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.hook_FindVectorOnOval>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("FindVectorOnOval", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(Vector2),
-                                typeof(Vector2)}, null), value);
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         
@@ -69,12 +69,12 @@ namespace IL.Terraria.GameContent.Golf {
                 // class, the short name ClubProperties would bind to the nested static class
                 // declared further down.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.hook_CalculateShotStrength_Vector2_ClubProperties>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("CalculateShotStrength", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(global::Terraria.GameContent.Golf.GolfHelper.ClubProperties)}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.hook_CalculateShotStrength_Vector2_ClubProperties>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("CalculateShotStrength", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(global::Terraria.GameContent.Golf.GolfHelper.ClubProperties)}, null), value);
             }
         }
@@ -210,13 +210,13 @@ namespace IL.Terraria.GameContent.Golf {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.hook_ValidateShot>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("ValidateShot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(global::Terraria.Entity),
                                 typeof(global::Terraria.Player),
-                                typeof(Vector2).MakeByRefType()}, null), value);
+                                typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType()}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.hook_ValidateShot>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("ValidateShot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(global::Terraria.Entity),
                                 typeof(global::Terraria.Player),
-                                typeof(Vector2).MakeByRefType()}, null), value);
+                                typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType()}, null), value);
             }
         }
         
@@ -228,13 +228,13 @@ namespace IL.Terraria.GameContent.Golf {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.hook_HitGolfBall>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("HitGolfBall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(global::Terraria.Entity),
-                                typeof(Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(float)}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.hook_HitGolfBall>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("HitGolfBall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(global::Terraria.Entity),
-                                typeof(Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(float)}, null), value);
             }
         }
@@ -247,14 +247,14 @@ namespace IL.Terraria.GameContent.Golf {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.hook_DrawPredictionLine>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("DrawPredictionLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(global::Terraria.Entity),
-                                typeof(Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(float),
                                 typeof(float)}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.hook_DrawPredictionLine>(typeof(global::Terraria.GameContent.Golf.GolfHelper).GetMethod("DrawPredictionLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(global::Terraria.Entity),
-                                typeof(Vector2),
+                                typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(float),
                                 typeof(float)}, null), value);
             }
@@ -275,14 +275,14 @@ namespace IL.Terraria.GameContent.Golf {
                     // The outer typeof must name the game's ClubProperties, not this enclosing
                     // static class, which has no such constructor.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.ClubProperties.hook_ctor>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ClubProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                                    typeof(Vector2),
-                                    typeof(Vector2),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2),
                                     typeof(float)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.ClubProperties.hook_ctor>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ClubProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                                    typeof(Vector2),
-                                    typeof(Vector2),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2),
                                     typeof(float)}, null), value);
                 }
             }
@@ -330,15 +330,15 @@ namespace IL.Terraria.GameContent.Golf {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_OnCollision>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("OnCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::Terraria.Physics.PhysicsProperties),
-                                    typeof(Vector2).MakeByRefType(),
-                                    typeof(Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
                                     typeof(global::Terraria.Physics.BallCollisionEvent).MakeByRefType()}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_OnCollision>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("OnCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::Terraria.Physics.PhysicsProperties),
-                                    typeof(Vector2).MakeByRefType(),
-                                    typeof(Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
                                     typeof(global::Terraria.Physics.BallCollisionEvent).MakeByRefType()}, null), value);
                 }
             }
@@ -369,14 +369,14 @@ namespace IL.Terraria.GameContent.Golf {
                     // Point is written as Microsoft.Xna.Framework.Point, and the three trailing
                     // parameters are int. All four must be listed in order.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_PutBallInCup_TextAndEffects>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("PutBallInCup_TextAndEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Microsoft.Xna.Framework.Point),
+                                    typeof(global::Microsoft.Xna.Framework.Point),
                                     typeof(int),
                                     typeof(int),
                                     typeof(int)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_PutBallInCup_TextAndEffects>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("PutBallInCup_TextAndEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Microsoft.Xna.Framework.Point),
+                                    typeof(global::Microsoft.Xna.Framework.Point),
                                     typeof(int),
                                     typeof(int),
                                     typeof(int)}, null), value);
@@ -391,16 +391,16 @@ namespace IL.Terraria.GameContent.Golf {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_OnPassThrough>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("OnPassThrough", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::Terraria.Physics.PhysicsProperties),
-                                    typeof(Vector2).MakeByRefType(),
-                                    typeof(Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
                                     typeof(float).MakeByRefType(),
                                     typeof(global::Terraria.Physics.BallPassThroughEvent).MakeByRefType()}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_OnPassThrough>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("OnPassThrough", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::Terraria.Physics.PhysicsProperties),
-                                    typeof(Vector2).MakeByRefType(),
-                                    typeof(Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
                                     typeof(float).MakeByRefType(),
                                     typeof(global::Terraria.Physics.BallPassThroughEvent).MakeByRefType()}, null), value);
                 }
@@ -414,11 +414,11 @@ namespace IL.Terraria.GameContent.Golf {
             public static event global::MonoMod.Cil.ILContext.Manipulator EmitGolfballExplosion_Old {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_EmitGolfballExplosion_Old>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("EmitGolfballExplosion_Old", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Vector2)}, null), value);
+                                    typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_EmitGolfballExplosion_Old>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("EmitGolfballExplosion_Old", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Vector2)}, null), value);
+                                    typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
             }
             
@@ -429,11 +429,11 @@ namespace IL.Terraria.GameContent.Golf {
             public static event global::MonoMod.Cil.ILContext.Manipulator EmitGolfballExplosion {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_EmitGolfballExplosion>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("EmitGolfballExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Vector2)}, null), value);
+                                    typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_EmitGolfballExplosion>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("EmitGolfballExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Vector2)}, null), value);
+                                    typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
             }
             
@@ -444,11 +444,11 @@ namespace IL.Terraria.GameContent.Golf {
             public static event global::MonoMod.Cil.ILContext.Manipulator EmitGolfballExplosion_v1 {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_EmitGolfballExplosion_v1>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("EmitGolfballExplosion_v1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Vector2)}, null), value);
+                                    typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Golf.GolfHelper.ContactListener.hook_EmitGolfballExplosion_v1>(typeof(global::Terraria.GameContent.Golf.GolfHelper.ContactListener).GetMethod("EmitGolfballExplosion_v1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                    typeof(Vector2)}, null), value);
+                                    typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
             }
             

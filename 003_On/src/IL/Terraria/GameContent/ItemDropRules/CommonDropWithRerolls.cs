@@ -36,8 +36,8 @@ namespace IL.Terraria.GameContent.ItemDropRules
 
 		public static event ILContext.Manipulator ReportDroprates
 		{
-			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
+			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed)], null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.CommonDropWithRerolls.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.CommonDropWithRerolls).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed)], null), value);
 		}
 
 	}

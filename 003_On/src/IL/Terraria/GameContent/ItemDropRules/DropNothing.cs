@@ -43,8 +43,8 @@ namespace IL.Terraria.GameContent.ItemDropRules
 		{
 			// ReportDroprates is matched on List<DropRateInfo> and then DropRateInfoChainFeed.
 			// Reordering the types in the array finds no method.
-			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.DropNothing.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.DropNothing).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropNothing.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.DropNothing).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(DropRateInfoChainFeed)], null), value);
+			add => HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.DropNothing.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.DropNothing).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed)], null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropNothing.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.DropNothing).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed)], null), value);
 		}
 
 	}

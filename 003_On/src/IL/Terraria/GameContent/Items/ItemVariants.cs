@@ -26,10 +26,10 @@ namespace IL.Terraria.GameContent.Items {
 
     public static event global::MonoMod.Cil.ILContext.Manipulator GetEntry{
       add {
-        HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.hook_GetEntry>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("GetEntry", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant) }, null), value);
+        HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.hook_GetEntry>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("GetEntry", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.hook_GetEntry>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("GetEntry", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant) }, null), value);
+        HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.hook_GetEntry>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("GetEntry", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
       }
     }
 
@@ -37,19 +37,19 @@ namespace IL.Terraria.GameContent.Items {
       add {
         // The condition parameter is matched as an array type, ItemVariantCondition[], so the
         // params-style overload is found.
-        HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.hook_AddVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("AddVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant), typeof(ItemVariantCondition[]) }, null), value);
+        HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.hook_AddVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("AddVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Terraria.GameContent.Items.ItemVariant), typeof(ItemVariantCondition[]) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.hook_AddVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("AddVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant), typeof(ItemVariantCondition[]) }, null), value);
+        HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.hook_AddVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("AddVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Terraria.GameContent.Items.ItemVariant), typeof(ItemVariantCondition[]) }, null), value);
       }
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator HasVariant{
       add {
-        HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.hook_HasVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("HasVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant) }, null), value);
+        HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.hook_HasVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("HasVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.hook_HasVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("HasVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(ItemVariant) }, null), value);
+        HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.hook_HasVariant>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants).GetMethod("HasVariant", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
       }
     }
 
@@ -68,10 +68,10 @@ namespace IL.Terraria.GameContent.Items {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator ctor{
         add {
-          HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.VariantEntry.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants.VariantEntry).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(ItemVariant) }, null), value);
+          HookEndpointManager.Modify<On.Terraria.GameContent.Items.ItemVariants.VariantEntry.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants.VariantEntry).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
         }
         remove {
-          HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.VariantEntry.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants.VariantEntry).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(ItemVariant) }, null), value);
+          HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.ItemVariants.VariantEntry.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.ItemVariants.VariantEntry).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Items.ItemVariant) }, null), value);
         }
       }
 

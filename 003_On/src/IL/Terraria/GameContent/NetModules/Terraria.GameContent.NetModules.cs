@@ -36,10 +36,10 @@ public static class NetTextModule
 	public static event ILContext.Manipulator SerializeServerMessage_NetworkText_Color
 	{
 		add => HookEndpointManager.Modify<On.Terraria.GameContent.NetModules.NetTextModule.hook_SerializeServerMessage_NetworkText_Color>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(Microsoft.Xna.Framework.Color)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color)], null),
 			value);
 		remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NetModules.NetTextModule.hook_SerializeServerMessage_NetworkText_Color>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(Microsoft.Xna.Framework.Color)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color)], null),
 			value);
 	}
 
@@ -50,10 +50,10 @@ public static class NetTextModule
 	public static event ILContext.Manipulator SerializeServerMessage_NetworkText_Color_byte
 	{
 		add => HookEndpointManager.Modify<On.Terraria.GameContent.NetModules.NetTextModule.hook_SerializeServerMessage_NetworkText_Color_byte>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(Microsoft.Xna.Framework.Color), typeof(byte)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte)], null),
 			value);
 		remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.NetModules.NetTextModule.hook_SerializeServerMessage_NetworkText_Color_byte>(
-			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(Microsoft.Xna.Framework.Color), typeof(byte)], null),
+			typeof(global::Terraria.GameContent.NetModules.NetTextModule).GetMethod("SerializeServerMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte)], null),
 			value);
 	}
 

@@ -48,11 +48,11 @@ value
 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 {
 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.BrainShader.hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.BrainShader.hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 }

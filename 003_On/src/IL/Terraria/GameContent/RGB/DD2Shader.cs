@@ -28,12 +28,12 @@ value
 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 {
 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.DD2Shader.hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.DD2Shader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.DD2Shader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 // Unmodify needs the manipulator instance that was given to Modify.
 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.DD2Shader.hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.DD2Shader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.DD2Shader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 }

@@ -44,7 +44,7 @@ public static class WaterShaderData
     /// <summary>
     /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.Update"/>.
     /// </summary>
-    public static event ILContext.Manipulator Update { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_Update>(Method("Update", typeof(GameTime)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_Update>(Method("Update", typeof(GameTime)), value); }
+    public static event ILContext.Manipulator Update { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_Update>(Method("Update", typeof(global::Microsoft.Xna.Framework.GameTime)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_Update>(Method("Update", typeof(global::Microsoft.Xna.Framework.GameTime)), value); }
 
     /// <summary>
     /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.StepLiquids"/>.
@@ -59,7 +59,7 @@ public static class WaterShaderData
     /// <summary>
     /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.PreDraw"/>.
     /// </summary>
-    public static event ILContext.Manipulator PreDraw { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_PreDraw>(Method("PreDraw", typeof(GameTime)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_PreDraw>(Method("PreDraw", typeof(GameTime)), value); }
+    public static event ILContext.Manipulator PreDraw { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_PreDraw>(Method("PreDraw", typeof(global::Microsoft.Xna.Framework.GameTime)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_PreDraw>(Method("PreDraw", typeof(global::Microsoft.Xna.Framework.GameTime)), value); }
 
     /// <summary>
     /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.Apply"/>.
@@ -84,17 +84,17 @@ public static class WaterShaderData
     /// <summary>
     /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.QueueRipple_Vector2_float_RippleShape_float"/>.
     /// </summary>
-    public static event ILContext.Manipulator QueueRipple_Vector2_float_RippleShape_float { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_RippleShape_float>(Method("QueueRipple", typeof(Vector2), typeof(float), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_RippleShape_float>(Method("QueueRipple", typeof(Vector2), typeof(float), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); }
+    public static event ILContext.Manipulator QueueRipple_Vector2_float_RippleShape_float { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_RippleShape_float>(Method("QueueRipple", typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_RippleShape_float>(Method("QueueRipple", typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); }
 
     /// <summary>
     /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.QueueRipple_Vector2_float_Vector2_RippleShape_float"/>.
     /// </summary>
-    public static event ILContext.Manipulator QueueRipple_Vector2_float_Vector2_RippleShape_float { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_Vector2_RippleShape_float>(Method("QueueRipple", typeof(Vector2), typeof(float), typeof(Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_Vector2_RippleShape_float>(Method("QueueRipple", typeof(Vector2), typeof(float), typeof(Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); }
+    public static event ILContext.Manipulator QueueRipple_Vector2_float_Vector2_RippleShape_float { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_Vector2_RippleShape_float>(Method("QueueRipple", typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_float_Vector2_RippleShape_float>(Method("QueueRipple", typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); }
 
     /// <summary>
     /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.QueueRipple_Vector2_Color_Vector2_RippleShape_float"/>.
     /// </summary>
-    public static event ILContext.Manipulator QueueRipple_Vector2_Color_Vector2_RippleShape_float { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_Color_Vector2_RippleShape_float>(Method("QueueRipple", typeof(Vector2), typeof(Color), typeof(Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_Color_Vector2_RippleShape_float>(Method("QueueRipple", typeof(Vector2), typeof(Color), typeof(Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); }
+    public static event ILContext.Manipulator QueueRipple_Vector2_Color_Vector2_RippleShape_float { add => HookEndpointManager.Modify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_Color_Vector2_RippleShape_float>(Method("QueueRipple", typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.Shaders.WaterShaderData.hook_QueueRipple_Vector2_Color_Vector2_RippleShape_float>(Method("QueueRipple", typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float)), value); }
 
     /// <summary>
     /// Provides IL edits for <see cref="global::Terraria.GameContent.Shaders.WaterShaderData.Ripple"/>.
@@ -107,7 +107,7 @@ public static class WaterShaderData
         /// the outer Flags, so a non-public constructor is found as well, and a new type array is
         /// allocated on each call.
         /// </summary>
-        private static MethodBase Constructor() => typeof(global::Terraria.GameContent.Shaders.WaterShaderData.Ripple).GetConstructor(Flags, null, new Type[] { typeof(Vector2), typeof(Color), typeof(Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float) }, null);
+        private static MethodBase Constructor() => typeof(global::Terraria.GameContent.Shaders.WaterShaderData.Ripple).GetConstructor(Flags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Terraria.GameContent.Shaders.RippleShape), typeof(float) }, null);
 
         /// <summary>
         /// Allows editing the IL of <see cref="Terraria.GameContent.Shaders.WaterShaderData.Ripple..ctor"/>.

@@ -56,8 +56,8 @@ namespace IL.Terraria.Graphics.Effects
         /// </summary>
         public static event ILContext.Manipulator OnActivate
         {
-            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Graphics.Effects.Filter), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Graphics.Effects.Filter), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Graphics.Effects.Filter), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Graphics.Effects.Filter), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         /// <summary>
@@ -65,8 +65,8 @@ namespace IL.Terraria.Graphics.Effects
         /// </summary>
         public static event ILContext.Manipulator BeginCapture
         {
-            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
         }
 
         /// <summary>
@@ -74,8 +74,8 @@ namespace IL.Terraria.Graphics.Effects
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
         }
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace IL.Terraria.Graphics.Effects
         /// </summary>
         public static event ILContext.Manipulator EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D
         {
-            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D) }, null), value);
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace IL.Terraria.Graphics.Effects
         /// </summary>
         public static event ILContext.Manipulator EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2
         {
-            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => HookEndpointManager.Modify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Terraria.Graphics.Effects.FilterManager.hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         /// <summary>

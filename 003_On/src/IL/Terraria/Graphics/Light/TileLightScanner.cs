@@ -22,8 +22,8 @@ namespace IL.Terraria.Graphics.Light {
 			// GetMethod returns null when no overload has exactly these parameter types. The !
 			// only quiets the nullable warning and checks nothing, so this array has to change
 			// whenever the target's signature does.
-			add => HookEndpointManager.Modify<global::On.Terraria.Graphics.Light.TileLightScanner.hook_ExportTo>(typeof(global::Terraria.Graphics.Light.TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(Rectangle), typeof(LightMap), typeof(TileLightScannerOptions)], null)!, value);
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.Graphics.Light.TileLightScanner.hook_ExportTo>(typeof(global::Terraria.Graphics.Light.TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(Rectangle), typeof(LightMap), typeof(TileLightScannerOptions)], null)!, value);
+			add => HookEndpointManager.Modify<global::On.Terraria.Graphics.Light.TileLightScanner.hook_ExportTo>(typeof(global::Terraria.Graphics.Light.TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(Rectangle), typeof(global::Terraria.Graphics.Light.LightMap), typeof(TileLightScannerOptions)], null)!, value);
+			remove => HookEndpointManager.Unmodify<global::On.Terraria.Graphics.Light.TileLightScanner.hook_ExportTo>(typeof(global::Terraria.Graphics.Light.TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(Rectangle), typeof(global::Terraria.Graphics.Light.LightMap), typeof(TileLightScannerOptions)], null)!, value);
 		}
 
 		/// <summary>

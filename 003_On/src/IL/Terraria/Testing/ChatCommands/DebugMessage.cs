@@ -51,7 +51,7 @@ namespace IL.Terraria.Testing.ChatCommands
 				{
 					typeof(byte),
 					typeof(string),
-					typeof(Microsoft.Xna.Framework.Vector2)
+					typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
 			}
 			remove
@@ -60,7 +60,7 @@ namespace IL.Terraria.Testing.ChatCommands
 				{
 					typeof(byte),
 					typeof(string),
-					typeof(Microsoft.Xna.Framework.Vector2)
+					typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
 			}
 		}
@@ -78,7 +78,7 @@ namespace IL.Terraria.Testing.ChatCommands
 					typeof(byte),
 					typeof(string),
 					typeof(string),
-					typeof(Microsoft.Xna.Framework.Vector2)
+					typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
 			}
 			remove
@@ -88,7 +88,7 @@ namespace IL.Terraria.Testing.ChatCommands
 					typeof(byte),
 					typeof(string),
 					typeof(string),
-					typeof(Microsoft.Xna.Framework.Vector2)
+					typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
 			}
 		}
@@ -128,7 +128,7 @@ namespace IL.Terraria.Testing.ChatCommands
 				HookEndpointManager.Modify<global::On.Terraria.Testing.ChatCommands.DebugMessage.hook_DisplayMessage>(typeof(global::Terraria.Testing.ChatCommands.DebugMessage).GetMethod("DisplayMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 				{
 					typeof(string),
-					typeof(Microsoft.Xna.Framework.Color)
+					typeof(global::Microsoft.Xna.Framework.Color)
 				}, null), value);
 			}
 			remove
@@ -136,7 +136,7 @@ namespace IL.Terraria.Testing.ChatCommands
 				HookEndpointManager.Unmodify<global::On.Terraria.Testing.ChatCommands.DebugMessage.hook_DisplayMessage>(typeof(global::Terraria.Testing.ChatCommands.DebugMessage).GetMethod("DisplayMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 				{
 					typeof(string),
-					typeof(Microsoft.Xna.Framework.Color)
+					typeof(global::Microsoft.Xna.Framework.Color)
 				}, null), value);
 			}
 		}

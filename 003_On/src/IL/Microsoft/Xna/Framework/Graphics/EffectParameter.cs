@@ -32,14 +32,14 @@ namespace IL.Microsoft.Xna.Framework.Graphics
             // instance method has exactly this parameter list.
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Texture>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Texture) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture) }, null),
                 value);
             // Remove must resolve the same method and receive the same delegate instance as add,
             // or Unmodify has no registration to match. Keep this lookup identical to the one in
             // the add accessor.
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Texture>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Texture) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture) }, null),
                 value);
         }
 
@@ -109,11 +109,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_Quaternion {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Quaternion>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Quaternion) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Quaternion) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Quaternion>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Quaternion) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Quaternion) }, null),
                 value);
         }
 
@@ -138,11 +138,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_Vector4 {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector4>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector4) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector4) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector4>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector4) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector4) }, null),
                 value);
         }
 
@@ -167,11 +167,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_Vector3 {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector3>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector3>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null),
                 value);
         }
 
@@ -195,11 +195,11 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         public static event ILContext.Manipulator SetValue_Vector2 {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector2>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.EffectParameter.hook_SetValue_Vector2>(
                 typeof(global::Microsoft.Xna.Framework.Graphics.EffectParameter)
-                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null),
+                    .GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null),
                 value);
         }
 

@@ -13,16 +13,16 @@ namespace IL.Terraria.GameContent.UI.Elements {
 		/// the same constructor that Modify used.
 		/// </summary>
 		public static event ILContext.Manipulator ctor {
-			add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Func<string>), typeof(Func<bool>), typeof(Microsoft.Xna.Framework.Color)], null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Func<string>), typeof(Func<bool>), typeof(Microsoft.Xna.Framework.Color)], null), value);
+			add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Func<string>), typeof(Func<bool>), typeof(global::Microsoft.Xna.Framework.Color)], null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Func<string>), typeof(Func<bool>), typeof(global::Microsoft.Xna.Framework.Color)], null), value);
 		}
 		/// <summary>
 		/// The generic argument must be the On hook_DrawSelf type whose signature matches this
 		/// DrawSelf lookup.
 		/// </summary>
 		public static event ILContext.Manipulator DrawSelf {
-			add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
+			add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
 		}
 	}
 }

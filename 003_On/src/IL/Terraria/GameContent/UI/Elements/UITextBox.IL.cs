@@ -58,8 +58,8 @@ namespace IL.Terraria.GameContent.UI.Elements {
 		/// type must match the one in the On DrawSelf lookup.
 		/// </summary>
 		public static event ILContext.Manipulator DrawSelf {
-			add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UITextBox.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UITextBox).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UITextBox.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UITextBox).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
+			add => HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UITextBox.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UITextBox).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UITextBox.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UITextBox).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
 		}
 	}
 }

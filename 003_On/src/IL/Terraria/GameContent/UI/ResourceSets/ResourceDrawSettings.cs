@@ -11,7 +11,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
         /// </summary>
         private static global::System.Reflection.MethodBase DrawMethod =>
             typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings).GetMethod("Draw", AnyInstance, null,
-                new global::System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(bool).MakeByRefType() }, null);
+                new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(bool).MakeByRefType() }, null);
 
         /// <summary>
         /// Add and remove resolve the same method and hook type, so a manipulator is detached by
@@ -33,7 +33,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
             /// </summary>
             private static global::System.Type[] OutParameters => new global::System.Type[] {
                 typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>).MakeByRefType(),
-                typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>).MakeByRefType()
             };
