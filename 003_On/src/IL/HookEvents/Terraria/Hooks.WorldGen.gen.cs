@@ -45,11 +45,11 @@ namespace IL.HookEvents.Terraria
             // signature whenever that signature changes. Public, NonPublic and Static are all set,
             // so the invoker is found whatever its access, but an instance method with the same
             // name and signature is never matched.
-            add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvoketemplePather>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvoketemplePather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate), typeof(ReLogic.Utilities.Vector2D), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvoketemplePather>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvoketemplePather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate), typeof(global::ReLogic.Utilities.Vector2D), typeof(int), typeof(int) }, null), value);
             // Remove must name the same method and the same hook_ delegate type as add. If either
             // one drifts, Unmodify looks for a registration that add never made, and the rewriter
             // stays attached.
-            remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvoketemplePather>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvoketemplePather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate), typeof(ReLogic.Utilities.Vector2D), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvoketemplePather>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvoketemplePather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate), typeof(global::ReLogic.Utilities.Vector2D), typeof(int), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator InvokeouterTempled

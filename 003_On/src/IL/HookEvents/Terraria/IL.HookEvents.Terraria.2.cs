@@ -190,7 +190,7 @@ public static partial class NetMessage {
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeResyncTiles_Rectangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
           typeof(object),
           typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate),
-          typeof(Microsoft.Xna.Framework.Rectangle)
+          typeof(global::Microsoft.Xna.Framework.Rectangle)
         }, null),
         /* hook */ value
       );
@@ -200,7 +200,7 @@ public static partial class NetMessage {
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeResyncTiles_Rectangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
           typeof(object),
           typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate),
-          typeof(Microsoft.Xna.Framework.Rectangle)
+          typeof(global::Microsoft.Xna.Framework.Rectangle)
         }, null),
         /* hook */ value
       );
@@ -217,7 +217,7 @@ public static partial class NetMessage {
           typeof(object),
           typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate),
           typeof(Int32),
-          typeof(Microsoft.Xna.Framework.Rectangle)
+          typeof(global::Microsoft.Xna.Framework.Rectangle)
         }, null),
         /* hook */ value
       );
@@ -228,7 +228,7 @@ public static partial class NetMessage {
           typeof(object),
           typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate),
           typeof(Int32),
-          typeof(Microsoft.Xna.Framework.Rectangle)
+          typeof(global::Microsoft.Xna.Framework.Rectangle)
         }, null),
         /* hook */ value
       );

@@ -18,14 +18,14 @@ namespace IL.HookEvents.Terraria
             // in this class keeps those two paired.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetAlpha>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
             // Unsubscribing repeats the lookup from the add accessor and passes the caller's
             // delegate, so removal only matches when the caller hands back the instance it
             // subscribed with. If this type list drifts from the one in add, Unmodify targets a
             // different method, or none, and the manipulator stays applied.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetAlpha>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
         }
 
         /// <summary>
@@ -40,12 +40,12 @@ namespace IL.HookEvents.Terraria
             // if it doesn't match, GetMethod returns null.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetColor>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
             // The Color parameter comes last, after the delegate, as it does for InvokeGetAlpha.
             // The two lists differ only in their delegate types and name strings.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetColor>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
         }
 
         /// <summary>
@@ -219,12 +219,12 @@ namespace IL.HookEvents.Terraria
             // global::Terraria.Item.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeRequestNewItem>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
             // Keep this list identical to the one in add, entry for entry. With ten parameters, a
             // single reordered or retyped entry here is enough for removal to miss.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeRequestNewItem>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokePickAnItemSlotToSpawnItemOn

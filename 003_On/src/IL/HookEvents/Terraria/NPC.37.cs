@@ -236,9 +236,9 @@ public static partial class NPC
             {
                 // Single is the same type as float. Vector2 is matched by value, so a ref or out
                 // Vector2 parameter would not match and would need MakeByRefType.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Vector2), typeof(Single)], null), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Vector2), typeof(Single)], null), value);
                 // Must repeat add's exact type list so removal targets the same Invoke.
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Vector2), typeof(Single)], null), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.SimpleFlyMovementEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Vector2), typeof(Single)], null), value);
             }
         }
         /// <summary>
