@@ -96,7 +96,7 @@ namespace On.HookEvents.Terraria
 					// it may pass different values on to orig.
 					add
 					{
-						// typeof(nint) is typeof(System.IntPtr), so this lookup matches the
+						// typeof(nint) is typeof(global::System.IntPtr), so this lookup matches the
 						// constructor taking (object, IntPtr).
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}

@@ -74,12 +74,12 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-                                    null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
+                                    null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
                     // This repeats the add lookup; both arrays must be changed together.
                     remove => HookEndpointManager.Remove<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-                                    null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
+                                    null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
                 }
                 /// <summary>
                 /// Add a post-hook or a replacement of the original invocation. Remember to call the original method.
@@ -92,12 +92,12 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-                                    null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+                                    null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                     // This repeats the add lookup; keep the five-entry array identical.
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-                                    null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+                                    null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
                 /// <summary>
                 /// Add a post-hook or a replacement of the original invocation. Remember to call the original method.

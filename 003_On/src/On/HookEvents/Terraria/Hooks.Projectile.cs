@@ -58,11 +58,11 @@ public static partial class Projectile
 				// this delegate's signature has to be mirrored here and in hook_Invoke and
 				// orig_Invoke.
 				add => HookEndpointManager.Add<hook_Invoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_Invoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), ], null),
 					value
 				);
 			}
@@ -75,11 +75,11 @@ public static partial class Projectile
 			public static event hook_BeginInvoke BeginInvoke
 			{
 				add => HookEndpointManager.Add<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(global::System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(global::System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 			}
@@ -148,11 +148,11 @@ public static partial class Projectile
 			public static event hook_Invoke Invoke
 			{
 				add => HookEndpointManager.Add<hook_Invoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_Invoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), ], null),
 					value
 				);
 			}
@@ -160,11 +160,11 @@ public static partial class Projectile
 			public static event hook_BeginInvoke BeginInvoke
 			{
 				add => HookEndpointManager.Add<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 			}
@@ -230,11 +230,11 @@ public static partial class Projectile
 			public static event hook_Invoke Invoke
 			{
 				add => HookEndpointManager.Add<hook_Invoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_Invoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), ], null),
 					value
 				);
 			}
@@ -242,11 +242,11 @@ public static partial class Projectile
 			public static event hook_BeginInvoke BeginInvoke
 			{
 				add => HookEndpointManager.Add<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 				remove => HookEndpointManager.Remove<hook_BeginInvoke>(
-					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
+					typeof(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, [typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::System.AsyncCallback), typeof(object), ], null),
 					value
 				);
 			}

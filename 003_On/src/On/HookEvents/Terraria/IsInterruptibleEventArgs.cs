@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
 				public static event On.HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					// Unlike the other OriginalMethodDelegate types shown, Invoke here takes a
-					// Player, so the lookup lists typeof(Terraria.Player). Any other parameter
+					// Player, so the lookup lists typeof(global::Terraria.Player). Any other parameter
 					// list does not match.
 					add
 					{

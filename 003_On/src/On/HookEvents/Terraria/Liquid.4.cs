@@ -18,6 +18,8 @@ public static partial class Liquid
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
         }
         /// <summary>
         /// Signature of the parameterless constructor of the args object, which takes only self.

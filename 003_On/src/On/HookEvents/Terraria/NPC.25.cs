@@ -289,14 +289,14 @@ namespace On.HookEvents.Terraria
 				/// result in place.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Microsoft.Xna.Framework.Color hook_EndInvoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+				public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// A hook can change newColor or any of the four Single arguments before calling
 				/// orig, or build the returned Color itself.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Microsoft.Xna.Framework.Color hook_Invoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
+				public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -305,10 +305,10 @@ namespace On.HookEvents.Terraria
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A, AsyncCallback callback, Object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+				public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
+				public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, Single R, Single G, Single B, Single A);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.buffColorEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);

@@ -125,7 +125,7 @@ namespace On.HookEvents.Terraria
                     add
                     {
                         // A delegate type's constructor takes the target object and a native
-                        // method pointer. typeof(System.IntPtr) matches the nint parameter in
+                        // method pointer. typeof(global::System.IntPtr) matches the nint parameter in
                         // orig_ctor and hook_ctor because nint is the C# alias for IntPtr.
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                     }

@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria {
                 public static event hook_Invoke Invoke {
                     add {
                         // MakeByRefType is required because reflection sees the two ref int
-                        // parameters as ByRef types. A plain typeof(System.Int32) in those slots
+                        // parameters as ByRef types. A plain typeof(global::System.Int32) in those slots
                         // would not match this Invoke.
                         HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Int32).MakeByRefType()}, null), value);
                     }

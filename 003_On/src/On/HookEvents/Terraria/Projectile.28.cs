@@ -98,7 +98,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.EmitEnchantmentVisualsAtEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(int),
 				typeof(int)
 			}, null), value);
@@ -109,7 +109,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.EmitEnchantmentVisualsAtEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(int),
 				typeof(int)
 			}, null), value);
@@ -125,7 +125,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.HandleMovementEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 		remove
@@ -134,7 +134,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.HandleMovementEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 	}
@@ -150,7 +150,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(int),
 				typeof(int)
 			}, null), value);
@@ -161,7 +161,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(int),
 				typeof(int)
 			}, null), value);
@@ -202,7 +202,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 		remove
@@ -211,7 +211,7 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 	}
@@ -384,8 +384,8 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 		remove
@@ -394,8 +394,8 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 	}
@@ -434,8 +434,8 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 		remove
@@ -444,8 +444,8 @@ public static partial class Projectile
 			{
 				typeof(global::Terraria.Projectile),
 				typeof(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate),
-				typeof(Microsoft.Xna.Framework.Vector2),
-				typeof(Microsoft.Xna.Framework.Vector2)
+				typeof(global::Microsoft.Xna.Framework.Vector2),
+				typeof(global::Microsoft.Xna.Framework.Vector2)
 			}, null), value);
 		}
 	}

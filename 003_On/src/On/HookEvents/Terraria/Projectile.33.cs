@@ -21,11 +21,11 @@ namespace On.HookEvents.Terraria
             // own arguments. The Type array must list those parameters in exactly that order and
             // with exactly these types. If the dispatcher's signature changes, GetMethod returns
             // null instead of throwing, so keep the array in step with it.
-            add => HookEndpointManager.Add<hook_InvokeAI_015_HandleMovementCollision_Old>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_HandleMovementCollision_Old", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => HookEndpointManager.Add<hook_InvokeAI_015_HandleMovementCollision_Old>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_HandleMovementCollision_Old", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             // Detaching repeats the exact lookup used on attach, so both resolve to the same
             // method. Pass the same delegate instance that was added. A new lambda with the same
             // body is a different delegate and will not match.
-            remove => HookEndpointManager.Remove<hook_InvokeAI_015_HandleMovementCollision_Old>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_HandleMovementCollision_Old", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => HookEndpointManager.Remove<hook_InvokeAI_015_HandleMovementCollision_Old>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_HandleMovementCollision_Old", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         /// <summary>

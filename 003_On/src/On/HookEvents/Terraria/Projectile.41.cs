@@ -142,7 +142,7 @@ namespace On.HookEvents.Terraria
 		    {
 
 				/// <summary>
-				/// The constructor lookup lists typeof(System.Object) and typeof(IntPtr) in that
+				/// The constructor lookup lists typeof(global::System.Object) and typeof(IntPtr) in that
 				/// order. ExactBinding rejects any other order or type.
 				/// </summary>
 				public static event hook_ctor ctor

@@ -3,7 +3,7 @@ namespace On.HookEvents.Terraria
 	using System;
     using global::System.Reflection;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using Microsoft.Xna.Framework;
+    using global::Microsoft.Xna.Framework;
     using global::Terraria;
     using global::Terraria.Audio;
     using global::Terraria.Localization;

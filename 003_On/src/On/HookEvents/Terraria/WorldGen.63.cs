@@ -28,7 +28,7 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeSpawnGraveyardBiomesEverywhere>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeSpawnGraveyardBiomesEverywhere), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (SpawnGraveyardBiomesEverywhereEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomesEverywhereEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         // Remove repeats the lookup from add so that both resolve the same MethodBase. The handler
         // detaches only when this method and the delegate match what was added. Any change to the
@@ -36,7 +36,7 @@ public static partial class WorldGen
         remove => HookEndpointManager.Remove<hook_InvokeSpawnGraveyardBiomesEverywhere>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeSpawnGraveyardBiomesEverywhere), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (SpawnGraveyardBiomesEverywhereEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomesEverywhereEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
 
@@ -49,14 +49,14 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeSpawnGraveyardBiome>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeSpawnGraveyardBiome), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (SpawnGraveyardBiomeEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomeEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeSpawnGraveyardBiome>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeSpawnGraveyardBiome), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (SpawnGraveyardBiomeEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomeEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
@@ -71,14 +71,14 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeDoAdditionalChangesAroundSpawnIfNeeded>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeDoAdditionalChangesAroundSpawnIfNeeded), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (DoAdditionalChangesAroundSpawnIfNeededEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.DoAdditionalChangesAroundSpawnIfNeededEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeDoAdditionalChangesAroundSpawnIfNeeded>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeDoAdditionalChangesAroundSpawnIfNeeded), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (DoAdditionalChangesAroundSpawnIfNeededEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.DoAdditionalChangesAroundSpawnIfNeededEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
@@ -89,14 +89,14 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeRemoveSpecificTilesUnderSpawn>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRemoveSpecificTilesUnderSpawn), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (RemoveSpecificTilesUnderSpawnEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RemoveSpecificTilesUnderSpawnEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeRemoveSpecificTilesUnderSpawn>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRemoveSpecificTilesUnderSpawn), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (RemoveSpecificTilesUnderSpawnEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RemoveSpecificTilesUnderSpawnEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
@@ -107,14 +107,14 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokePlaceTorchesAroundSpawn>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokePlaceTorchesAroundSpawn), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (PlaceTorchesAroundSpawnEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.PlaceTorchesAroundSpawnEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokePlaceTorchesAroundSpawn>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokePlaceTorchesAroundSpawn), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (PlaceTorchesAroundSpawnEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.PlaceTorchesAroundSpawnEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
@@ -125,14 +125,14 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeSkipOnDualDungeons>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeSkipOnDualDungeons), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (SkipOnDualDungeonsEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.SkipOnDualDungeonsEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeSkipOnDualDungeons>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeSkipOnDualDungeons), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (SkipOnDualDungeonsEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.SkipOnDualDungeonsEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (int)
         }, null)!, (Delegate)value);
@@ -147,12 +147,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeNotTheBees>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeNotTheBees), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (NotTheBeesEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.NotTheBeesEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeNotTheBees>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeNotTheBees), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (NotTheBeesEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.NotTheBeesEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
     
@@ -164,12 +164,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeFindLowestCloud>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFindLowestCloud), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FindLowestCloudEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeFindLowestCloud>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFindLowestCloud), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FindLowestCloudEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
     
@@ -178,12 +178,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeFinishNotTheBees>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishNotTheBees), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishNotTheBeesEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeFinishNotTheBees>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishNotTheBees), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishNotTheBeesEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
     
@@ -192,12 +192,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeFinishGetGoodWorld>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishGetGoodWorld), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishGetGoodWorldEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeFinishGetGoodWorld>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishGetGoodWorld), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishGetGoodWorldEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
     
@@ -206,12 +206,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeFinishNoTraps>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishNoTraps), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishNoTrapsEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeFinishNoTraps>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishNoTraps), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishNoTrapsEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
     
@@ -220,12 +220,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeFinishDrunkGen>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishDrunkGen), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishDrunkGenEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeFinishDrunkGen>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishDrunkGen), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishDrunkGenEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
 
@@ -237,12 +237,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeFinishRemixWorld>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishRemixWorld), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishRemixWorldEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeFinishRemixWorld>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeFinishRemixWorld), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (FinishRemixWorldEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
     
@@ -255,13 +255,13 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeisThisInTheRockLayer>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeisThisInTheRockLayer), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof (object),
-            typeof (isThisInTheRockLayerEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate),
             typeof (int)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeisThisInTheRockLayer>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeisThisInTheRockLayer), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof (object),
-            typeof (isThisInTheRockLayerEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate),
             typeof (int)
         }, null)!, (Delegate)value);
     }
@@ -273,13 +273,13 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeIsItATrap>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeIsItATrap), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof (object),
-            typeof (IsItATrapEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate),
             typeof (ITile)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeIsItATrap>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeIsItATrap), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof (object),
-            typeof (IsItATrapEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate),
             typeof (ITile)
         }, null)!, (Delegate)value);
     }
@@ -291,13 +291,13 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeIsItATrigger>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeIsItATrigger), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof (object),
-            typeof (IsItATriggerEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate),
             typeof (ITile)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeIsItATrigger>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeIsItATrigger), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof (object),
-            typeof (IsItATriggerEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate),
             typeof (ITile)
         }, null)!, (Delegate)value);
     }
@@ -311,12 +311,12 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeClearAllBrokenTraps>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeClearAllBrokenTraps), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeClearAllBrokenTraps>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeClearAllBrokenTraps), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
         {
             typeof (object),
-            typeof (ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate)
+            typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate)
         }, null)!, (Delegate)value);
     }
     
@@ -328,14 +328,14 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeClearBrokenTraps>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeClearBrokenTraps), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (ClearBrokenTrapsEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate),
             typeof (Point),
             typeof (List<Point>)
         }, null)!, (Delegate)value);
         remove => HookEndpointManager.Remove<hook_InvokeClearBrokenTraps>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeClearBrokenTraps), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
         {
             typeof (object),
-            typeof (ClearBrokenTrapsEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate),
             typeof (Point),
             typeof (List<Point>)
         }, null)!, (Delegate)value);
@@ -348,7 +348,7 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeTuneOceanDepth>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeTuneOceanDepth), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[5]
         {
             typeof (object),
-            typeof (TuneOceanDepthEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (double),
             typeof (bool),
@@ -356,7 +356,7 @@ public static partial class WorldGen
         remove => HookEndpointManager.Remove<hook_InvokeTuneOceanDepth>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeTuneOceanDepth), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[5]
         {
             typeof (object),
-            typeof (TuneOceanDepthEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate),
             typeof (int),
             typeof (double),
             typeof (bool),
