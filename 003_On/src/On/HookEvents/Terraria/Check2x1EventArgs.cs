@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria
                 {
                     // Type.EmptyTypes restricts the match to the constructor that takes no
                     // arguments.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, global::System.Type.EmptyTypes, null),
@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, global::System.Type.EmptyTypes, null),
@@ -45,7 +45,7 @@ namespace On.HookEvents.Terraria
                     {
                         // The (object, IntPtr) pair is the standard delegate constructor: the
                         // target instance and the method pointer.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetConstructor(
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
@@ -53,7 +53,7 @@ namespace On.HookEvents.Terraria
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetConstructor(
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
@@ -71,7 +71,7 @@ namespace On.HookEvents.Terraria
                     {
                         // The order (int, int, ushort) is part of the match; widening type to int
                         // or reordering makes GetMethod find nothing.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
@@ -81,7 +81,7 @@ namespace On.HookEvents.Terraria
                     {
                         // Must find the same Invoke and receive the delegate instance that was
                         // added, or the hook stays attached.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
@@ -99,7 +99,7 @@ namespace On.HookEvents.Terraria
                     {
                         // The five types must mirror BeginInvoke exactly; the callback and state
                         // come after type.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(global::System.AsyncCallback), typeof(object) }, null),
@@ -107,7 +107,7 @@ namespace On.HookEvents.Terraria
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(global::System.AsyncCallback), typeof(object) }, null),
@@ -122,7 +122,7 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
@@ -130,7 +130,7 @@ namespace On.HookEvents.Terraria
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),

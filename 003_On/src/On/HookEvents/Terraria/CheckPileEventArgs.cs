@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria
                 {
                     // Type.EmptyTypes selects the overload that takes no arguments, not just any
                     // constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, global::System.Type.EmptyTypes, null),
@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria
                 {
                     // Removal resolves the same constructor and needs the delegate instance that
                     // was added.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, global::System.Type.EmptyTypes, null),
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
                     {
                         // Public and non-public instance members are both searched, but static
                         // ones are not.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetConstructor(
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetConstructor(
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null),
@@ -78,7 +78,7 @@ namespace On.HookEvents.Terraria
                     {
                         // The types must stay exactly (int, int) in order, or GetMethod finds no
                         // Invoke to detour.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int) }, null),
@@ -88,7 +88,7 @@ namespace On.HookEvents.Terraria
                     {
                         // Unhooking repeats the same lookup; a different delegate instance from
                         // the one added leaves the hook in place.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int) }, null),
@@ -105,7 +105,7 @@ namespace On.HookEvents.Terraria
                     {
                         // AsyncCallback and object come last, after the check's own parameters,
                         // matching the delegate's BeginInvoke.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
@@ -113,7 +113,7 @@ namespace On.HookEvents.Terraria
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
@@ -128,7 +128,7 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
@@ -136,7 +136,7 @@ namespace On.HookEvents.Terraria
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),

@@ -56,7 +56,7 @@ namespace On.HookEvents.Terraria
                         // Add registers the detour keyed by this MethodInfo and this handler. A
                         // later remove must pass the same handler instance, or Remove finds
                         // nothing to detach.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -72,7 +72,7 @@ namespace On.HookEvents.Terraria
 
                         // Removing one handler leaves any other handlers on the same Invoke method
                         // attached.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
                     }
                 }
 
@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
 
                         // Same registration rule as Invoke: the handler instance passed here is
                         // the key that remove must repeat.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -106,7 +106,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(AsyncCallback), typeof(object) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                 }
 
@@ -127,7 +127,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -138,7 +138,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
                     }
                 }
             }
@@ -185,7 +185,7 @@ namespace On.HookEvents.Terraria
 
                     // Registration is tied to the constructor's MethodInfo. Subscribing the same
                     // handler twice attaches it twice, and each attachment needs its own remove.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.hook_ctor>(il_ctor, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.hook_ctor>(il_ctor, value);
                 }
                 remove
                 {
@@ -197,7 +197,7 @@ namespace On.HookEvents.Terraria
                         new Type[] { },
                         null);
 
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.hook_ctor>(il_ctor, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.hook_ctor>(il_ctor, value);
                 }
             }
 
@@ -231,7 +231,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(object), typeof(nint) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
                     }
                     remove
                     {
@@ -241,7 +241,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(object), typeof(nint) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
                     }
                 }
 
@@ -273,7 +273,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -284,7 +284,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
                     }
                 }
 
@@ -303,7 +303,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(AsyncCallback), typeof(object) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -314,7 +314,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(AsyncCallback), typeof(object) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                 }
 
@@ -332,7 +332,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -343,7 +343,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
                     }
                 }
             }
@@ -376,7 +376,7 @@ namespace On.HookEvents.Terraria
                         new Type[] { },
                         null);
 
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.hook_ctor>(il_ctor, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.hook_ctor>(il_ctor, value);
                 }
                 remove
                 {
@@ -386,7 +386,7 @@ namespace On.HookEvents.Terraria
                         new Type[] { },
                         null);
 
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.hook_ctor>(il_ctor, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.hook_ctor>(il_ctor, value);
                 }
             }
 
@@ -413,7 +413,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(object), typeof(nint) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
                     }
                     remove
                     {
@@ -423,7 +423,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(object), typeof(nint) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
                     }
                 }
 
@@ -448,7 +448,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -459,7 +459,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_Invoke>(il_ctor, value);
                     }
                 }
 
@@ -478,7 +478,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(AsyncCallback), typeof(object) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -489,7 +489,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(AsyncCallback), typeof(object) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                 }
 
@@ -507,7 +507,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
                     }
                     remove
                     {
@@ -518,7 +518,7 @@ namespace On.HookEvents.Terraria
                             new Type[] { typeof(global::System.IAsyncResult) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_EndInvoke>(il_ctor, value);
                     }
                 }
             }
@@ -542,7 +542,7 @@ namespace On.HookEvents.Terraria
                         new Type[] { },
                         null);
 
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.hook_ctor>(il_ctor, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.hook_ctor>(il_ctor, value);
                 }
                 remove
                 {
@@ -552,7 +552,7 @@ namespace On.HookEvents.Terraria
                         new Type[] { },
                         null);
 
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.hook_ctor>(il_ctor, value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.hook_ctor>(il_ctor, value);
                 }
             }
 
@@ -574,7 +574,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(object), typeof(nint) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
                     }
                     remove
                     {
@@ -584,7 +584,7 @@ namespace On.HookEvents.Terraria
                             new[] { typeof(object), typeof(nint) },
                             null);
 
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetItemSource_LootEventArgs.OriginalMethodDelegate.hook_ctor>(il_ctor, value);
                     }
                 }
             }

@@ -23,7 +23,7 @@ namespace On.HookEvents.Terraria
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_BuffFlagsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate) }, null);
                 // Registers a detour on the looked-up method so its calls go through the handler.
                 // The type argument tells the manager which delegate type the handler has.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_BuffFlagsReset>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_BuffFlagsReset>(info, value);
             }
             remove
             {
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_BuffFlagsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate) }, null);
                 // Pass the same delegate that was subscribed, because the manager identifies the
                 // hook to undo by that delegate.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_BuffFlagsReset>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_BuffFlagsReset>(info, value);
             }
         }
         /// <summary>
@@ -45,12 +45,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_TeleportVisuals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_TeleportVisuals>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_TeleportVisuals>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_TeleportVisuals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_TeleportVisuals>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_TeleportVisuals>(info, value);
             }
         }
         /// <summary>
@@ -62,12 +62,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CritterSounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_CritterSounds>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_CritterSounds>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CritterSounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_CritterSounds>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_CritterSounds>(info, value);
             }
         }
         /// <summary>
@@ -79,12 +79,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CastLights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_CastLights>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateNPC_CastLights>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateNPC_CastLights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_CastLights>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateNPC_CastLights>(info, value);
             }
         }
         /// <summary>
@@ -96,12 +96,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetHurtByOtherNPCsEventArgs.OriginalMethodDelegate), typeof(bool[]) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetHurtByOtherNPCs>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetHurtByOtherNPCs>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetHurtByOtherNPCs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetHurtByOtherNPCsEventArgs.OriginalMethodDelegate), typeof(bool[]) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetHurtByOtherNPCs>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetHurtByOtherNPCs>(info, value);
             }
         }
         /// <summary>
@@ -114,12 +114,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBeHurtByOtherNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.NPC) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeBeHurtByOtherNPC>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeBeHurtByOtherNPC>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBeHurtByOtherNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.NPC) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeBeHurtByOtherNPC>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeBeHurtByOtherNPC>(info, value);
             }
         }
         /// <summary>
@@ -131,12 +131,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCheckLifeRegen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCheckLifeRegen>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCheckLifeRegen>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCheckLifeRegen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCheckLifeRegen>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCheckLifeRegen>(info, value);
             }
         }
         /// <summary>
@@ -148,12 +148,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetImmuneTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetImmuneTime>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetImmuneTime>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetImmuneTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetImmuneTime>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetImmuneTime>(info, value);
             }
         }
         /// <summary>
@@ -165,12 +165,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateCollision>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeUpdateCollision>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateCollision>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeUpdateCollision>(info, value);
             }
         }
         /// <summary>
@@ -182,12 +182,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeConveyorBeltCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeConveyorBeltCollision>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeConveyorBeltCollision>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeConveyorBeltCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeConveyorBeltCollision>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeConveyorBeltCollision>(info, value);
             }
         }
         /// <summary>
@@ -199,12 +199,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileDry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveWhileDry>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveWhileDry>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileDry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveWhileDry>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveWhileDry>(info, value);
             }
         }
         /// <summary>
@@ -217,12 +217,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeApplyTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeApplyTileCollision>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeApplyTileCollision>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeApplyTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeApplyTileCollision>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeApplyTileCollision>(info, value);
             }
         }
         /// <summary>
@@ -233,12 +233,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSlopesAndStairFall>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSlopesAndStairFall>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSlopesAndStairFall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSlopesAndStairFall>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSlopesAndStairFall>(info, value);
             }
         }
         /// <summary>
@@ -250,12 +250,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSnailOnSlopes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSnailOnSlopes>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSnailOnSlopes>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSnailOnSlopes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSnailOnSlopes>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSnailOnSlopes>(info, value);
             }
         }
         /// <summary>
@@ -267,12 +267,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveNormal>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveNormal>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveNormal>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveNormal>(info, value);
             }
         }
         /// <summary>
@@ -284,12 +284,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSandshark", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSandshark>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSandshark>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSandshark", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSandshark>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSandshark>(info, value);
             }
         }
         /// <summary>
@@ -301,12 +301,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSolarSroller", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSolarSroller>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveSolarSroller>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveSolarSroller", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSolarSroller>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveSolarSroller>(info, value);
             }
         }
         /// <summary>
@@ -318,12 +318,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveStardustCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveStardustCell>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveStardustCell>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveStardustCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveStardustCell>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveStardustCell>(info, value);
             }
         }
         /// <summary>
@@ -335,12 +335,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveBlazingWheel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveBlazingWheel>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveBlazingWheel>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveBlazingWheel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveBlazingWheel>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveBlazingWheel>(info, value);
             }
         }
         /// <summary>
@@ -352,12 +352,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileWet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveWhileWet>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeCollision_MoveWhileWet>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCollision_MoveWhileWet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveWhileWet>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeCollision_MoveWhileWet>(info, value);
             }
         }
         /// <summary>
@@ -369,12 +369,12 @@ namespace On.HookEvents.Terraria
             add
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTileCollisionParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetTileCollisionParameters>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NPC.hook_InvokeGetTileCollisionParameters>(info, value);
             }
             remove
             {
                 var info = typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTileCollisionParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetTileCollisionParameters>(info, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.hook_InvokeGetTileCollisionParameters>(info, value);
             }
         }
     }

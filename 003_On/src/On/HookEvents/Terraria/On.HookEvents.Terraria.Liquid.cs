@@ -372,6 +372,25 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.ReInitEventArgs.orig_ctor orig, global::HookEvents.Terraria.Liquid.ReInitEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.ReInitEventArgs self);
+            public static partial class OriginalMethodDelegate
+            {
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
             /// <summary>
             /// Detours the parameterless constructor of ReInitEventArgs. The handler receives orig
             /// and the new instance and should call orig(self) so that the constructor body runs.
@@ -391,6 +410,58 @@ namespace On.HookEvents.Terraria
                     // lambda leaves the earlier detour attached.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
+            }
+        }
+            public static partial class QuickWaterEventArgs
+        {
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.orig_ctor orig, global::HookEvents.Terraria.Liquid.QuickWaterEventArgs self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs self);
+            public static partial class OriginalMethodDelegate
+            {
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, int verbose, int minY, int maxY);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, int verbose, int minY, int maxY);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, int verbose, int minY, int maxY, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, int verbose, int minY, int maxY, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+        public static partial class SettleWaterAtEventArgs
+        {
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.orig_ctor orig, global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs self);
+            public static partial class OriginalMethodDelegate
+            {
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, int originX, int originY);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, int originX, int originY);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, int originX, int originY, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, int originX, int originY, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
     }

@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria
                         // The hook is keyed by an instance EndInvoke taking exactly one
                         // IAsyncResult, public or not; if that parameter list changes, GetMethod
                         // finds no method.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria
                     {
                         // The lookup must resolve the same method as in add, and the handler must
                         // be the same delegate that was added, or nothing is unhooked.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.WorldGen.PlaceSmallPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),

@@ -17,7 +17,7 @@ public static partial class WorldGen
                 // with the same flags and parameter list. Unsubscribe with the same delegate
                 // instance that was subscribed; a fresh lambda with the same body is a different
                 // instance.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -28,7 +28,7 @@ public static partial class WorldGen
                     value);
                 // This lookup must stay identical to the one in add; otherwise -= resolves a
                 // different method, or none, and the handler stays attached.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -56,7 +56,7 @@ public static partial class WorldGen
         {
             // The empty type array selects only the parameterless constructor. It matches
             // orig_ctor, which takes nothing but self.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Instance
                     | global::System.Reflection.BindingFlags.Public
@@ -65,7 +65,7 @@ public static partial class WorldGen
                     [],
                     null),
                 value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Instance
                     | global::System.Reflection.BindingFlags.Public
@@ -87,7 +87,7 @@ public static partial class WorldGen
                 // (object, IntPtr) is the constructor every delegate type has: the target
                 // instance, or null for a static method, and a pointer to the method. This handler
                 // therefore runs each time an OriginalMethodDelegate instance is created.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -96,7 +96,7 @@ public static partial class WorldGen
                         [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -116,7 +116,7 @@ public static partial class WorldGen
                 // Keep this list in step with the Invoke signature and with
                 // hook_Invoke/orig_Invoke below. BindingFlags.Instance restricts the search to
                 // instance methods, and Invoke is one.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -125,7 +125,7 @@ public static partial class WorldGen
                         [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -142,7 +142,7 @@ public static partial class WorldGen
             /// </summary>
             public static event hook_BeginInvoke BeginInvoke
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -151,7 +151,7 @@ public static partial class WorldGen
                         [typeof(int), typeof(int), typeof(global::Terraria.WorldGen.SpecialKillTileContext), typeof(global::System.AsyncCallback), typeof(object)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -163,7 +163,7 @@ public static partial class WorldGen
             }
             public static event hook_EndInvoke EndInvoke
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -172,7 +172,7 @@ public static partial class WorldGen
                         [typeof(global::System.IAsyncResult)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -204,7 +204,7 @@ public static partial class WorldGen
     {
         public static event hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Instance
                     | global::System.Reflection.BindingFlags.Public
@@ -213,7 +213,7 @@ public static partial class WorldGen
                     [],
                     null),
                 value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Instance
                     | global::System.Reflection.BindingFlags.Public
@@ -227,7 +227,7 @@ public static partial class WorldGen
         {
             public static event hook_ctor ctor
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -236,7 +236,7 @@ public static partial class WorldGen
                         [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -250,7 +250,7 @@ public static partial class WorldGen
             {
                 // The two-int lookup must not gain the context parameter, or it would resolve to
                 // no method on this delegate type.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -259,7 +259,7 @@ public static partial class WorldGen
                         [typeof(int), typeof(int)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -272,7 +272,7 @@ public static partial class WorldGen
             public static event hook_BeginInvoke BeginInvoke
             {
                 // Here the AsyncCallback and state object follow directly after the two ints.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -281,7 +281,7 @@ public static partial class WorldGen
                         [typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -293,7 +293,7 @@ public static partial class WorldGen
             }
             public static event hook_EndInvoke EndInvoke
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -302,7 +302,7 @@ public static partial class WorldGen
                         [typeof(global::System.IAsyncResult)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -349,7 +349,7 @@ public static partial class WorldGen
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Instance
                     | global::System.Reflection.BindingFlags.Public
@@ -358,7 +358,7 @@ public static partial class WorldGen
                     [],
                     null),
                 value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs).GetConstructor(
                     global::System.Reflection.BindingFlags.Instance
                     | global::System.Reflection.BindingFlags.Public
@@ -376,7 +376,7 @@ public static partial class WorldGen
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -385,7 +385,7 @@ public static partial class WorldGen
                         [typeof(object), typeof(global::System.IntPtr)],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetConstructor(
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -404,7 +404,7 @@ public static partial class WorldGen
                 // MakeByRefType is required because the third parameter is passed by reference. A
                 // lookup with plain typeof(bool) matches no Invoke overload, and GetMethod then
                 // returns null instead of the method.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public
@@ -413,7 +413,7 @@ public static partial class WorldGen
                         [typeof(int), typeof(int), typeof(bool).MakeByRefType()],
                         null),
                     value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                     typeof(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                         global::System.Reflection.BindingFlags.Instance
                         | global::System.Reflection.BindingFlags.Public

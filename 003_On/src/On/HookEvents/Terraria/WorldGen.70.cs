@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria
                 // On.HookEvents.Terraria, a bare WorldGen would bind to this static class, which
                 // has no such method, so the global:: prefix is needed to reach the dispatch
                 // class.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeConvert_ActuallyConvertTile>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeConvert_ActuallyConvertTile>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
 			}
 			// Remove must be given the same delegate instance passed to add. A fresh lambda with
 			// the same body is a different instance.
@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
                 // Remove repeats the same name and type array as add instead of sharing one
                 // lookup. The two must stay identical. If they drift apart, remove names a
                 // different method, or null, and no longer matches the method that add hooked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeConvert_ActuallyConvertTile>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeConvert_ActuallyConvertTile>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertTile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -37,11 +37,11 @@ namespace On.HookEvents.Terraria
                 // This signature matches ActuallyConvertTile's: both take three ints, an ITile and
                 // an int. Only the name string tells them apart, so a string copied from the tile
                 // event would hook the tile dispatch without any lookup failure.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeConvert_ActuallyConvertWall>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertWall", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeConvert_ActuallyConvertWall>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertWall", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeConvert_ActuallyConvertWall>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertWall", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeConvert_ActuallyConvertWall>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvert_ActuallyConvertWall", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -55,11 +55,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCactusFrame>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCactusFrame", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCactusFrame>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCactusFrame", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCactusFrame>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCactusFrame", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCactusFrame>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCactusFrame", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -67,11 +67,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGrowCactus>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGrowCactus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGrowCactus>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGrowCactus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGrowCactus>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGrowCactus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGrowCactus>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGrowCactus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -84,11 +84,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCheckPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCheckPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCheckPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCheckPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -96,11 +96,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGetFruitForPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetFruitForPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGetFruitForPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetFruitForPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGetFruitForPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetFruitForPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGetFruitForPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetFruitForPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -110,11 +110,11 @@ namespace On.HookEvents.Terraria
 			{
                 // SpawnThingsFromPot takes five ints after the delegate. The count must match
                 // exactly: four or six would resolve to null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeSpawnThingsFromPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnThingsFromPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeSpawnThingsFromPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnThingsFromPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeSpawnThingsFromPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnThingsFromPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeSpawnThingsFromPot>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnThingsFromPot", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -125,11 +125,11 @@ namespace On.HookEvents.Terraria
                 // The third argument is a ushort, and the bool comes before the final int. Both
                 // the width and the order matter. An int in place of the ushort, or the bool
                 // moved, would not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(bool), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(bool), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(bool), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(bool), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -140,11 +140,11 @@ namespace On.HookEvents.Terraria
                 // PlaceChestDirect and PlaceDresserDirect have identical parameter types, and each
                 // differs from PlaceChest only by an int where PlaceChest has a bool. The name
                 // string must match the event it sits in.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceChestDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChestDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceChestDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChestDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceChestDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChestDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceChestDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceChestDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -154,11 +154,11 @@ namespace On.HookEvents.Terraria
 			{
                 // This is the same shape as PlaceChestDirect, so the name string alone selects the
                 // dresser dispatch.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceDresserDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceDresserDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceDresserDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceDresserDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceDresserDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceDresserDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceDresserDirect>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceDresserDirect", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -166,11 +166,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCheckChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeCheckChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCheckChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeCheckChest>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckChest", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.CheckChestEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -180,11 +180,11 @@ namespace On.HookEvents.Terraria
 			{
                 // GetChestIcon is the only event here that ends in a bool with just one int before
                 // it. Its type array cannot be copied from the chest placement events.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGetChestIcon>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetChestIcon", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate), typeof(int), typeof(bool) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGetChestIcon>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetChestIcon", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate), typeof(int), typeof(bool) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGetChestIcon>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetChestIcon", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate), typeof(int), typeof(bool) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGetChestIcon>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetChestIcon", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate), typeof(int), typeof(bool) }, modifiers: null)), value);
 			}
 		}
 
@@ -197,11 +197,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGetItemDrop_Chests_Int32_Int32_Int32>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Chests_Int32_Int32_Int32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeGetItemDrop_Chests_Int32_Int32_Int32>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Chests_Int32_Int32_Int32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGetItemDrop_Chests_Int32_Int32_Int32>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Chests_Int32_Int32_Int32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeGetItemDrop_Chests_Int32_Int32_Int32>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Chests_Int32_Int32_Int32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -209,11 +209,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -221,11 +221,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeKillActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeKillActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeKillActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeKillActuator>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillActuator", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -237,11 +237,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeAddWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeAddWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeAddWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeAddWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -255,11 +255,11 @@ namespace On.HookEvents.Terraria
 			{
                 // Point is the Microsoft.Xna.Framework struct and must be named by that exact
                 // type. A different Point type with the same shape would not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(bool) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(bool) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(bool) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(bool) }, modifiers: null)), value);
 			}
 		}
 
@@ -272,11 +272,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, modifiers: null)), value);
 			}
 		}
 
@@ -284,11 +284,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -300,11 +300,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeKillWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeKillWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeKillWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeKillWire>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillWire", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.KillWireEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 
@@ -316,11 +316,11 @@ namespace On.HookEvents.Terraria
 		{
 			add
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceWire2>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokePlaceWire2>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 			remove
 			{
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceWire2>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokePlaceWire2>(((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceWire2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, modifiers: null)), value);
 			}
 		}
 	}
