@@ -52,10 +52,10 @@ namespace On.HookEvents.Terraria {
 						// The parameter list must match the callback's Invoke exactly: one
 						// Projectile. If the game delegate's signature changes, this lookup
 						// returns null.
-						HookEndpointManager.Add<hook_Invoke>(typeof(TargetMain.GetProjectileDesiredShaderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HookEvents.Terraria.Projectile) }, null), value);
+						HookEndpointManager.Add<hook_Invoke>(typeof(TargetMain.GetProjectileDesiredShaderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_Invoke>(typeof(TargetMain.GetProjectileDesiredShaderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HookEvents.Terraria.Projectile) }, null), value);
+						HookEndpointManager.Remove<hook_Invoke>(typeof(TargetMain.GetProjectileDesiredShaderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 					}
 				}
 
