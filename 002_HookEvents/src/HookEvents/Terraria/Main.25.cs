@@ -659,6 +659,33 @@ public static partial class Main
         return __args;
     }
 
+    public static event EventHandler<DrawNPCChatBubbleEventArgs>? DrawNPCChatBubble;
+
+    public static DrawNPCChatBubbleEventArgs InvokeDrawNPCChatBubble(object instanceAsSender, DrawNPCChatBubbleEventArgs.OriginalMethodDelegate originalMethod, int i)
+    {
+        var __args = new DrawNPCChatBubbleEventArgs
+        {
+            OriginalMethod = originalMethod
+            , NpcIndex = i
+        };
+        DrawNPCChatBubble?.Invoke(instanceAsSender, __args);
+        return __args;
+    }
+
+    public static event EventHandler<TryRemovingBuffEventArgs>? TryRemovingBuff;
+
+    public static TryRemovingBuffEventArgs InvokeTryRemovingBuff(object instanceAsSender, TryRemovingBuffEventArgs.OriginalMethodDelegate originalMethod, int i, int b)
+    {
+        var __args = new TryRemovingBuffEventArgs
+        {
+            OriginalMethod = originalMethod
+            , BuffSlot = i
+            , BuffId = b
+        };
+        TryRemovingBuff?.Invoke(instanceAsSender, __args);
+        return __args;
+    }
+
     public static event EventHandler<KillProjectilesOfTypeForLocalPlayerEventArgs>? KillProjectilesOfTypeForLocalPlayer;
 
     public static KillProjectilesOfTypeForLocalPlayerEventArgs InvokeKillProjectilesOfTypeForLocalPlayer(object instanceAsSender, KillProjectilesOfTypeForLocalPlayerEventArgs.OriginalMethodDelegate originalMethod, short projIdTokill)

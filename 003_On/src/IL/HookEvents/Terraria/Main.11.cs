@@ -26,13 +26,13 @@ namespace IL.HookEvents.Terraria
             // changing its parameters must be mirrored in this array and in the one under remove.
             add => HookEndpointManager.Modify<OnMain.hook_InvokeCraftItem_GrantItem>(
                 typeof(HookMain).GetMethod("InvokeCraftItem_GrantItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
-                    new[] { typeof(object), typeof(HookMain.CraftItem_GrantItemEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::HookEvents.Terraria.Item), typeof(bool) }, null), value);
+                    new[] { typeof(object), typeof(HookMain.CraftItem_GrantItemEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::Terraria.Item), typeof(bool) }, null), value);
             // Unmodify has to be given the same method as the add accessor, so both arrays must
             // stay identical. As with any event, removal passes the delegate instance that was
             // added.
             remove => HookEndpointManager.Unmodify<OnMain.hook_InvokeCraftItem_GrantItem>(
                 typeof(HookMain).GetMethod("InvokeCraftItem_GrantItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
-                    new[] { typeof(object), typeof(HookMain.CraftItem_GrantItemEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::HookEvents.Terraria.Item), typeof(bool) }, null), value);
+                    new[] { typeof(object), typeof(HookMain.CraftItem_GrantItemEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::Terraria.Item), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -43,10 +43,10 @@ namespace IL.HookEvents.Terraria
         {
             add => HookEndpointManager.Modify<OnMain.hook_InvokeHandleWeirdCrafts>(
                 typeof(HookMain).GetMethod("InvokeHandleWeirdCrafts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
-                    new[] { typeof(object), typeof(HookMain.HandleWeirdCraftsEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::HookEvents.Terraria.Item), typeof(bool) }, null), value);
+                    new[] { typeof(object), typeof(HookMain.HandleWeirdCraftsEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::Terraria.Item), typeof(bool) }, null), value);
             remove => HookEndpointManager.Unmodify<OnMain.hook_InvokeHandleWeirdCrafts>(
                 typeof(HookMain).GetMethod("InvokeHandleWeirdCrafts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
-                    new[] { typeof(object), typeof(HookMain.HandleWeirdCraftsEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::HookEvents.Terraria.Item), typeof(bool) }, null), value);
+                    new[] { typeof(object), typeof(HookMain.HandleWeirdCraftsEventArgs.OriginalMethodDelegate), typeof(Recipe), typeof(global::Terraria.Item), typeof(bool) }, null), value);
         }
 
         /// <summary>
