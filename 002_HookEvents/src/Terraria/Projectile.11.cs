@@ -344,8 +344,8 @@ namespace Terraria
 				Player.PlayerInputSyncCache inputCache = player.LocalInputCache;
 				// Left and right swap when the owner's gravity is flipped, so steering keeps
 				// matching the screen.
-				inputFlags[0] = inputCache.controlLeft ^ gravityFlipped;
-				inputFlags[1] = inputCache.controlRight ^ gravityFlipped;
+				inputFlags[0] = gravityFlipped ? inputCache.controlRight : inputCache.controlLeft;
+				inputFlags[1] = gravityFlipped ? inputCache.controlLeft : inputCache.controlRight;
 				inputFlags[2] = inputCache.controlUp;
 				inputFlags[3] = inputCache.controlDown;
 				inputFlags[4] = inputCache.controlJump;
