@@ -49,7 +49,7 @@ namespace Terraria
                     // The reference tile is 15 px above the bottom edge. All dig, wall and ground
                     // checks below are offsets from this tile.
                     Point tilePosition = Utils.ToTileCoordinates(Bottom + new Vector2(0f, -15f));
-                    for (int i = -3; i <= -3; i += 6)
+                    for (int i = -3; i <= 3; i += 6)
                     {
                         for (int j = -2; j <= 2; j += 4)
                         {
