@@ -565,7 +565,7 @@ public partial class Projectile : Entity
                         }
                     }
                 }
-                else if (AiValues[1] >= 30f)
+                else if (type != 106 && AiValues[1] >= 30f)
                 {
                     AiValues[0] = 1f;
                     AiValues[1] = 0f;
