@@ -82,7 +82,7 @@ namespace Terraria
 				{
 					this.localAI[0] = 1f;
 					Vector2 shotVelocity = this.velocity * 4f;
-					Projectile.NewProjectile(projectile.GetProjectileSource_FromThis(), base.Center.X, base.Center.Y, shotVelocity.X, shotVelocity.Y, 732, (int)(this.damage * 1.6), this.knockBack * 0.5f, this.owner, 0f, 0f, 0f, null);
+					Projectile.NewProjectile(projectile.GetProjectileSource_FromThis(), base.Center.X, base.Center.Y, shotVelocity.X, shotVelocity.Y, 732, (int)(this.damage * 1.25), this.knockBack * 0.5f, this.owner, 0f, 0f, 0f, null);
 				}
 				break;
 			case 342:
