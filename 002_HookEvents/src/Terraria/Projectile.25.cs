@@ -52,12 +52,12 @@ public partial class Projectile : Entity
           Utils.ChaseResults chaseResults = Utils.GetChaseResults(projectile.Center, (float) leapSpeed, targetCenter, targetVelocity);
           Vector2 leapVelocity;
           // The intercept velocity is used only if the target can be caught within 120 ticks at
-          // speed 32. Otherwise the leap falls back to a speed-32 push along the direction of
-          // targetCenter, with straight up as the default when that vector is zero.
+          // speed 32. Otherwise the leap falls back to a speed-32 push toward targetCenter, with
+          // straight up as the default when the offset to it is zero.
           if (chaseResults.InterceptionHappens && (double) chaseResults.InterceptionTime < 120.0)
             leapVelocity = chaseResults.ChaserVelocity;
           else
-            leapVelocity = Utils.SafeNormalize(targetCenter, -Vector2.UnitY) * (float) leapSpeed;
+            leapVelocity = Utils.SafeNormalize(targetCenter - projectile.Center, -Vector2.UnitY) * (float) leapSpeed;
           projectile.velocity = leapVelocity;
           projectile.AiValues[2] = 30f;
           projectile.localAI[2] = 0.0f;
