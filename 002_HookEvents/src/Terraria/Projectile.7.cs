@@ -173,7 +173,7 @@ public partial class Projectile : Entity
 			}
 			// localAI[1] is set by the impact handler further down (+2 from below 1). It turns
 			// collision off for the rest of the life of these kinds.
-			if (type == 466 && localAI[1] == 1f)
+			if (type == 466 && localAI[1] >= 1f)
 			{
 				checkTileCollision = false;
 			}
