@@ -1137,15 +1137,15 @@ namespace Terraria
 		//	Method detour helper wrappers for whether or not `AI_203_TooFar ` should execute.
 		public bool AI_203_TooFar(Entity entity)
 		{
-			// The delegate handed to the hook, and the call made below, is IsTooFarFromTarget
-			// rather than an mfwh_ method. Both must stay in step if either one changes.
-			var args = HookEvents.Terraria.Projectile.InvokeAI_203_TooFar(this, IsTooFarFromTarget, entity);
+			// The delegate handed to the hook, and the call made below, is mfwh_AI_203_TooFar.
+			// Both must stay in step if either one changes.
+			var args = HookEvents.Terraria.Projectile.InvokeAI_203_TooFar(this, mfwh_AI_203_TooFar, entity);
 
 			if (args.ContinueExecution == true)
 			{
 				// The check runs against args.entity, so the hook can substitute the entity that
 				// is measured.
-				return IsTooFarFromTarget(args.entity);
+				return mfwh_AI_203_TooFar(args.entity);
 			}
 			//	The type `System.Boolean` has a limit of one return value for simplification.
 			return args.HookReturnValue;
