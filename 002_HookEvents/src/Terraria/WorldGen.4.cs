@@ -258,11 +258,12 @@ namespace Terraria
 					}
 					attemptsLeft--;
 					// Hive points are drawn at the midpoint depth between the surface and the rock
-					// layer, with margins of 20 on the sides, 300 at the bottom and 20 at the top.
+					// layer (from the surface in drunk worlds), with margins of 20 on the sides,
+					// 300 at the bottom and 20 at the top.
 					Point point = WorldGen.RandomWorldPoint((int)(Main.worldSurface + (double)Main.rockLayer) >> 1, 20, 300, 20);
 					if (WorldGen.drunkWorldGen) 
 					{
-						WorldGen.RandomWorldPoint((int)Main.worldSurface, 20, 300, 20);
+						point = WorldGen.RandomWorldPoint((int)Main.worldSurface, 20, 300, 20);
 					}
 					if (hiveBiome.Place(point, GenVars.structures)) 
 					{
