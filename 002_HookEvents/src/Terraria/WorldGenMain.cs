@@ -81,12 +81,11 @@ public partial class WorldGen
 
 			if (!SecretSeed.Variations.actuallyNoTrapsForRealIMeanIt)
 			{
-				if (getGoodWorldGen || noTrapsWorldGen)
-					stepCount *= 3.0;
-
 				DeadMansChestBiome biome = GenVars.configuration.CreateBiome<DeadMansChestBiome>();
 				List<int> chestIndices = biome.GetPossibleChestsToTrapify(GenVars.structures);
 				int chestCount = passConfig.Get<WorldGenRange>("DeadManChests").GetRandom(genRand);
+				if (getGoodWorldGen || noTrapsWorldGen)
+					chestCount *= 3;
 
 				// The loop also stops once the candidate list is empty, so a world with fewer
 				// eligible chests than chestCount just traps them all.
@@ -193,6 +192,7 @@ public partial class WorldGen
 					{
 						Point origin;
 						int searchCount = 0;
+						bool yes = true;
 
 						do
 						{
@@ -229,10 +229,10 @@ public partial class WorldGen
 
 							if (SecretSeed.dualDungeons.Enabled)
 							{
-								DungeonUtils.InAnyPotentialDungeonBounds(origin.X, origin.Y);
+								yes = !DungeonUtils.InAnyPotentialDungeonBounds(origin.X, origin.Y);
 							}
 						}
-						while (!swordBiome.Place(origin, GenVars.structures));
+						while (!(yes && swordBiome.Place(origin, GenVars.structures)));
 					}
 				}
 			}
@@ -458,11 +458,11 @@ public partial class WorldGen
 					double lavaTrapCount = (double)Main.maxTilesX * 0.02;
 					if (noTrapsWorldGen)
 					{
-						stepCount *= 5.0;
+						lavaTrapCount *= 5.0;
 					}
 					else if (getGoodWorldGen)
 					{
-						stepCount *= 2.0;
+						lavaTrapCount *= 2.0;
 					}
 
 					for (int trap = 0; trap < lavaTrapCount; trap++)
