@@ -41,8 +41,8 @@ public static partial class Main
 
             public static event ILContext.Manipulator EndInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Terraria.Main.SceneArea).MakeByRefType(), typeof(IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Terraria.Main.SceneArea).MakeByRefType(), typeof(IAsyncResult) }, null), value);
             }
 
         }
