@@ -206,14 +206,16 @@ namespace IL.HookEvents.Terraria
                     typeof(object),
                 }, null), value); } }
                 /// <summary>
-                /// Only the IAsyncResult is listed for EndInvoke. The ref bool entry appears solely
-                /// in the Invoke and BeginInvoke arrays.
+                /// EndInvoke lists the by-reference bool first, since a ref parameter of Invoke is
+                /// also returned through EndInvoke, followed by the IAsyncResult.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke { add { HookEndpointManager.Modify<On.HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
+                    typeof(global::System.Boolean).MakeByRefType(),
                     typeof(global::System.IAsyncResult),
                 }, null), value); } remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
+                    typeof(global::System.Boolean).MakeByRefType(),
                     typeof(global::System.IAsyncResult),
                 }, null), value); } }
             }
