@@ -281,11 +281,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-						HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
+						HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                     remove
                     {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
+						HookEndpointManager.Unmodify((MethodBase)typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                 }
             }
