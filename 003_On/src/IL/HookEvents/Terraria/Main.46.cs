@@ -127,7 +127,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The lookup is by IAsyncResult alone, as for the other delegates.
+                /// The lookup is by IAsyncResult alone, as for the other delegates without by-ref parameters.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
@@ -279,11 +279,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<OnMain.DoUpdateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(HookMain.DoUpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify<OnMain.DoUpdateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(HookMain.DoUpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(GameTime).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<OnMain.DoUpdateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(HookMain.DoUpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify<OnMain.DoUpdateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(HookMain.DoUpdateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(GameTime).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                 }
             }
