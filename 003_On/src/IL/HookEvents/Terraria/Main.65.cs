@@ -155,11 +155,11 @@ public static partial class Main
 
             public static event ILContext.Manipulator EndInvoke
             {
-                // EndInvoke is looked up with IAsyncResult alone. Any by-ref parameter of the
-                // delegate would also appear in the real EndInvoke, so the lookup must match the
-                // delegate as it is declared.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+                // EndInvoke is looked up with the by-ref bool followed by IAsyncResult. Any by-ref
+                // parameter of the delegate would also appear in the real EndInvoke, so the lookup
+                // must match the delegate as it is declared.
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(bool).MakeByRefType(), typeof(IAsyncResult)], null), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TryDespawningProjectile_ModifyBeforeKillEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(bool).MakeByRefType(), typeof(IAsyncResult)], null), value);
             }
         }
     }
