@@ -237,11 +237,15 @@ namespace IL.HookEvents.Terraria {
 				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+		typeof(bool).MakeByRefType(),
+		typeof(float).MakeByRefType(),
 		typeof(global::System.IAsyncResult)
 	}, null), (Delegate)value);
 					}
 					remove {
 						HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+		typeof(bool).MakeByRefType(),
+		typeof(float).MakeByRefType(),
 		typeof(global::System.IAsyncResult)
 	}, null), (Delegate)value);
 					}
