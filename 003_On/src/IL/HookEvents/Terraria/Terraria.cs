@@ -172,8 +172,8 @@ namespace IL.HookEvents.Terraria
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
-                    add { HookEndpointManager.Modify<Hooks.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(CameraPanHookTargets.Method(typeof(Target.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value); }
-                    remove { HookEndpointManager.Unmodify<Hooks.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(CameraPanHookTargets.Method(typeof(Target.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value); }
+                    add { HookEndpointManager.Modify<Hooks.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(CameraPanHookTargets.Method(typeof(Target.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult)), value); }
+                    remove { HookEndpointManager.Unmodify<Hooks.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(CameraPanHookTargets.Method(typeof(Target.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult)), value); }
                 }
             }
         }
