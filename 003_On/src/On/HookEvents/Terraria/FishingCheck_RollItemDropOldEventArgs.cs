@@ -85,13 +85,13 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        // A single-entry parameter list: IAsyncResult.
+                        // Two types, in this order: by-ref FishingAttempt, IAsyncResult.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate).GetMethod(
                                 "EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null,
-                                new[] { typeof(global::System.IAsyncResult) },
+                                new[] { typeof(global::Terraria.DataStructures.FishingAttempt).MakeByRefType(), typeof(global::System.IAsyncResult) },
                                 null),
                             value);
                     }
@@ -102,7 +102,7 @@ namespace On.HookEvents.Terraria
                                 "EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null,
-                                new[] { typeof(global::System.IAsyncResult) },
+                                new[] { typeof(global::Terraria.DataStructures.FishingAttempt).MakeByRefType(), typeof(global::System.IAsyncResult) },
                                 null),
                             value);
                     }
