@@ -58,9 +58,9 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckAndAdjustMultiDirectionalTileEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.Int32 type, ref global::System.Int32 newFrameDirection, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckAndAdjustMultiDirectionalTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckAndAdjustMultiDirectionalTileEventArgs.OriginalMethodDelegate self, ref global::System.Int32 newFrameDirection, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckAndAdjustMultiDirectionalTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckAndAdjustMultiDirectionalTileEventArgs.OriginalMethodDelegate self, ref global::System.Int32 newFrameDirection, global::System.IAsyncResult result);
 
                 public static event hook_ctor ctor
                 {
@@ -124,14 +124,16 @@ namespace On.HookEvents.Terraria
 
                 public static event hook_EndInvoke EndInvoke
                 {
-                    // EndInvoke takes only the IAsyncResult. The bool it returns is the result of
+                    // EndInvoke takes the by-ref int and then the IAsyncResult. The bool it returns is the result of
                     // the matching Invoke.
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.CheckAndAdjustMultiDirectionalTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
+                        typeof(global::System.Int32).MakeByRefType(),
                         typeof(global::System.IAsyncResult),
                     }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.CheckAndAdjustMultiDirectionalTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
+                        typeof(global::System.Int32).MakeByRefType(),
                         typeof(global::System.IAsyncResult),
                     }, null), value);
                 }
