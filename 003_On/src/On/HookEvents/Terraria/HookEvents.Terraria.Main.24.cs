@@ -204,11 +204,11 @@ namespace On.HookEvents.Terraria
 
         /// <summary>Delegate type for hooks of the method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, ref int backgroundWidth, IAsyncResult result);
 
         /// <summary>Delegate type for the original method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, ref int backgroundWidth, IAsyncResult result);
 
         /// <summary>Event that is raised with the method that this hook may modify.</summary>
         public static event hook_EndInvoke EndInvoke
@@ -226,13 +226,13 @@ namespace On.HookEvents.Terraria
         /// <summary>Adds a new hook to the event.</summary>
         static void AddEndInvoke(hook_EndInvoke value)
         {
-          HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
+          HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Vector2).MakeByRefType(),typeof(Vector3).MakeByRefType(),typeof(int).MakeByRefType(),typeof(IAsyncResult)}, null), value);
         }
 
         /// <summary>Removes an existing hook from the event.</summary>
         static void RemoveEndInvoke(hook_EndInvoke value)
         {
-          HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
+          HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaTransitionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Vector2).MakeByRefType(),typeof(Vector3).MakeByRefType(),typeof(int).MakeByRefType(),typeof(IAsyncResult)}, null), value);
         }
       }
     }
