@@ -81,7 +81,7 @@ namespace On.HookEvents.Terraria
                 /// is not valid for the delegate pattern.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling, global::System.IAsyncResult result);
                 /// <summary>
                 /// Both Point arguments are ref. A hook may rewrite screenSizeCache or
                 /// screenSizeCacheAfterScaling before or after orig, and the final values flow back
@@ -97,7 +97,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling, global::System.IAsyncResult result);
                 /// <summary>
                 /// This is the original menu-draw delegate call. Its ref parameters let it update
                 /// the caller's cached sizes in place.
