@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
         /// Hook and orig pairs for the event args of the step that finishes the tenth-anniversary
         /// world.
         /// </summary>
-        public static class FinishTenthAnniversaryWorldEventArgs
+        public static partial class FinishTenthAnniversaryWorldEventArgs
         {
             /// <summary>
             /// Mirrors the constructor, Invoke, BeginInvoke and EndInvoke of the original method's
