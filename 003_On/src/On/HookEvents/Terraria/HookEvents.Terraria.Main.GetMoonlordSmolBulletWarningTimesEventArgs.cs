@@ -43,7 +43,7 @@ public static partial class Main {
 
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, ref int framesBeforeSmolBeam, ref int framesBeforeSmolBeam2, global::System.IAsyncResult result);
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -59,7 +59,7 @@ public static partial class Main {
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, ref int framesBeforeSmolBeam, ref int framesBeforeSmolBeam2, global::System.IAsyncResult result);
 		}
 
 		/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
