@@ -127,6 +127,11 @@ namespace On.HookEvents.Terraria
                 private static Type[] BeginInvokeParameters => InvokeParameters.Concat(new[] { typeof(AsyncCallback), typeof(object) }).ToArray();
 
                 /// <summary>
+                /// A delegate's EndInvoke takes Invoke's by-ref parameters followed by IAsyncResult.
+                /// </summary>
+                private static Type[] EndInvokeParameters => InvokeParameters.Skip(1).Concat(new[] { typeof(IAsyncResult) }).ToArray();
+
+                /// <summary>
                 /// Same (object, nint) delegate-constructor shape as for the drawing delegates.
                 /// </summary>
                 public static event hook_ctor ctor
@@ -153,8 +158,8 @@ namespace On.HookEvents.Terraria
 
                 public static event hook_EndInvoke EndInvoke
                 {
-                    add => HookEndpointManager.Add<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value);
-                    remove => HookEndpointManager.Remove<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value);
+                    add => HookEndpointManager.Add<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate), "EndInvoke", EndInvokeParameters), value);
+                    remove => HookEndpointManager.Remove<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate), "EndInvoke", EndInvokeParameters), value);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]

@@ -23,13 +23,13 @@ public static partial class Main
 			/// Returns only the bool; the ref outputs are not repeated here.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.TryGetAmmoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.TryGetAmmoEventArgs.OriginalMethodDelegate self, ref global::Terraria.Item ammoItem, ref global::Microsoft.Xna.Framework.Color ammoColor, ref float ammoScale, ref global::Microsoft.Xna.Framework.Vector2 ammoOffset, IAsyncResult result);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.TryGetAmmoEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryGetAmmoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryGetAmmoEventArgs.OriginalMethodDelegate self, ref global::Terraria.Item ammoItem, ref global::Microsoft.Xna.Framework.Color ammoColor, ref float ammoScale, ref global::Microsoft.Xna.Framework.Vector2 ammoOffset, IAsyncResult result);
 		}
 
 		/// <summary>
