@@ -245,31 +245,31 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 mapTopLeft, global::Microsoft.Xna.Framework.Vector2 mapX2Y2AndOff, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> mapRect, float mapScale, float drawScale, ref string mouseTextString, global::System.AsyncCallback callback, object @object);
                 /// <summary>
-                /// EndInvoke returns void, matching Invoke. The ref string parameter does not
-                /// appear in EndInvoke's lookup below, which carries only the IAsyncResult.
+                /// EndInvoke returns void, matching Invoke. The ref string parameter also
+                /// appears in EndInvoke and its lookup below, ahead of the IAsyncResult.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate self, ref string mouseTextString, global::System.IAsyncResult result);
                 public static event global::On.HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
                     {
-                        // Only the IAsyncResult is matched for EndInvoke here.
+                        // The by-ref string and the IAsyncResult are matched for EndInvoke here.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate self, ref string mouseTextString, global::System.IAsyncResult result);
             }
         }
         public static partial class DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs
