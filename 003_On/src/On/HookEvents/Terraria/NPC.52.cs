@@ -108,10 +108,10 @@ namespace On.HookEvents.Terraria
 				/// parameters.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate self, /* System.IAsyncResult */ global::System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate self, ref int statLife, ref int statLifeMax, /* System.IAsyncResult */ global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(NPC.GetLifeStatsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate self, /* System.IAsyncResult */ global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(NPC.GetLifeStatsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate self, ref int statLife, ref int statLifeMax, /* System.IAsyncResult */ global::System.IAsyncResult result);
 
 				/// <summary>
 				/// This fires whenever a delegate of this type is constructed, not when it is
@@ -143,10 +143,10 @@ namespace On.HookEvents.Terraria
 
 				public static event hook_EndInvoke EndInvoke
 				{
-					// This lists only IAsyncResult, matching the orig_EndInvoke shape above. The
-					// remove accessor uses the same array.
-					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null), value);
-					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null), value);
+					// This lists both by-ref ints ahead of IAsyncResult, matching the delegate's
+					// EndInvoke. The remove accessor uses the same array.
+					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
+					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
 				}
 
 			}
