@@ -8,14 +8,14 @@ public static partial class NPC
     /// <summary>
     /// Common item drop step. Invoke takes the closest player.
     /// </summary>
-    public static class NPCLoot_DropItemsEventArgs
+    public static partial class NPCLoot_DropItemsEventArgs
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
