@@ -315,7 +315,7 @@ public static partial class Projectile
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ProjectileKey key, ref global::Terraria.Projectile proj);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, ref global::Terraria.Projectile proj, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ProjectileKey key, ref global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
             /// <summary>
@@ -325,7 +325,7 @@ public static partial class Projectile
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ProjectileKey key, ref global::Terraria.Projectile proj);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, ref global::Terraria.Projectile proj, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ProjectileKey key, ref global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
