@@ -260,7 +260,7 @@ namespace On.HookEvents.Terraria
                 /// This returns void because Invoke does.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, ref int minl, ref int minr, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// minl and minr are passed by ref, so a handler can read or change them before or
@@ -282,7 +282,7 @@ namespace On.HookEvents.Terraria
                 /// BeginInvoke.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, ref int minl, ref int minr, global::System.IAsyncResult result);
                 /// <summary>
                 /// This fires when a passage OriginalMethodDelegate is built from a target object
                 /// and a method pointer.
@@ -352,13 +352,13 @@ namespace On.HookEvents.Terraria
                     add
                     {
                         HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public
-                                    | global::System.Reflection.BindingFlags.NonPublic) | global::System.Reflection.BindingFlags.Instance, (Binder)null, CallingConventions.Any, new global::System.Type[] { typeof(IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), value);
+                                    | global::System.Reflection.BindingFlags.NonPublic) | global::System.Reflection.BindingFlags.Instance, (Binder)null, CallingConventions.Any, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), value);
 
                     }
                     remove
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public
-                                    | global::System.Reflection.BindingFlags.NonPublic) | global::System.Reflection.BindingFlags.Instance, (Binder)null, CallingConventions.Any, new global::System.Type[] { typeof(IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), value);
+                                    | global::System.Reflection.BindingFlags.NonPublic) | global::System.Reflection.BindingFlags.Instance, (Binder)null, CallingConventions.Any, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), value);
 
                     }
                 }
