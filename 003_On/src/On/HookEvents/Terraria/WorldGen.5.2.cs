@@ -35,10 +35,10 @@ namespace On.HookEvents.Terraria
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
                 
                 /// <summary>
-                /// Yields only the bool. offsetToTrunk is not returned by this call.
+                /// Yields the bool. offsetToTrunk is written back through the ref parameter.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate self, ref int offsetToTrunk, IAsyncResult result);
                 
                 /// <summary>
                 /// Skipping orig leaves the delegate unbound.
@@ -63,7 +63,7 @@ namespace On.HookEvents.Terraria
                 /// Can override the asynchronous bool result.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate self, ref int offsetToTrunk, IAsyncResult result);
             }
         }
     }
