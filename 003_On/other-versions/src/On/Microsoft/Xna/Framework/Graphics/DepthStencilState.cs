@@ -9,7 +9,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Provides a set of hooks to alter the functionality of the <see cref="_DepthStencilState"/> class.
     /// </summary>
-    public static class DepthStencilState {
+    public static partial class DepthStencilState {
         #region _DepthStencilState
 
         #region ctor
