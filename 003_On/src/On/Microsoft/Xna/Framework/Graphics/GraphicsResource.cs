@@ -17,7 +17,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
 	/// Events that attach and detach hooks on GraphicsResource's parameterless Dispose and its
 	/// constructor.
 	/// </summary>
-	public static class GraphicsResource
+	public static partial class GraphicsResource
 	{
 		/// <summary>
 		/// Hidden from editor completion; these delegate types exist to give the hook events their
