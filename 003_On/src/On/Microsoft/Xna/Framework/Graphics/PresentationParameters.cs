@@ -12,7 +12,7 @@ using MonoMod.Utils;
 namespace On.Microsoft.Xna.Framework.Graphics
 {
     ///<summary>Provides API for detouring Microsoft.Xna.Framework.Graphics.PresentationParameters. Needs MonoMod.RuntimeDetour to work.</summary>
-    public static class PresentationParameters
+    public static partial class PresentationParameters
     {
 
         //args: PresentationParameters self
