@@ -9,7 +9,7 @@ using global::MonoMod.RuntimeDetour.HookGen;
 /// Detour hooks for ProfileCapabilities. The handler here wraps the call, whereas the IL namespace
 /// rewrites the body.
 /// </summary>
-public static class ProfileCapabilities
+public static partial class ProfileCapabilities
 {
     /// <summary>
     /// The hook runs in place of the parameterless constructor, so the original initialization
