@@ -12,7 +12,7 @@ using MonoMod.Utils;
 namespace On.Microsoft.Xna.Framework.Graphics
 {
     ///<summary>Provides API for detouring Microsoft.Xna.Framework.Graphics.RasterizerState. Needs MonoMod.RuntimeDetour to work.</summary>
-    public static class RasterizerState
+    public static partial class RasterizerState
     {
 
         //args: RasterizerState self
