@@ -12,7 +12,7 @@ namespace On.ReLogic.OS.Windows
     /// argument and stands in for the call. The rest of the chain, and with it the original body,
     /// runs only if the hook calls orig.
     /// </summary>
-    public static class PathService
+    public static partial class PathService
     {
         // vanilla delegates
         [EditorBrowsable(EditorBrowsableState.Never)]
