@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.Dyes
 	/// <summary>
 	/// Represents a class which contains events that can be used to modify the behavior of <see cref="Terraria.GameContent.Dyes.TwilightDyeShaderData"/>.
 	/// </summary>
-	public static class TwilightDyeShaderData
+	public static partial class TwilightDyeShaderData
 	{
 		/// <summary>
 		/// Represents a method to be invoked on method calls from <see cref="Terraria.GameContent.Dyes.TwilightDyeShaderData.Apply(Terraria.Entity, Nullable{Terraria.DataStructures.DrawData})"/>.
