@@ -5,7 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Terraria.GameContent.FishDropRules
 {
-    public static class AFishingCondition
+    public static partial class AFishingCondition
     {
         public static event hook_ctor ctor
         {
