@@ -5,7 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Terraria.GameContent.FishDropRules
 {
-    public static class FishRarityCondition
+    public static partial class FishRarityCondition
     {
         public static event hook_ctor ctor
         {
