@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.FishDropRules;
 /// <summary>
 /// Provides hooks whenever a fishing loot context is initialized.
 /// </summary>
-public static class FishingContext
+public static partial class FishingContext
 {
     /// <summary>
     /// This is a delegate for the constructor <see cref="global::Terraria.GameContent.FishDropRules.FishingContext"/>, used for <see cref="hook_ctor"/>.
