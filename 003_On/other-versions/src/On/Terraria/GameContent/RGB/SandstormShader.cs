@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.RGB {
 	/// Hook signatures for SandstormShader, covering high-detail drawing and the parameterless
 	/// constructor.
 	/// </summary>
-	public static class SandstormShader {
+	public static partial class SandstormShader {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SandstormShader self, RgbDevice device, Fragment fragment, EffectDetailLevel quality, float time);
 		/// <summary>
