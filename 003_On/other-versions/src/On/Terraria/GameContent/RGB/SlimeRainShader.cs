@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.RGB {
 	/// <summary>
 	/// Hook signatures for SlimeRainShader, including its static constructor.
 	/// </summary>
-	public static class SlimeRainShader {
+	public static partial class SlimeRainShader {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SlimeRainShader self, RgbDevice device, Fragment fragment, EffectDetailLevel quality, float time);
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
