@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.UI
     /// Hook types for emote bubble routines. Delegates with no self parameter wrap static members,
     /// so the game invokes them without an instance.
     /// </summary>
-    public static class EmoteBubble
+    public static partial class EmoteBubble
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_AssignNewID();
