@@ -6,7 +6,7 @@ namespace On.Terraria.Graphics.Effects
     /// <summary>
     /// Only the overlay's constructor is hookable.
     /// </summary>
-    public static class Overlay
+    public static partial class Overlay
     {
     	/// <summary>
     	/// Priority and layer are values; a hook changes them only by passing different arguments
