@@ -8,7 +8,7 @@ namespace On.Terraria.Graphics.Effects
     /// Hook delegates for the overlay manager. Each hook_ receives the matching orig_ as its first
     /// argument.
     /// </summary>
-    public static class OverlayManager
+    public static partial class OverlayManager
     {
     	/// <summary>
     	/// Draw takes a layer, so a hook can filter or redirect drawing per layer before calling
