@@ -6,7 +6,7 @@ namespace On.Terraria.IO;
 /// <summary>
 /// Instance methods take the FavoritesFile receiver as an explicit first parameter after orig.
 /// </summary>
-public static class FavoritesFile
+public static partial class FavoritesFile
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ClearEntry(orig_ClearEntry orig, global::Terraria.IO.FavoritesFile self, global::Terraria.IO.FileData fileData);
