@@ -6,7 +6,7 @@ namespace On.Terraria.IO;
 /// <summary>
 /// The two constructor overloads are told apart by the parameter types in their suffixes.
 /// </summary>
-public static class FileData
+public static partial class FileData
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate string hook_GetFileName(orig_GetFileName orig, global::Terraria.IO.FileData self, bool includeExtension);
