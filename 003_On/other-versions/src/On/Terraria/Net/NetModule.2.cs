@@ -4,7 +4,7 @@ namespace On.Terraria.Net;
 /// Constructor hooks for the base module; orig must be called or the base fields of self stay
 /// unset.
 /// </summary>
-public static class NetModule
+public static partial class NetModule
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.Net.NetModule self);
