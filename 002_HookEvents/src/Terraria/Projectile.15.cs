@@ -556,8 +556,8 @@ namespace Terraria
                 Player.PlayerInputSyncCache localInputCache = player.LocalInputCache;
                 // Left and right are swapped when the owner's gravity is reversed, so steering
                 // matches what the player sees on screen.
-                bitsByte2[0] = (localInputCache.controlLeft ^ flag2);
-                bitsByte2[1] = (localInputCache.controlRight ^ flag2);
+                bitsByte2[0] = flag2 ? localInputCache.controlRight : localInputCache.controlLeft;
+                bitsByte2[1] = flag2 ? localInputCache.controlLeft : localInputCache.controlRight;
                 bitsByte2[2] = localInputCache.controlUp;
                 bitsByte2[3] = localInputCache.controlDown;
                 // The four input bits are packed into one float, giving values 0 to 15. They are
