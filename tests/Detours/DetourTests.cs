@@ -92,5 +92,11 @@ public class DetourTests
 
         Assert.Equal(method, Assert.Single(seen));
         Assert.False(kept.Contains(method));
+
+        // A delegate's EndInvoke takes its by-ref parameters (here the ref SceneArea) before the IAsyncResult.
+        var endInvoke = typeof(HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke")!;
+        IL.HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate.EndInvoke += manipulator;
+        IL.HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate.EndInvoke -= manipulator;
+        Assert.Equal(endInvoke, seen[^1]);
     }
 }
