@@ -85,13 +85,13 @@ namespace On
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.IAsyncResult result);
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.IAsyncResult result);
 					public static event hook_EndInvoke EndInvoke
 					{
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof (global::System.IAsyncResult) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof (global::System.IAsyncResult) }, null), value);
 					}
 				}
             }
@@ -144,13 +144,13 @@ namespace On
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.IAsyncResult result);
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.IAsyncResult result);
 					public static event hook_EndInvoke EndInvoke
 					{
-						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
-						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof (global::System.IAsyncResult) }, null), value);
+						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof (global::System.IAsyncResult) }, null), value);
+						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetMethod(nameof(orig_Invoke.EndInvoke), global::System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof (global::System.IAsyncResult) }, null), value);
 					}
 				}
             }

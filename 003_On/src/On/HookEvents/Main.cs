@@ -155,10 +155,10 @@ namespace On.HookEvents{
                     public delegate global::System.IAsyncResult hook_BeginInvoke(Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate self, int drawnCount, int StartX, ref int X, ref int Y, global::System.AsyncCallback callback, object @object);
                     /// <summary>
                     /// The routine returns void, so EndInvoke also returns void. Results of the ref
-                    /// arguments come back through the parameters, not through EndInvoke.
+                    /// arguments come back through EndInvoke's ref X and ref Y.
                     /// </summary>
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                    public delegate void hook_EndInvoke(Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate self, ref int X, ref int Y, global::System.IAsyncResult result);
                     /// <summary>
                     /// The ref X and ref Y here alias the caller's variables. Assigning them after
                     /// orig returns overrides what the original computed.
@@ -170,7 +170,7 @@ namespace On.HookEvents{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate self, int drawnCount, int StartX, ref int X, ref int Y, global::System.AsyncCallback callback, object @object);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate self, ref int X, ref int Y, global::System.IAsyncResult result);
                     /// <summary>
                     /// X and Y are read and written in place. The caller must pass assignable
                     /// variables, not values.
@@ -232,7 +232,7 @@ namespace On.HookEvents{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult hook_BeginInvoke(Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, int item, ref global::Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref global::Microsoft.Xna.Framework.Rectangle itemFrame, global::System.AsyncCallback callback, object @object);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                    public delegate void hook_EndInvoke(Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref global::Microsoft.Xna.Framework.Rectangle itemFrame, global::System.IAsyncResult result);
                     /// <summary>
                     /// The outcome of this routine is carried by the two ref arguments. A
                     /// replacement that skips orig must assign them itself, or the caller keeps
@@ -245,7 +245,7 @@ namespace On.HookEvents{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, int item, ref global::Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref global::Microsoft.Xna.Framework.Rectangle itemFrame, global::System.AsyncCallback callback, object @object);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref global::Microsoft.Xna.Framework.Rectangle itemFrame, global::System.IAsyncResult result);
                     /// <summary>
                     /// item is passed by value. Only itemTexture and itemFrame carry results back.
                     /// </summary>

@@ -25,8 +25,8 @@ namespace On.HookEvents {
 					}
 
 					public static event delegates.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
-						add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult)}, null), value);
-						remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult)}, null), value);
+						add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult)}, null), value);
+						remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult)}, null), value);
 					}
 
 				}
@@ -82,10 +82,10 @@ namespace On.HookEvents {
 					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate self, int x, int y, ref bool lava, ref bool honey, ref int numWaters, ref int chumCount, AsyncCallback callback, object @object);
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate self, ref bool lava, ref bool honey, ref int numWaters, ref int chumCount, IAsyncResult result);
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate self, ref bool lava, ref bool honey, ref int numWaters, ref int chumCount, IAsyncResult result);
 					/// <summary>
 					/// This hooks construction of the delegate object, which happens whenever a
 					/// method is bound to this delegate type. It does not hook calls made through
@@ -114,8 +114,8 @@ namespace On.HookEvents {
 					}
 
 					public static event delegates.GetFishingPondStateEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
-						add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult)}, null), value);
-						remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult)}, null), value);
+						add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value);
+						remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value);
 					}
 
 				}
@@ -156,10 +156,10 @@ namespace On.HookEvents {
 					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate self, int x, int y, ref int minX, ref int maxX, AsyncCallback callback, object @object);
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate self, ref int minX, ref int maxX, IAsyncResult result);
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate self, ref int minX, ref int maxX, IAsyncResult result);
 					/// <summary>
 					/// Fires when a method is bound to this delegate type. Calls through an
 					/// existing delegate go to the Invoke event instead.
@@ -184,8 +184,8 @@ namespace On.HookEvents {
 					}
 
 					public static event delegates.GetFishingPondWidthEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
-						add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult)}, null), value);
-						remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult)}, null), value);
+						add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value);
+						remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value);
 					}
 
 				}

@@ -30,7 +30,7 @@ namespace IL.HookEvents.Terraria
 						// MethodBase names the method whose IL the manipulator rewrites. Both are
 						// built from the same delegate type and must stay paired when either is
 						// renamed.
-						HookEndpointManager.Modify<On.HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (value));
+						HookEndpointManager.Modify<On.HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null)), (value));
 					}
 					remove
 					{
@@ -38,7 +38,7 @@ namespace IL.HookEvents.Terraria
 						// so any change to the name, flags or type array has to be made in both
 						// accessors. Otherwise remove looks up a different method, or none, from
 						// the one the manipulator was added to.
-						HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (value));
+						HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Main.TryGetBuffTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null)), (value));
 					}
 				}
 			}
@@ -168,9 +168,9 @@ namespace IL.HookEvents.Terraria
 				{
 					add
 					{
-						// EndInvoke takes only the IAsyncResult, whatever the delegate's own
-						// parameters. So this lookup is identical for every original-method
-						// delegate in this file, and only the declaring type differs.
+						// EndInvoke takes the delegate's by-ref parameters, none here, and the
+						// IAsyncResult. So this lookup is identical for every original-method
+						// delegate in this file without one; only the declaring type differs.
 						HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawBuffIconEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Main.DrawBuffIconEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (value));
 					}
 					remove

@@ -12,14 +12,14 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
                     // The lookup key is the member name plus an exact parameter list. Only an
-                    // EndInvoke whose single parameter is IAsyncResult can match. If nothing
+                    // EndInvoke taking (ref Vector2, ref float, IAsyncResult) can match. If nothing
                     // matches, reflection returns null instead of throwing, so the lookup itself
                     // reports no mismatch.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult)}, null), value);
                     // This must build the same lookup as the add above. If the two drift apart, -=
                     // detaches from a different method than += attached to, and the earlier
                     // manipulator is not the one removed.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
 
@@ -114,8 +114,8 @@ namespace IL.HookEvents.Terraria {
                 }
 
                 public static event ILContext.Manipulator EndInvoke {
-                    // This matches on IAsyncResult alone, like every other EndInvoke lookup in
-                    // this file.
+                    // This matches on IAsyncResult alone, as this delegate has no by-ref
+                    // parameter.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.starGameMathEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.starGameMathEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.starGameMathEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.starGameMathEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 }

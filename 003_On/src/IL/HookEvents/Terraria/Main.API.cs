@@ -383,14 +383,14 @@ namespace IL.HookEvents.Terraria
 				add
 				{
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-						(global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags) 0 |  global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)
+						(global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags) 0 |  global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult) }, null)
 						,
 						(global::System.Delegate)value);
 				}
 				remove
 				{
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-						(global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags) 0 |  global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)
+						(global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags) 0 |  global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult) }, null)
 						,
 						(global::System.Delegate)value);
 				}

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, ref bool currentlyUsable);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, ref bool currentlyUsable, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria {
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, ref bool currentlyUsable);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, ref bool currentlyUsable, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Delegate constructor signatures. They take a target object and a native method

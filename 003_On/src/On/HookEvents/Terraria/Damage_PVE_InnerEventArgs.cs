@@ -28,14 +28,14 @@ namespace On.HookEvents.Terraria
             {
 
                 /// <summary>
-                /// EndInvoke takes only the IAsyncResult, so the ref keepIterating does not appear
+                /// EndInvoke takes the ref keepIterating, then the IAsyncResult, so the flag appears
                 /// in its signature.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(
                     On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
+                    ref bool keepIterating, global::System.IAsyncResult result
                 );
 
                 /// <summary>
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
+                    ref bool keepIterating, global::System.IAsyncResult result
                 );
 
                 [EditorBrowsable(EditorBrowsableState.Never)]

@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_EndInvoke(
           global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self,
-          IAsyncResult result);
+          ref int cattailX, ref int cattailY, IAsyncResult result);
 
         /// <summary>
         /// The cattailX and cattailY arguments are ref, so whatever a hook writes to them is what
@@ -74,7 +74,7 @@ namespace On.HookEvents.Terraria
         public delegate bool hook_EndInvoke(
           global::On.HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
           global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self,
-          IAsyncResult result);
+          ref int cattailX, ref int cattailY, IAsyncResult result);
 
         /// <summary>
         /// Calling orig runs the original routine; a hook that returns without calling it fully

@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_EndInvoke(
           global::HookEvents.Terraria.NPC.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate self,
-          IAsyncResult result);
+          ref float distanceToPlayer, IAsyncResult result);
 
         /// <summary>
         /// The routine returns the int result and writes the distance through distanceToPlayer, so
@@ -61,7 +61,7 @@ namespace On.HookEvents.Terraria
         public delegate int hook_EndInvoke(
           global::On.HookEvents.Terraria.NPC.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
           global::HookEvents.Terraria.NPC.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate self,
-          IAsyncResult result);
+          ref float distanceToPlayer, IAsyncResult result);
 
         /// <summary>
         /// When replacing orig, the hook must set distanceToPlayer itself, or the caller keeps

@@ -89,13 +89,13 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        // Looks up EndInvoke with the single IAsyncResult parameter.
+                        // Looks up EndInvoke with the by-ref fisher, then the IAsyncResult parameter.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate).GetMethod(
                                 "EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null,
-                                new[] { typeof(global::System.IAsyncResult) },
+                                new[] { typeof(global::Terraria.DataStructures.FishingAttempt).MakeByRefType(), typeof(global::System.IAsyncResult) },
                                 null),
                             value);
                     }
@@ -106,7 +106,7 @@ namespace On.HookEvents.Terraria
                                 "EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null,
-                                new[] { typeof(global::System.IAsyncResult) },
+                                new[] { typeof(global::Terraria.DataStructures.FishingAttempt).MakeByRefType(), typeof(global::System.IAsyncResult) },
                                 null),
                             value);
                     }

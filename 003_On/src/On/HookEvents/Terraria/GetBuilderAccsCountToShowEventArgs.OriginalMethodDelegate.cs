@@ -26,10 +26,10 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// DO NOT USE<br />
                 /// Compatible with the MonoMod.RuntimeDetour.Hook constructor. <br />
-                /// Callback for 'EndInvoke' on a 'HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate' with the signature 'void(System.IAsyncResult)'. <br />
+                /// Callback for 'EndInvoke' on a 'HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate' with the signature 'void(ref int,ref int,ref int,System.IAsyncResult)'. <br />
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, ref int blockReplaceIcons, ref int torchGodIcons, ref int totalDrawnIcons, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// DO NOT USE<br />
@@ -59,10 +59,10 @@ namespace On.HookEvents.Terraria
 
                 /// <summary>
                 /// DO NOT USE <br />
-                /// 'void(System.IAsyncResult)' 'EndInvoke' IL body wrapper for async support. <br />
+                /// 'void(int&amp;,int&amp;,int&amp;,System.IAsyncResult)' 'EndInvoke' IL body wrapper for async support. <br />
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, ref int blockReplaceIcons, ref int torchGodIcons, ref int totalDrawnIcons, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// DO NOT USE<br />

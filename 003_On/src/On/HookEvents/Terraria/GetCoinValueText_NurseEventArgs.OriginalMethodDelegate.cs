@@ -26,10 +26,10 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// DO NOT USE<br />
                 /// Compatible with the MonoMod.RuntimeDetour.Hook constructor. <br />
-                /// Callback for 'EndInvoke' on a 'HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate' with the signature 'string(System.IAsyncResult)'. <br />
+                /// Callback for 'EndInvoke' on a 'HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate' with the signature 'string(ref Microsoft.Xna.Framework.Color,ref int,System.IAsyncResult)'. <br />
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate string hook_EndInvoke(HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// DO NOT USE<br />
@@ -59,10 +59,10 @@ namespace On.HookEvents.Terraria
 
                 /// <summary>
                 /// DO NOT USE <br />
-                /// 'string(System.IAsyncResult)' 'EndInvoke' IL body wrapper for async support. <br />
+                /// 'string(Microsoft.Xna.Framework.Color&amp;,int&amp;,System.IAsyncResult)' 'EndInvoke' IL body wrapper for async support. <br />
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// DO NOT USE<br />

@@ -48,12 +48,12 @@ public static partial class NPC {
 			/// Completes a call begun with BeginInvoke.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_GetWalkPredictionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_GetWalkPredictionEventArgs.OriginalMethodDelegate self, ref bool keepwalking, ref bool avoidFalling, IAsyncResult result);
 			/// <summary>
 			/// Lets a handler act when the asynchronous call finishes.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_GetWalkPredictionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_GetWalkPredictionEventArgs.OriginalMethodDelegate self, ref bool keepwalking, ref bool avoidFalling, IAsyncResult result);
 			#endregion
 
 			#region .ctor

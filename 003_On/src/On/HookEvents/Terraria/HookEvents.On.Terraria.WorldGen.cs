@@ -41,9 +41,9 @@ namespace On.HookEvents.Terraria
 
                 public static event global::On.HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
-                    // EndInvoke has a single IAsyncResult parameter whatever Invoke takes, so this
-                    // type list is the same for every delegate type here; only the hook delegate
-                    // type and its return type differ.
+                    // EndInvoke takes Invoke's by-ref parameters, then the IAsyncResult, so this
+                    // type list is the same for every delegate type here without one; only the
+                    // hook delegate type and its return type differ.
                     add => HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                 }
@@ -148,8 +148,8 @@ namespace On.HookEvents.Terraria
 
                 public static event global::On.HookEvents.Terraria.WorldGen.ShiftTallGateEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
-                    // The EndInvoke type list is identical across all delegate types here; only
-                    // the generic hook type argument differs.
+                    // The EndInvoke type list is identical across the delegate types here without a
+                    // by-ref parameter; only the generic hook type argument differs.
                     add => HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.ShiftTallGateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.ShiftTallGateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.ShiftTallGateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.ShiftTallGateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                 }
@@ -248,8 +248,8 @@ namespace On.HookEvents.Terraria
 
                 public static event global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
-                    add => HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -262,7 +262,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, ref int x, ref int y, int w, int h, int frameXinc, int frameYinc, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, ref int x, ref int y, global::System.IAsyncResult result);
 
             }
 

@@ -356,7 +356,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, int prefixWeWant, ref bool rolledPrefixIsTopTier, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, ref bool rolledPrefixIsTopTier, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// rolledPrefixIsTopTier is passed by ref, so a write by orig or by the hook is
@@ -378,11 +378,11 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, int prefixWeWant, ref bool rolledPrefixIsTopTier, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
-                /// EndInvoke takes no ref parameter in this signature, so the returned bool is the
-                /// only value this delegate type hands back from the async pair.
+                /// EndInvoke takes the ref rolledPrefixIsTopTier before the IAsyncResult, so the flag
+                /// comes back from the async pair along with the returned bool.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, ref bool rolledPrefixIsTopTier, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Calling this runs the next handler in the chain, which may be the original

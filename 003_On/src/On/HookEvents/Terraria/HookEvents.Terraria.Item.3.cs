@@ -261,7 +261,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, int itemType, ref int amountLeftToAdd, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, ref int amountLeftToAdd, global::System.IAsyncResult result);
                 /// <summary>
                 /// Calling orig with a local copy instead of the ref parameter would hide orig's
                 /// change to amountLeftToAdd from the caller.
@@ -285,7 +285,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, int rolledPrefix, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value, global::System.IAsyncResult result);
                 /// <summary>
                 /// The bool returned here is what the caller receives, so a hook may change it or
                 /// return its own result without calling orig. The ref stats it leaves in place
@@ -300,7 +300,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, int rolledPrefix, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value, global::System.IAsyncResult result);
                 /// <summary>
                 /// Mirrors the target's parameter order, with self first. A hook must keep that
                 /// order when calling this, since the float and int groups would still compile if

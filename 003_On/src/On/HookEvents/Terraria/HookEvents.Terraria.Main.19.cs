@@ -150,7 +150,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, ref int yoyoLogo, float oldKB, ref int numLines, string[] toolTipLine, global::Microsoft.Xna.Framework.Color[] lineColors);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, ref int yoyoLogo, ref int numLines, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, ref int yoyoLogo, float oldKB, ref int numLines, string[] toolTipLine, global::Microsoft.Xna.Framework.Color[] lineColors, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, ref int yoyoLogo, float oldKB, ref int numLines, string[] toolTipLine, global::Microsoft.Xna.Framework.Color[] lineColors);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, ref int yoyoLogo, ref int numLines, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, ref int yoyoLogo, float oldKB, ref int numLines, string[] toolTipLine, global::Microsoft.Xna.Framework.Color[] lineColors, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -271,11 +271,11 @@ namespace On.HookEvents.Terraria
                 {
                     add
                     {
-                        // The lookup names only IAsyncResult, so it matches only an EndInvoke
-                        // whose declared parameter list is exactly that one type.
+                        // The lookup names two by-ref ints, then IAsyncResult, so it matches only an
+                        // EndInvoke whose declared parameter list is exactly those three types.
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(global::System.IAsyncResult)
+        typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -283,7 +283,7 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_GetLinesInfoEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(global::System.IAsyncResult)
+        typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }
@@ -326,7 +326,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, string buffString, ref int X, ref int Y, global::Microsoft.Xna.Framework.Vector2 mouseTextSize);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, ref int X, ref int Y, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, string buffString, ref int X, ref int Y, global::Microsoft.Xna.Framework.Vector2 mouseTextSize, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -334,7 +334,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, string buffString, ref int X, ref int Y, global::Microsoft.Xna.Framework.Vector2 mouseTextSize);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, ref int X, ref int Y, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate self, string buffString, ref int X, ref int Y, global::Microsoft.Xna.Framework.Vector2 mouseTextSize, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -429,7 +429,7 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(global::System.IAsyncResult)
+        typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
@@ -437,7 +437,7 @@ namespace On.HookEvents.Terraria
                     {
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.MouseText_DrawBuffTooltipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
-        typeof(global::System.IAsyncResult)
+        typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }

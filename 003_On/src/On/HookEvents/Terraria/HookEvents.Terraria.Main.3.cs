@@ -35,11 +35,11 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, int slotOffset, global::System.AsyncCallback callback, object @object);
                 /// <summary>
-                /// EndInvoke takes the IAsyncResult returned by BeginInvoke. Its return type
+                /// EndInvoke takes the ref bool and the IAsyncResult returned by BeginInvoke. Its return type
                 /// follows Invoke's return type, void here.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::System.IAsyncResult result);
                 /// <summary>
                 /// syncedAnyInventoryContents is passed by ref, so orig can set it and the caller
                 /// sees the result. A hook that copies it to a local before calling orig, and never
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, int slotOffset, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::System.IAsyncResult result);
                 /// <summary>
                 /// This matches hook_Invoke minus the leading orig parameter. It has to stay in
                 /// step with hook_Invoke, because the hook receives a delegate of this exact type

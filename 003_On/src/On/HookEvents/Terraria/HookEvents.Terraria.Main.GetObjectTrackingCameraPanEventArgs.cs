@@ -38,7 +38,7 @@ public static partial class Main {
 
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 trackedPosition, ref float panRate, ref float doubleRateDist, global::System.IAsyncResult result);
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -54,7 +54,7 @@ public static partial class Main {
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 trackedPosition, ref float panRate, ref float doubleRateDist, global::System.IAsyncResult result);
 		}
 
 		/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>

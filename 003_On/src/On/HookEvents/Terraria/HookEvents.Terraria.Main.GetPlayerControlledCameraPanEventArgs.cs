@@ -40,7 +40,7 @@ public static partial class Main {
 
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 targetPan, ref float maxPanSpeed, global::System.IAsyncResult result);
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -56,7 +56,7 @@ public static partial class Main {
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 targetPan, ref float maxPanSpeed, global::System.IAsyncResult result);
 		}
 
 		/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>

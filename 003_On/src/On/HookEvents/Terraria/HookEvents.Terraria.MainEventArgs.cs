@@ -295,15 +295,15 @@ public static partial class Main
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Terraria.Player theOwner, ref global::Microsoft.Xna.Framework.Color projectileColor, ref global::Microsoft.Xna.Framework.Graphics.SpriteEffects dir, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
-            /// The end form lists no ref parameters, even though the begin form has them. Any
-            /// values the original writes back through ref are therefore not returned through this
+            /// The end form repeats both ref parameters before the IAsyncResult. Any
+            /// values the original writes back through ref are therefore returned through this
             /// end call.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color projectileColor, ref global::Microsoft.Xna.Framework.Graphics.SpriteEffects dir, global::System.IAsyncResult result);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color projectileColor, ref global::Microsoft.Xna.Framework.Graphics.SpriteEffects dir, global::System.IAsyncResult result);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_SpearEventArgs.OriginalMethodDelegate self, object @object, nint method);

@@ -45,7 +45,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(
                     global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
+                    ref float teleportSpotX, ref float teleportSpotY, global::System.IAsyncResult result);
                 /// <summary>
                 /// Matches the delegate constructor, which takes a target object and a native
                 /// method pointer.
@@ -83,7 +83,7 @@ namespace On.HookEvents.Terraria
                 public delegate bool hook_EndInvoke(
                     On.HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
+                    ref float teleportSpotX, ref float teleportSpotY, global::System.IAsyncResult result);
                 /// <summary>
                 /// Runs each time this OriginalMethodDelegate is constructed. Binding happens only
                 /// through orig.

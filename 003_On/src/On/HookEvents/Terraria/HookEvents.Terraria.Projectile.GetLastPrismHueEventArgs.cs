@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
 				/// on .NET 9, because no asynchronous delegate call can be started there.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate float orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate float orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, ref float laserLuminance, ref float laserAlphaMultiplier, global::System.IAsyncResult result);
 			}
 
 			/// <summary>

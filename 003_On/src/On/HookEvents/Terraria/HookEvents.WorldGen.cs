@@ -291,7 +291,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, int gemType, int seedType, global::Terraria.ITile tileCache, ref int dropItem, ref int secondaryItem, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, ref int dropItem, ref int secondaryItem, global::System.IAsyncResult result);
                 /// <summary>
                 /// This is the original signature a SetGemTreeDrops hook wraps. The tileCache is an
                 /// ITile reference, so changes made through it affect the tile it refers to, not a

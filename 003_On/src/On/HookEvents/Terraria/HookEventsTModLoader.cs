@@ -218,7 +218,7 @@ public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.
 /// <param name="self">The current instance reference of the method.</param>
 /// <param name="result"></param>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate self, ref bool botherDrawing, global::System.IAsyncResult result);
 
 /// <summary>
 /// Represents the method that will wrap another method.
@@ -263,7 +263,7 @@ public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke or
 /// <param name="self">The current instance reference of the method.</param>
 /// <param name="result"></param>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate self, ref bool botherDrawing, global::System.IAsyncResult result);
 
 /// <summary>
 /// Represents the method that will wrap another method.
@@ -337,10 +337,10 @@ remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<globa
 public static event global::On.HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
 // This Type array is the only thing that tells GetMethod which EndInvoke to return. Its entries
 // must follow the parameter order of the declaration.
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
-// Must resolve the same EndInvoke as the add accessor above, with the same single IAsyncResult
-// entry.
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+// Must resolve the same EndInvoke as the add accessor above, with the same by-ref bool and
+// IAsyncResult entries.
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_DisplayDollEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
 }
 }
 /// <summary>

@@ -3,7 +3,7 @@ namespace On.HookEvents.Terraria {
         public static partial class TryFindingFloorEventArgs {
             public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float? orig_EndInvoke(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate float? orig_EndInvoke(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate self, ref int tilesTraveled, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate float? orig_Invoke(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 searchStartPositionInWorld, int searchRange, ref int tilesTraveled);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -151,7 +151,7 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, int j, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, global::System.IAsyncResult result);
                 /// <summary>
                 /// Hook for target tracking. Distance, realDist, t and tankTarget are ref
                 /// parameters shared with the caller, so whatever value they hold when this hook
@@ -171,7 +171,7 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, int j, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, global::System.IAsyncResult result);
                 /// <summary>
                 /// Original target-tracking call with the same ref parameters as the hook. Only j
                 /// is passed by value, so it is the one argument the original cannot report back
@@ -197,7 +197,7 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle, global::System.IAsyncResult result);
                 /// <summary>
                 /// Hook for the swing tweak. ItemRectangle is the only output, and it comes back
                 /// through the ref Rectangle. SwingMax, swingCurrent and aimDir are by value, so
@@ -210,7 +210,7 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle, global::System.IAsyncResult result);
                 /// <summary>
                 /// Original swing tweak. It returns void, so every effect it has on the caller
                 /// shows up through the ref itemRectangle.

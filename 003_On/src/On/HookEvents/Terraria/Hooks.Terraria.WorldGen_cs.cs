@@ -19,7 +19,7 @@ namespace On.HookEvents.Terraria {
                 /// state object.
                 /// </summary>
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetGemTreeFoliageDataEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public unsafe delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetGemTreeFoliageDataEventArgs.OriginalMethodDelegate self, ref int treeFrame, ref int treeStyle, ref int floorY, ref int topTextureFrameWidth, ref int topTextureFrameHeight, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The five ref parameters are shared with the caller, so a hook that writes
@@ -47,11 +47,11 @@ namespace On.HookEvents.Terraria {
                 public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetGemTreeFoliageDataEventArgs.OriginalMethodDelegate self, int i, int j, int xoffset, ref int treeFrame, ref int treeStyle, ref int floorY, ref int topTextureFrameWidth, ref int topTextureFrameHeight, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
-                /// EndInvoke takes only the IAsyncResult from BeginInvoke and returns the bool
+                /// EndInvoke takes the five refs and the IAsyncResult from BeginInvoke and returns the bool
                 /// result of Invoke. A result from any other BeginInvoke call does not belong here.
                 /// </summary>
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetGemTreeFoliageDataEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public unsafe delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetGemTreeFoliageDataEventArgs.OriginalMethodDelegate self, ref int treeFrame, ref int treeStyle, ref int floorY, ref int topTextureFrameWidth, ref int topTextureFrameHeight, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// This has the same parameter list as hook_Invoke without the leading orig. It is

@@ -88,11 +88,11 @@ public static partial class WorldGen
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_EndInvoke>(typeof(TreeBranchArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+                    HookEndpointManager.Add<hook_EndInvoke>(typeof(TreeBranchArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_EndInvoke>(typeof(TreeBranchArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+                    HookEndpointManager.Remove<hook_EndInvoke>(typeof(TreeBranchArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                 }
             }
         }

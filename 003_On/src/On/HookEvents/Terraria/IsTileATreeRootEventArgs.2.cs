@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
 				/// public so hook code can still name them.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, ref int offsetToTrunk, global::System.IAsyncResult result);
 				/// <summary>
 				/// offsetToTrunk is passed by ref, so a value the callee writes reaches the caller.
 				/// A hook must pass its own ref on to orig for that to still hold.

@@ -154,7 +154,7 @@ namespace On.HookEvents.Terraria
 				/// completes.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate bool hook_EndInvoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, ref int rolledPrefix, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// A hook of this shape replaces the whole call. The original body runs only if the
@@ -168,7 +168,7 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_ctor(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, ref int rolledPrefix, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// rolledPrefix is passed by ref, so a hook must hand its own ref on to orig.

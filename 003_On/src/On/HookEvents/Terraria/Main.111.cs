@@ -141,8 +141,8 @@ namespace On.HookEvents.Terraria
 
                 public static event hook_EndInvoke EndInvoke
                 {
-                    add { HookEndpointManager.Add<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
-                    remove { HookEndpointManager.Remove<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
+                    add { HookEndpointManager.Add<hook_EndInvoke>(Method("EndInvoke", typeof(GameTime).MakeByRefType(), typeof(IAsyncResult)), value); }
+                    remove { HookEndpointManager.Remove<hook_EndInvoke>(Method("EndInvoke", typeof(GameTime).MakeByRefType(), typeof(IAsyncResult)), value); }
                 }
             }
         }

@@ -122,22 +122,22 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// Hooks EndInvoke. A single IAsyncResult type identifies the method.
+                /// Hooks EndInvoke. The three by-ref types and IAsyncResult identify the method.
                 /// </summary>
                 public static event Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
                     {
-                        HookEndpointManager.Add<Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                        HookEndpointManager.Add<Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                         {
-              typeof (IAsyncResult)
+              typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof (IAsyncResult)
                         }, (ParameterModifier[])null), (Delegate)value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                        HookEndpointManager.Remove<Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                         {
-              typeof (IAsyncResult)
+              typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof (IAsyncResult)
                         }, (ParameterModifier[])null), (Delegate)value);
                     }
                 }
@@ -198,7 +198,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                   global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                  IAsyncResult result);
+                  ref global::Microsoft.Xna.Framework.Vector2 screenPos, ref global::Microsoft.Xna.Framework.Color npcColor, ref global::Microsoft.Xna.Framework.Vector2 halfSize, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
@@ -211,7 +211,7 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(
                   HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                   global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                  IAsyncResult result);
+                  ref global::Microsoft.Xna.Framework.Vector2 screenPos, ref global::Microsoft.Xna.Framework.Color npcColor, ref global::Microsoft.Xna.Framework.Vector2 halfSize, IAsyncResult result);
 
                 /// <summary>
                 /// Hooks construction of the delegate itself, meaning a handler runs whenever an
@@ -312,22 +312,22 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// EndInvoke is matched by its single IAsyncResult parameter.
+                /// EndInvoke is matched by its three by-ref parameters and its IAsyncResult.
                 /// </summary>
                 public static event HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
                     {
-                        HookEndpointManager.Add<Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                        HookEndpointManager.Add<Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                         {
-              typeof (IAsyncResult)
+              typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof (IAsyncResult)
                         }, (ParameterModifier[])null), (Delegate)value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                        HookEndpointManager.Remove<Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                         {
-              typeof (IAsyncResult)
+              typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof (IAsyncResult)
                         }, (ParameterModifier[])null), (Delegate)value);
                     }
                 }

@@ -571,7 +571,7 @@ namespace On.HookEvents.Terraria
         {
           add
           {
-            // IAsyncResult is EndInvoke's only declared parameter.
+            // EndInvoke declares the two by-ref floats, then IAsyncResult.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
               ((global::System.Reflection.MethodInfo)
               typeof(global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate).GetMethod(
@@ -582,13 +582,13 @@ namespace On.HookEvents.Terraria
               null,
               new global::System.Type[]
               {
-                typeof(IAsyncResult)
+                typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult)
               },
               null)), value);
           }
           remove
           {
-            // Same single-parameter lookup as add.
+            // Same three-parameter lookup as add.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
               ((global::System.Reflection.MethodInfo)
               typeof(global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate).GetMethod(
@@ -599,7 +599,7 @@ namespace On.HookEvents.Terraria
               null,
               new global::System.Type[]
               {
-                typeof(IAsyncResult)
+                typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult)
               },
               null)), value);
           }

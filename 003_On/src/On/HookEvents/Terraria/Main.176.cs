@@ -28,13 +28,13 @@ namespace On.HookEvents.Terraria
 				{
 					add
 					{
-						// The array lists only EndInvoke's declared parameter. The instance it
+						// The array lists EndInvoke's declared parameters. The instance it
 						// runs on appears as self in the delegate signatures and is not part of
 						// the lookup. Instance in the flags lets an instance method match, and
 						// Default is zero, so it adds nothing to the combination.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[]
 						{
-							typeof(IAsyncResult)
+							typeof(string).MakeByRefType(), typeof(IAsyncResult)
 						}, null), value);
 					}
 					remove
@@ -45,7 +45,7 @@ namespace On.HookEvents.Terraria
 						// passed to add should be passed here.
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[]
 						{
-							typeof(IAsyncResult)
+							typeof(string).MakeByRefType(), typeof(IAsyncResult)
 						}, null), value);
 					}
 				}

@@ -36,7 +36,7 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(
                     Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
+                    ref int armFrame_Count, ref int armFrameToUseLeft, ref int armFrameToUseRight, global::System.IAsyncResult result
                 );
 
                 /// <summary>
@@ -93,7 +93,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
+                    ref int armFrame_Count, ref int armFrameToUseLeft, ref int armFrameToUseRight, global::System.IAsyncResult result
                 );
 
                 /// <summary>

@@ -184,14 +184,14 @@ namespace On.HookEvents.Terraria
 
 
                 /// <summary>
-                /// EndInvoke here takes only the IAsyncResult, so the ref colour parameters appear
-                /// in neither EndInvoke signature.
+                /// EndInvoke here takes the ref colour parameters before the IAsyncResult, so both
+                /// EndInvoke signatures list them.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor, global::System.IAsyncResult result);
             }
         }
 

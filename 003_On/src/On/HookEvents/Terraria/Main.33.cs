@@ -52,7 +52,7 @@ public static partial class Main
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width,ref int height,global::System.Windows.Forms.Form form,AsyncCallback callback,object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width, ref int height, IAsyncResult result);
             /// <summary>
             /// The ref on width and height is part of the target's signature and must be kept.
             /// Dropping it makes this delegate incompatible with the method being detoured.
@@ -69,7 +69,7 @@ public static partial class Main
             /// async pattern depends on.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,IAsyncResult result);
+            public delegate void hook_EndInvoke(Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self,ref int width, ref int height, IAsyncResult result);
             /// <summary>
             /// Width and height are ref parameters, so a hook can change them before calling orig
             /// and can read the values orig left behind after it returns. Passing plain ints would

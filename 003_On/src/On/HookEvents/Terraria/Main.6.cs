@@ -84,7 +84,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, ref bool flag, bool state, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, ref bool flag, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, ref bool flag, bool state);
@@ -106,7 +106,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, ref int flag, int state, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, ref int flag, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, ref int flag, int state);
@@ -127,7 +127,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DoUpdateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdateEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DoUpdateEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(Main.DoUpdateEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdateEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.GameTime gameTime, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Main.DoUpdateEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdateEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.GameTime gameTime);

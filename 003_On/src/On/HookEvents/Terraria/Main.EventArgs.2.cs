@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents, IAsyncResult result);
                 /// <summary>
                 /// stopEvents is shared by reference between the hook, orig and the caller. A hook
                 /// can read it after orig returns to see whether orig set it, or set it before
@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(Events.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Events.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void orig_EndInvoke(Events.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents, IAsyncResult result);
                 /// <summary>
                 /// This mirrors the Invoke member of the start of day delegate, including the
                 /// by-reference stopEvents.
@@ -87,7 +87,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents, IAsyncResult result);
                 /// <summary>
                 /// A hook that skips orig still leaves stopEvents as the caller passed it or as the
                 /// hook set it. The caller reads that value afterwards.
@@ -103,7 +103,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(Events.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Events.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void orig_EndInvoke(Events.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents, IAsyncResult result);
                 /// <summary>
                 /// This is the orig passed to hook_Invoke. Calling it runs the start of night
                 /// delegate body and whatever later hooks are chained on it.

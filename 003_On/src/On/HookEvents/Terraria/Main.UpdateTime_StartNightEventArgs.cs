@@ -97,13 +97,13 @@ public static partial class Main
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(global::System.IAsyncResult) },
+					new Type[] { typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult) },
 					null), value);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate).GetMethod(
 					"EndInvoke",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly,
 					null,
-					new Type[] { typeof(global::System.IAsyncResult) },
+					new Type[] { typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult) },
 					null), value);
 			}
         }

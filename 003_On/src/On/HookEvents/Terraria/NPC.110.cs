@@ -297,19 +297,19 @@ public static partial class NPC
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate self, ref int specialHitSetter, ref float damageMultiplier, ref global::Microsoft.Xna.Framework.Rectangle npcRect, IAsyncResult result);
 
 			public static event global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 			{
 				add
 				{
-					// EndInvoke is looked up with IAsyncResult as its only parameter, matching
+					// EndInvoke is looked up with the three by-ref types, then IAsyncResult, matching
 					// orig_EndInvoke as declared here.
-					HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+					HookEndpointManager.Add<global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4] { typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType(), typeof(IAsyncResult) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+					HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4] { typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType(), typeof(IAsyncResult) }, null), value);
 				}
 			}
 		}

@@ -20,14 +20,14 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// The async pair keeps the ref coordinates in BeginInvoke's parameter list because
+                /// The async pair keeps the ref coordinates in both parameter lists because
                 /// the signature must match the delegate being hooked.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, int landX, int landY, ref int treeBranchX, ref int treeBranchY, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, ref int treeBranchX, ref int treeBranchY, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// treeBranchX and treeBranchY are passed by ref. After orig returns, a hook can
@@ -53,7 +53,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, int landX, int landY, ref int treeBranchX, ref int treeBranchY, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, ref int treeBranchX, ref int treeBranchY, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// A hook that never calls orig must still assign both ref coordinates itself if

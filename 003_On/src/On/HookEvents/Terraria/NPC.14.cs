@@ -98,7 +98,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, IAsyncResult result);
                 /// <summary>
                 /// Both index and pos are ref, so the original can write results back through them
                 /// as well as returning a bool. The bool and the two out-values reach the caller
@@ -117,7 +117,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate bool hook_EndInvoke(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, IAsyncResult result);
                 /// <summary>
                 /// The bool and the ref outputs can be set independently. A hook that returns true
                 /// should also make sure index and pos hold meaningful values.

@@ -57,7 +57,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, string specialTextKey, ref string specialEventText, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, ref string specialEventText, global::System.IAsyncResult result);
                 /// <summary>
                 /// The bool returned here replaces the original's result. Returning a constant
                 /// without calling orig leaves specialEventText holding whatever value the caller
@@ -68,7 +68,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, string specialTextKey, ref string specialEventText, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate bool hook_EndInvoke(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, ref string specialEventText, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
@@ -85,7 +85,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate self, int numPlayers, ref float balance, ref float boost, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate self, ref float balance, ref float boost, global::System.IAsyncResult result);
                 /// <summary>
                 /// numPlayers is passed by value. Changing it inside the hook only affects what is
                 /// forwarded to orig, never the caller's copy.
@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate self, int numPlayers, ref float balance, ref float boost, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate self, ref float balance, ref float boost, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetStatScalingFactorsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }

@@ -325,7 +325,7 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 searchStartPositionInWorld, int searchRange, ref int tilesTraveled, global::System.AsyncCallback callback, object @object);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.Nullable<float> hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Nullable<float> hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate self, ref int tilesTraveled, global::System.IAsyncResult result);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.Nullable<float> hook_Invoke(global::On.HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 searchStartPositionInWorld, int searchRange, ref int tilesTraveled);

@@ -291,10 +291,10 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_UpdateGravityEventArgs.OriginalMethodDelegate self, ref float maxFallSpeed, global::System.AsyncCallback callback, object @object);
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.UpdateNPC_UpdateGravityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.UpdateNPC_UpdateGravityEventArgs.OriginalMethodDelegate self, ref float maxFallSpeed, global::System.IAsyncResult result);
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_UpdateGravityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_UpdateGravityEventArgs.OriginalMethodDelegate self, ref float maxFallSpeed, global::System.IAsyncResult result);
             }
             /// <inheritdoc cref="UpdateNPC_UpdateGravityEventArgs"/>
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -141,7 +141,7 @@ namespace On.HookEvents.Terraria {
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate self, int howMany, int whichOne, ref int x, ref int y, AsyncCallback callback, object? @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate self, ref int x, ref int y, IAsyncResult result);
 
                 /// <summary>
                 /// A hook that skips orig must assign x and y itself if the caller relies on them,

@@ -104,8 +104,8 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.GetLifeStatsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate self, ref int statLife, ref int statLifeMax, /* System.AsyncCallback */ global::System.AsyncCallback callback, /* System.Object */ object @object);
 
 				/// <summary>
-				/// The EndInvoke described here takes only the IAsyncResult, and it carries no ref
-				/// parameters.
+				/// The EndInvoke described here takes statLife and statLifeMax by ref, then the
+				/// IAsyncResult.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate self, ref int statLife, ref int statLifeMax, /* System.IAsyncResult */ global::System.IAsyncResult result);

@@ -125,7 +125,7 @@ public static partial class NPC
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void hook_EndInvoke(NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection, global::System.IAsyncResult result);
             /// <summary>
             /// A handler can change mouthPosition and mouthDirection before calling orig, after it,
             /// or instead of it. Whatever they hold when the handler returns is what the caller
@@ -150,7 +150,7 @@ public static partial class NPC
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection, global::System.IAsyncResult result);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs self);

@@ -140,21 +140,21 @@ namespace On.HookEvents.Terraria {
                     }
                 }
                 /// <summary>
-                /// For this delegate the lookup names only IAsyncResult. The target EndInvoke must
+                /// The lookup names both by-ref Vector2s, then IAsyncResult. The target EndInvoke must
                 /// have exactly that parameter list to be found.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                                    typeof(global::System.IAsyncResult)
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::System.IAsyncResult)
                                 }, null),
                             value);
                     }
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                                    typeof(global::System.IAsyncResult)
+                                    typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::System.IAsyncResult)
                                 }, null),
                             value);
                     }

@@ -198,7 +198,7 @@ namespace On.HookEvents.Terraria
 
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 idleSpot, ref float idleRotation, global::System.IAsyncResult result);
 
 
 				/// <summary>
@@ -223,7 +223,7 @@ namespace On.HookEvents.Terraria
 
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 idleSpot, ref float idleRotation, global::System.IAsyncResult result);
 
 
 				/// <summary>

@@ -138,7 +138,7 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate self, ref bool mouseOver, ref float scale, int posX, int posY, string text, string textSizeMatcher, global::System.Action clickAction);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate self, ref bool mouseOver, ref float scale, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate self, ref bool mouseOver, ref float scale, int posX, int posY, string text, string textSizeMatcher, global::System.Action clickAction, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

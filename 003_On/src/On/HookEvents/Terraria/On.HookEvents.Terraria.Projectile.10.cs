@@ -45,9 +45,9 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 public static event Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                     add {
-                        // EndInvoke takes only the IAsyncResult, whatever the delegate's own
-                        // parameters are, so this lookup does not change when Invoke's parameters
-                        // do.
+                        // EndInvoke takes the delegate's by-ref parameters, none here, and the
+                        // IAsyncResult, so this lookup changes only when Invoke gains a by-ref
+                        // parameter.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                     remove {
@@ -155,10 +155,10 @@ namespace On.HookEvents.Terraria {
                 }
                 public static event Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType(), typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType(), typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
                 /// <summary>
@@ -168,7 +168,7 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, ref float timeToFlyOut, ref int segments, ref float rangeMultiplier, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate self, ref float timeToFlyOut, ref int segments, ref float rangeMultiplier, global::System.IAsyncResult result);
                 /// <summary>
                 /// The handler receives timeToFlyOut, segments and rangeMultiplier by ref.
                 /// Assigning them before calling orig changes what the original sees. Assigning
@@ -187,7 +187,7 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, ref float timeToFlyOut, ref int segments, ref float rangeMultiplier, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetWhipSettingsEventArgs.OriginalMethodDelegate self, ref float timeToFlyOut, ref int segments, ref float rangeMultiplier, global::System.IAsyncResult result);
                 /// <summary>
                 /// The ref modifiers must match the original Invoke. Without them, values changed
                 /// by orig would not reach the handler or the caller.

@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria {
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, float maxDistance, ref float myDistance, ref float playerDistance, ref bool closerIsMe, AsyncCallback callback, object @object);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate self, ref float myDistance, ref float playerDistance, ref bool closerIsMe, IAsyncResult result);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, float maxDistance, ref float myDistance, ref float playerDistance, ref bool closerIsMe);
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -57,7 +57,7 @@ namespace On.HookEvents.Terraria {
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, float maxDistance, ref float myDistance, ref float playerDistance, ref bool closerIsMe, AsyncCallback callback, object @object);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate self, ref float myDistance, ref float playerDistance, ref bool closerIsMe, IAsyncResult result);
 				/// <summary>
 				/// A hook can return a bool that differs from the ref values it leaves set, and
 				/// nothing in the signature keeps the two consistent.

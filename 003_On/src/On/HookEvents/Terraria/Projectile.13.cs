@@ -470,7 +470,7 @@ namespace On.HookEvents.Terraria
 				    global::System.AsyncCallback callback,
 				    object @object);
 				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 lastVelocity, global::System.IAsyncResult result);
 				    /// <summary>
 				    /// Main bounce hook. Because lastVelocity is ref, a write before calling orig
 				    /// changes what orig sees. Writes made by orig are visible to the hook
@@ -487,7 +487,7 @@ namespace On.HookEvents.Terraria
 				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 lastVelocity, global::System.AsyncCallback callback, object @object);
 				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 lastVelocity, global::System.IAsyncResult result);
 				        /// <summary>
 				        /// Exact shape of the wrapped bounce Invoke. It must keep lastVelocity as
 				        /// ref, or it no longer matches hook_Invoke.
@@ -536,7 +536,7 @@ namespace On.HookEvents.Terraria
 				    global::System.AsyncCallback callback,
 				    object @object);
 				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe, global::System.IAsyncResult result);
 				    /// <summary>
 				    /// Main area hook. The wrapped code fills closestPlayer, playArea and closeToMe
 				    /// through ref, so the hook can read or overwrite them after calling orig. The

@@ -180,8 +180,8 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The lookup uses only the IAsyncResult parameter, matching the shape declared for
-                /// hook_EndInvoke below.
+                /// The lookup lists both by-ref ints, then the IAsyncResult, matching the shape
+                /// declared for hook_EndInvoke below.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -190,7 +190,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
-                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                                null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                     remove
@@ -198,7 +198,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
-                                null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                                null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult) }, null),
                             value);
                     }
                 }

@@ -29,9 +29,9 @@ namespace On.HookEvents.Terraria
                 /// override that result.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point plantPoint, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point plantPoint, global::System.IAsyncResult result);
             }
         }
     }

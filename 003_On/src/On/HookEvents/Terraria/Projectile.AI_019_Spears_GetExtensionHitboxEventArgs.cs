@@ -28,9 +28,9 @@ namespace On.HookEvents.Terraria
                 /// Returns the bool from the async Invoke; a hook can replace it here.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Rectangle extensionBox, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Rectangle extensionBox, global::System.IAsyncResult result);
             }
         }
     }

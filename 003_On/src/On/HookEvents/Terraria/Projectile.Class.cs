@@ -107,12 +107,12 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 resizeAnchor, ref int colWidth, ref int colHeight, global::System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// EndInvoke returns void here because the wrapped Invoke returns void. The ref
-				/// values are not handed back through this signature.
+				/// values are handed back through this signature, before the IAsyncResult.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 resizeAnchor, ref int colWidth, ref int colHeight, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 resizeAnchor, ref int colWidth, ref int colHeight, global::System.IAsyncResult result);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Projectile.GetCollisionParamsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetCollisionParamsEventArgs self);

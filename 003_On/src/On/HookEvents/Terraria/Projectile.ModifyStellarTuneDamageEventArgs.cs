@@ -88,11 +88,11 @@ namespace On.HookEvents.Terraria
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(global::System.IAsyncResult),
+                        typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult),
                     }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(global::System.IAsyncResult),
+                        typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult),
                     }, null), value);
                 }
             }

@@ -126,7 +126,7 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate self, float lookupRange, ref int targetNPCIndex, ref float distanceToClosestTarget, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate self, ref int targetNPCIndex, ref float distanceToClosestTarget, global::System.IAsyncResult result);
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs self);

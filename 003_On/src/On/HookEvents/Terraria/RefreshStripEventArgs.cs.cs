@@ -81,11 +81,11 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null),
+                        typeof(global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult), }, null),
                         value
                     );
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null),
+                        typeof(global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult), }, null),
                         value
                     );
                 }
@@ -98,7 +98,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate self, int xStart, int yStart, int xEnd, int yEnd, ref int totalEcho, ref int totalFramed, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate self, ref int totalEcho, ref int totalFramed, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Pass the counters on to orig with ref so that orig's updates stay visible. If
@@ -115,7 +115,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate self, int xStart, int yStart, int xEnd, int yEnd, ref int totalEcho, ref int totalFramed, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RefreshStripEventArgs.OriginalMethodDelegate self, ref int totalEcho, ref int totalFramed, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// orig_Invoke also takes both counters by ref. A call must supply assignable

@@ -179,7 +179,7 @@ namespace On.HookEvents.Terraria
                                 "EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null,
-                                new global::System.Type[] { typeof(global::System.IAsyncResult) },
+                                new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult) },
                                 null),
                             value);
                     }
@@ -190,7 +190,7 @@ namespace On.HookEvents.Terraria
                                 "EndInvoke",
                                 global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                 null,
-                                new global::System.Type[] { typeof(global::System.IAsyncResult) },
+                                new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult) },
                                 null),
                             value);
                     }
@@ -203,7 +203,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate self, ref bool mouseOver, ref float scale, int posX, int posY, string text, string textSizeMatcher, global::System.Action clickAction, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSettingButtonEventArgs.OriginalMethodDelegate self, ref bool mouseOver, ref float scale, global::System.IAsyncResult result);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

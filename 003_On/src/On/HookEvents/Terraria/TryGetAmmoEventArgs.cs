@@ -20,7 +20,7 @@ public static partial class Main
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryGetAmmoEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 			/// <summary>
-			/// Returns only the bool; the ref outputs are not repeated here.
+			/// Returns only the bool; the ref outputs are repeated here.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.TryGetAmmoEventArgs.OriginalMethodDelegate self, ref global::Terraria.Item ammoItem, ref global::Microsoft.Xna.Framework.Color ammoColor, ref float ammoScale, ref global::Microsoft.Xna.Framework.Vector2 ammoOffset, IAsyncResult result);

@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, bool tryFittingItemInInventoryToAllowCrafting, ref bool movedAnItemToAllowCrafting, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, ref bool movedAnItemToAllowCrafting, global::System.IAsyncResult result);
                 /// <summary>
                 /// The hook receives orig and decides whether to call it. Not calling it skips the
                 /// original check, and the bool the hook returns is what the caller sees.
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, bool tryFittingItemInInventoryToAllowCrafting, ref bool movedAnItemToAllowCrafting);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, ref bool movedAnItemToAllowCrafting, global::System.IAsyncResult result);
             }
         }
         /// <summary>

@@ -124,8 +124,8 @@ public static partial class WorldGen
             }
             public static event hook_EndInvoke EndInvoke
             {
-                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.ITile).MakeByRefType(), typeof(IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.ITile).MakeByRefType(), typeof(IAsyncResult) }, null), value);
             }
         }
     }

@@ -118,8 +118,8 @@ public static partial class WorldGen {
             }
 
             public static event hook_EndInvoke EndInvoke {
-                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
-                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value);
             }
 
             /// <summary>
@@ -130,7 +130,7 @@ public static partial class WorldGen {
             public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate self, int sectionStartX, int sectionStartY, int sectionEndXInclusive, int sectionEndYInclusive, ref int tileStartX, ref int tileEndX, ref int tileStartY, ref int tileEndY, AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate self, ref int tileStartX, ref int tileEndX, ref int tileStartY, ref int tileEndY, IAsyncResult result);
 
             /// <summary>
             /// A handler can read or overwrite the four ref tile bounds before calling orig, and
@@ -149,7 +149,7 @@ public static partial class WorldGen {
             public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate self, int sectionStartX, int sectionStartY, int sectionEndXInclusive, int sectionEndYInclusive, ref int tileStartX, ref int tileEndX, ref int tileStartY, ref int tileEndY, AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate self, ref int tileStartX, ref int tileEndX, ref int tileStartY, ref int tileEndY, IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GetSectionBoundsEventArgs.OriginalMethodDelegate self, int sectionStartX, int sectionStartY, int sectionEndXInclusive, int sectionEndYInclusive, ref int tileStartX, ref int tileEndX, ref int tileStartY, ref int tileEndY);

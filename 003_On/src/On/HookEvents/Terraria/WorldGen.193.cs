@@ -394,14 +394,14 @@ public static partial class WorldGen
                 {
                     HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(IAsyncResult)
+                        typeof(int).MakeByRefType(), typeof(IAsyncResult)
                     }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(IAsyncResult)
+                        typeof(int).MakeByRefType(), typeof(IAsyncResult)
                     }, null), value);
                 }
             }

@@ -128,7 +128,7 @@ namespace On.HookEvents.Terraria
 
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, ref int x, ref int y, global::System.IAsyncResult result);
 
                 
                 /// <summary>
@@ -280,7 +280,7 @@ namespace On.HookEvents.Terraria
 
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate self, ref int treeHeight, ref int treeFrame, ref int passStyle, global::System.IAsyncResult result);
 
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -298,7 +298,7 @@ namespace On.HookEvents.Terraria
 
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate self, ref int treeHeight, ref int treeFrame, ref int passStyle, global::System.IAsyncResult result);
 
                 
                 /// <summary>
@@ -341,7 +341,7 @@ namespace On.HookEvents.Terraria
 
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::Terraria.Enums.TreeTypes orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, ref int bottomX, ref int bottomY, global::System.IAsyncResult result);
 
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -358,7 +358,7 @@ namespace On.HookEvents.Terraria
 
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::Terraria.Enums.TreeTypes hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, ref int bottomX, ref int bottomY, global::System.IAsyncResult result);
 
                 
                 /// <summary>

@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria
         public static partial class KillTile_GetTreeDropsEventArgs
         {
             /// <summary>
-            /// In this group only Invoke and BeginInvoke carry ref arguments, so only their hooks
+            /// In this group Invoke, BeginInvoke and EndInvoke carry ref arguments, so their hooks
             /// can change the drop results.
             /// </summary>
             public static partial class OriginalMethodDelegate
@@ -52,12 +52,12 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, ref bool dropIsWood, ref bool bonusWood, ref int dropItem, ref int secondaryItem, global::System.AsyncCallback callback, object @object);
                 /// <summary>
-                /// A hook on EndInvoke receives only the IAsyncResult, so it cannot read or change
-                /// the ref drop values. Those are reachable only from the Invoke and BeginInvoke
+                /// A hook on EndInvoke receives the ref drop values, then the IAsyncResult, so it can
+                /// read or change them. They are also reachable from the Invoke and BeginInvoke
                 /// hooks.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, ref bool dropIsWood, ref bool bonusWood, ref int dropItem, ref int secondaryItem, global::System.IAsyncResult result);
                 /// <summary>
                 /// The four ref values are the outputs of this step. A hook may run orig and then
                 /// overwrite any of them. It may also skip orig and set all four itself, because

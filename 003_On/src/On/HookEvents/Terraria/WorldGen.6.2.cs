@@ -45,7 +45,7 @@ namespace On.HookEvents.Terraria
                 /// Can override the asynchronous bool result.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, ref int offsetToTrunk, IAsyncResult result);
             }
         }
     }

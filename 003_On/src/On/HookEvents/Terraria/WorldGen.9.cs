@@ -19,7 +19,7 @@ public static partial class WorldGen
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs.OriginalMethodDelegate self, int i, int j, ref bool canUp, ref bool canLeft, ref bool canRight, ref bool canDown, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs.OriginalMethodDelegate self, ref bool canUp, ref bool canLeft, ref bool canRight, ref bool canDown, global::System.IAsyncResult result);
 
             /// <summary>
             /// The ref flags reach the hook here as well, ahead of the callback and state.
@@ -27,7 +27,7 @@ public static partial class WorldGen
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs.OriginalMethodDelegate self, int i, int j, ref bool canUp, ref bool canLeft, ref bool canRight, ref bool canDown, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs.OriginalMethodDelegate self, ref bool canUp, ref bool canLeft, ref bool canRight, ref bool canDown, global::System.IAsyncResult result);
         }
     }
 

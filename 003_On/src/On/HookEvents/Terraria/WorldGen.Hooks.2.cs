@@ -215,7 +215,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetDesiredStalagtiteStyleEventArgs.OriginalMethodDelegate self, int x, int j, ref bool fail, ref int desiredStyle, ref int height, ref int y, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
-                /// EndInvoke takes only the IAsyncResult. The ref values do not appear in this
+                /// EndInvoke takes the four ref values before the IAsyncResult, so they appear in this
                 /// signature.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

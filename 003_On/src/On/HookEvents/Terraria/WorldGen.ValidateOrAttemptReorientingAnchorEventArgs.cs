@@ -17,7 +17,7 @@ public static partial class WorldGen
 
             ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.hook_EndInvoke"/>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, ref int style, global::System.IAsyncResult result);
 
             ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -25,7 +25,7 @@ public static partial class WorldGen
 
             ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_EndInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, ref int style, global::System.IAsyncResult result);
         }
     }
 }

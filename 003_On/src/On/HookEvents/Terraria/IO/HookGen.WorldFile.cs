@@ -291,11 +291,11 @@ namespace On.HookEvents.Terraria.IO
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, BinaryReader reader, ref bool[] importance, ref int[] positions, AsyncCallback callback, object @object);
                 /// <summary>
-                /// EndInvoke takes only the IAsyncResult from the matching BeginInvoke and yields
-                /// the bool result of that call.
+                /// EndInvoke takes the ref arrays and the IAsyncResult from the matching BeginInvoke,
+                /// and yields the bool result of that call.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, ref bool[] importance, ref int[] positions, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
@@ -310,7 +310,7 @@ namespace On.HookEvents.Terraria.IO
                 /// orig must supply its own result.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, ref bool[] importance, ref int[] positions, IAsyncResult result);
                 /// <summary>
                 /// Only the asynchronous entry points get events in this block. The orig_ and hook_
                 /// delegates above still describe every signature.
@@ -348,8 +348,8 @@ namespace On.HookEvents.Terraria.IO
                     }
                 }
                 /// <summary>
-                /// The lookup lists only IAsyncResult, matching orig_EndInvoke and hook_EndInvoke
-                /// declared above.
+                /// The lookup lists the by-ref arrays, then IAsyncResult, matching orig_EndInvoke and
+                /// hook_EndInvoke declared above.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -357,11 +357,11 @@ namespace On.HookEvents.Terraria.IO
                     {
                         // The return type is not part of the lookup. Parameter types alone select
                         // EndInvoke.
-                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(bool[]).MakeByRefType(), typeof(int[]).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(bool[]).MakeByRefType(), typeof(int[]).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                 }
             }
