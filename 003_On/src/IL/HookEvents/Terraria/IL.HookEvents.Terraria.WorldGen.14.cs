@@ -1,6 +1,0 @@
-namespace IL.HookEvents.Terraria
-{
-    public static partial class WorldGen
-    {
-    }
-}
