@@ -1,6 +1,7 @@
-// Event-args classes that the Invoke methods of Projectile.5.cs, Projectile.6.cs and
-// Projectile.7.cs name and no file held, written as their siblings are: the fields the Invoke
-// methods fill, and the OriginalMethodDelegate that 003's hooks give.
+// Event-args classes that the Invoke methods of Projectile.ResetLocalNPCHitImmunity.cs,
+// Projectile.InvokeGetWhipSettings.cs and Projectile.InvokeAI_163_Chum.cs name and no file held,
+// written as their siblings are: the fields the Invoke methods fill, and the OriginalMethodDelegate
+// that 003's hooks give.
 namespace HookEvents.Terraria
 {
     public static partial class Projectile

@@ -1,6 +1,7 @@
-// Event-args classes that the Invoke methods of WorldGen.7.cs, WorldGen.8.cs and WorldGen.9.cs name
-// and no file held, written as their siblings are: the fields the Invoke methods fill, and the
-// OriginalMethodDelegate that 003's hooks give.
+// Event-args classes that the Invoke methods of WorldGen.InvokeGetItemDrop_Lamps.cs,
+// WorldGen.InvokeNoNearbyChilletEggs.cs and WorldGen.InvokePlaceCannon.cs name and no file held,
+// written as their siblings are: the fields the Invoke methods fill, and the OriginalMethodDelegate
+// that 003's hooks give.
 namespace HookEvents.Terraria
 {
     public static partial class WorldGen
