@@ -56,4 +56,32 @@ public class HookEventTests
             WorldGenHooks.PlacePot -= handler;
         }
     }
+
+    [Fact]
+    public void A_handler_runs_the_original_and_hands_back_the_arrays_it_replaces()
+    {
+        EventHandler<HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs> handler = (_, args) =>
+        {
+            args.HookReturnValue = args.OriginalMethod(args.reader, ref args.importance, ref args.positions);
+            args.ContinueExecution = false;
+        };
+        HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeader += handler;
+        try
+        {
+            var args = HookEvents.Terraria.IO.WorldFile.InvokeLoadFileFormatHeader(null!, (System.IO.BinaryReader reader, ref bool[] importance, ref int[] positions) =>
+            {
+                importance = new[] { true };
+                positions = new[] { 7 };
+                return true;
+            }, null!, null!, null!);
+
+            Assert.True(args.HookReturnValue);
+            Assert.Equal(new[] { true }, args.importance);
+            Assert.Equal(new[] { 7 }, args.positions);
+        }
+        finally
+        {
+            HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeader -= handler;
+        }
+    }
 }

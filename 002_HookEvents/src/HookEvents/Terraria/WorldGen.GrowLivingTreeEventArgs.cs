@@ -691,14 +691,10 @@ namespace HookEvents.Terraria
             }
             public delegate void OriginalMethodDelegate(int x, int y, int[] wallX, int[] wallTop, int[] wallBottom);
         }
-        /// <summary>
-        /// doorExists is a single bool here, while the delegate takes ref bool[,]. The two cannot
-        /// be swapped directly. A direct call needs its own bool[,] variable.
-        /// </summary>
         public sealed class HouseDoorSetupEventArgs
         {
             public bool needDoor;
-            public bool doorExists;
+            public bool[,] doorExists;
             /// <summary>
             /// door, doorX and doorY are arrays shared by reference with the routine's caller.
             /// </summary>

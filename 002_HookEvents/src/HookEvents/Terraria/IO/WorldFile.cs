@@ -545,10 +545,9 @@ public static class WorldFile
       object instanceAsSender,
       HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod,
       System.IO.BinaryReader reader,
-      bool importance,
-      int positions)
+      bool[] importance,
+      int[] positions)
     {
-        // importance is passed here as a single bool and positions as a single int.
         HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs args = new HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs()
         {
             OriginalMethod = originalMethod,
@@ -1496,10 +1495,6 @@ public static class WorldFile
         public delegate void OriginalMethodDelegate();
     }
 
-    /// <summary>
-    /// The field types here do not match the delegate. The delegate takes ref bool[] and ref int[],
-    /// while the fields are a single bool and a single int.
-    /// </summary>
     public sealed class LoadFileFormatHeaderEventArgs
     {
         /// <summary>
@@ -1507,8 +1502,8 @@ public static class WorldFile
         /// </summary>
         public bool HookReturnValue;
         public System.IO.BinaryReader reader;
-        public bool importance;
-        public int positions;
+        public bool[] importance;
+        public int[] positions;
         public bool ContinueExecution;
         public OriginalMethodDelegate OriginalMethod;
 
@@ -1518,8 +1513,8 @@ public static class WorldFile
         }
 
         /// <summary>
-        /// Both arrays are ref parameters, so the routine can replace the caller's arrays. The
-        /// fields above cannot carry those replacements back.
+        /// Both arrays are ref parameters, so the routine can replace the caller's arrays. Passing
+        /// the fields above by ref carries those replacements back in them.
         /// </summary>
         public delegate bool OriginalMethodDelegate(System.IO.BinaryReader reader, ref bool[] importance, ref int[] positions);
     }

@@ -221,8 +221,8 @@ namespace IL.HookEvents.Terraria.IO
             }
         }
         /// <summary>
-        /// The three step arguments are BinaryReader, bool and int, in that order. GetMethod
-        /// compares types by position, so swapping the bool and the int would match no method.
+        /// The three step arguments are BinaryReader, bool[] and int[], in that order. GetMethod
+        /// compares types by position, so swapping the two arrays would match no method.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLoadFileFormatHeader
         {
@@ -237,8 +237,8 @@ namespace IL.HookEvents.Terraria.IO
                                     typeof(object),
                                     typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate),
                                     typeof(global::System.IO.BinaryReader),
-                                    typeof(bool),
-                                    typeof(int)}, null), (global::System.Delegate)value);
+                                    typeof(bool[]),
+                                    typeof(int[])}, null), (global::System.Delegate)value);
             }
             remove
             {
@@ -248,13 +248,13 @@ namespace IL.HookEvents.Terraria.IO
                                     typeof(object),
                             typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate),
                             typeof(global::System.IO.BinaryReader),
-                            typeof(bool),
-                            typeof(int)}, null), (global::System.Delegate)value);
+                            typeof(bool[]),
+                            typeof(int[])}, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
         /// Sender, the header step's OriginalMethodDelegate, then a single BinaryReader. Unlike
-        /// InvokeLoadFileFormatHeader above, there is no bool or int after it.
+        /// InvokeLoadFileFormatHeader above, there are no arrays after it.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLoadHeader
         {

@@ -78,7 +78,7 @@ namespace On.HookEvents.Terraria.IO {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs orig_InvokeLoadDummies(object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs orig_InvokeLoadFileFormatHeader(object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader, bool importance, int positions);
+		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs orig_InvokeLoadFileFormatHeader(object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader, bool[] importance, int[] positions);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFooterEventArgs orig_InvokeLoadFooter(object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFooterEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

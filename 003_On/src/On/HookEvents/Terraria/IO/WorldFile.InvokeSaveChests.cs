@@ -122,13 +122,13 @@ namespace On.HookEvents.Terraria.IO
             add
             {
                 // The trailing types must follow the dispatch method's order exactly:
-                // BinaryReader, then bool, then int. Swapping the bool and the int gives a
+                // BinaryReader, then bool[], then int[]. Swapping the two arrays gives a
                 // different signature, and GetMethod finds nothing.
-                HookEndpointManager.Add<hook_InvokeLoadFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeLoadFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryReader), typeof(bool), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_InvokeLoadFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeLoadFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryReader), typeof(bool[]), typeof(int[])}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeLoadFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeLoadFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryReader), typeof(bool), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_InvokeLoadFileFormatHeader>(typeof(global::HookEvents.Terraria.IO.WorldFile).GetMethod("InvokeLoadFileFormatHeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate), typeof(global::System.IO.BinaryReader), typeof(bool[]), typeof(int[])}, null), value);
             }
         }
 

@@ -190,7 +190,7 @@ namespace On.HookEvents.Terraria.IO
 		/// hook forwards them.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs hook_InvokeLoadFileFormatHeader(orig_InvokeLoadFileFormatHeader orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader, bool importance, int positions);
+		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs hook_InvokeLoadFileFormatHeader(orig_InvokeLoadFileFormatHeader orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader, bool[] importance, int[] positions);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFooterEventArgs hook_InvokeLoadFooter(orig_InvokeLoadFooter orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFooterEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader);
 	}

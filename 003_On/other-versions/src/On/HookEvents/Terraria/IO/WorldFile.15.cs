@@ -262,7 +262,7 @@ namespace On.HookEvents.Terraria.IO
         /// LoadWorldTiles. Handlers written for one signature do not fit the other.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs orig_InvokeLoadFileFormatHeader(object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader, bool importance, int positions);
+        public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs orig_InvokeLoadFileFormatHeader(object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader, bool[] importance, int[] positions);
         /// <summary>
         /// Footer load takes only the shared reader. Whatever a handler reads first is no longer
         /// available to orig.
