@@ -1,5 +1,6 @@
 using System;
 using Xunit;
+using WorldFileHooks = HookEvents.Terraria.IO.WorldFile;
 using WorldGenHooks = HookEvents.Terraria.WorldGen;
 
 namespace Tests.Hooks;
@@ -60,15 +61,15 @@ public class HookEventTests
     [Fact]
     public void A_handler_runs_the_original_and_hands_back_the_arrays_it_replaces()
     {
-        EventHandler<HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs> handler = (_, args) =>
+        EventHandler<WorldFileHooks.LoadFileFormatHeaderEventArgs> handler = (_, args) =>
         {
             args.HookReturnValue = args.OriginalMethod(args.reader, ref args.importance, ref args.positions);
             args.ContinueExecution = false;
         };
-        HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeader += handler;
+        WorldFileHooks.LoadFileFormatHeader += handler;
         try
         {
-            var args = HookEvents.Terraria.IO.WorldFile.InvokeLoadFileFormatHeader(null!, (System.IO.BinaryReader reader, ref bool[] importance, ref int[] positions) =>
+            var args = WorldFileHooks.InvokeLoadFileFormatHeader(null!, (System.IO.BinaryReader reader, ref bool[] importance, ref int[] positions) =>
             {
                 importance = new[] { true };
                 positions = new[] { 7 };
@@ -81,7 +82,7 @@ public class HookEventTests
         }
         finally
         {
-            HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeader -= handler;
+            WorldFileHooks.LoadFileFormatHeader -= handler;
         }
     }
 }
